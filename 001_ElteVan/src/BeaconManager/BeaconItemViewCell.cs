@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace ElteVan.BeaconManager
+{
+	public class BeaconItemViewCell : ViewCell
+	{
+		public BeaconItemViewCell ()
+		{
+			View = new BeaconItemView ();
+			// Fixed row height, matching HasUnevenRows on the list.
+			Height = 92;
+		}
+	}
+}

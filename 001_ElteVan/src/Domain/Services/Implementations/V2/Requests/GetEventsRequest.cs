@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using ElteVan.Domain.DTO.Business.V2;
+
+namespace ElteVan.Domain.Services.Implementations.V2.Requests
+{
+    /// <summary>
+    /// Skip and Take page the results; FeaturesOnly narrows them to featured events.
+    /// </summary>
+    public class GetEventsRequest : BusinessRequest
+    {
+        public Guid? StoreID { get; set; }
+        public Guid? StoreGroupID { get; set; }
+        public DateTime Start { get; set; }
+        public DateTime End { get; set; }
+        public int Skip { get; set; }
+        public int Take { get; set; }
+        public double? Latitude { get; set; }
+        public double? Longitude { get; set; }
+        public DistanceUOMSystem RadiusUOMSystem { get; set; }
+        public double Radius { get; set; }
+        public CalendarEventsQuery EventsQueryOption { get; set; }
+        public List<Guid> EventTypeIds { get; set; }
+        public bool FeaturesOnly { get; set; }
+    }
+}

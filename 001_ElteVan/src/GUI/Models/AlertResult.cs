@@ -1,0 +1,9 @@
+namespace ElteVan.GUI.Models
+{
+	/// <summary>
+	/// Only a cancel value is defined, and it is negative.
+	/// </summary>
+	public enum AlertResult {
+		Cancel = -2
+	}
+}

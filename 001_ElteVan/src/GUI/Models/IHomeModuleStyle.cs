@@ -1,0 +1,9 @@
+namespace ElteVan.GUI.Models
+{
+	/// <summary>
+	/// Gives a home module a stylesheet that can be set.
+	/// </summary>
+	public interface IHomeModuleStyle {
+		HomeCellModelStylesheet Stylesheet { get; set; }
+	}
+}

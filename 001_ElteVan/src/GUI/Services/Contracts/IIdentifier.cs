@@ -1,0 +1,10 @@
+namespace ElteVan.GUI.Services.Contracts
+{
+	/// <summary>
+	/// Returns an identifier string.
+	/// </summary>
+	public interface IIdentifier
+	{
+		string GetID();
+	}
+}

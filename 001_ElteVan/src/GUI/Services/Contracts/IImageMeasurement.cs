@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace ElteVan.GUI.Services.Contracts
+{
+	/// <summary>
+	/// Measures images by resource name.
+	/// </summary>
+	public interface IImageMeasurement
+	{
+		Size GetBackgroundPointImageSize();
+
+		Size GetImageSizeForResourceNamed(string resourceName);
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using ElteVan.Domain.DTO.Offers;
+using ElteVan.GUI.Contracts;
+using ElteVan.GUI.Helpers;
+using ElteVan.GUI.Models;
+using ElteVan.GUI.Views;
+using Xamarin.Forms;
+
+namespace ElteVan.Template.Feature.BasicStore
+{
+    public partial class EmptyRewardCellView : ContentView
+    {
+				public EmptyRewardCellView()
+				{
+					InitializeComponent();
+					
+					HeightRequest = TemplateFeatureBasicStoreStylesheet.EmptyCellHeight;
+
+					EmptyLabel.FontAttributes = TemplateFeatureBasicStoreStylesheet.EmptyFontAttribute;
+				}
+				
+				protected override void OnBindingContextChanged()
+				{
+						base.OnBindingContextChanged();
+
+						var cellModel = BindingContext as StoreCellModel;
+						// Only EmptyRewardSet models are rendered. The reward set is read without
+						// a null check.
+						if (cellModel == null || cellModel.Type != StoreCellModelType.EmptyRewardSet)
+							return;
+
+						var rewardSet = cellModel.RewardSet;
+
+						EmptyLabel.Text = rewardSet.Message;
+				}
+
+        /// <summary>
+        /// This override does nothing and does not call the base, so child placement here is left
+        /// out.
+        /// </summary>
+        protected override void LayoutChildren(double x, double y, double width, double height)
+        {
+        }
+    }
+} 

@@ -1,0 +1,11 @@
+using SolleTix.Identity;
+using SolleTix.User;
+using SDK = SolleTix;
+
+namespace SolleTix.SDK.Identity
+{
+    /// <summary>
+    /// Authentication state types.
+    /// </summary>
+    public enum AuthState { Unknown, Authenticated, LoggedOut, Failed };
+}

@@ -1,0 +1,8 @@
+using Android.Runtime;
+
+namespace Com.Solletix.Api
+{
+    public partial class APIController
+    {
+    }
+}
