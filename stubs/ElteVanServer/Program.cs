@@ -462,11 +462,10 @@ namespace ElteVanServer
 			}
 			V2(app, "EndpointResendVerification", (r, m) =>
 			{
-				if (m.IsEmailVerified)
+				if (!m.IsEmailVerified)
 				{
-					return Fail(1, "Your email address is already verified.");
+					m.Outbox.Add("verify:" + m.Email);
 				}
-				m.Outbox.Add("verify:" + m.Email);
 				return Ok();
 			});
 			V2(app, "EndpointLinkSocialAccount", (r, m) =>

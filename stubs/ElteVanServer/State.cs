@@ -391,7 +391,7 @@ namespace ElteVanServer
 			return new JsonObject
 			{
 				["BeaconId"] = b.BeaconId, ["Name"] = b.Name, ["Identifier"] = b.Identifier, ["ProximityUuid"] = b.ProximityUuid, ["Major"] = b.Major, ["Minor"] = b.Minor,
-				["GeoLat"] = (double?)b.Address?["Latitude"], ["GeoLon"] = (double?)b.Address?["Longitude"], ["Address"] = b.Address?.DeepClone(), ["Enabled"] = b.Enabled,
+				["GeoLat"] = (double?)b.Address?["Latitude"] ?? 0, ["GeoLon"] = (double?)b.Address?["Longitude"] ?? 0, ["Address"] = b.Address?.DeepClone(), ["Enabled"] = b.Enabled,
 				["ActiveIncentives"] = string.IsNullOrEmpty(b.Message) ? new JsonArray() : new JsonArray(new JsonObject { ["Description"] = b.Message, ["Points"] = b.Points }),
 				["RetailerID"] = BusinessID, ["RetailerStoreID"] = b.RetailerStoreID
 			};
