@@ -25,6 +25,10 @@
 	  "Authorization: INTUSER base64(preamble:userID:accessToken:refreshToken)"; a wrong one gets status "error", http_code 401.
 	Tokens come from the Login page, sign-up, social sign-up or the Users domain token call (grant_type password / authorization_code / refresh).
 
+	Seed (data.json): members alice@, bob@ (staff: AccessLevel 3, beacon rights are bit 2), carol@, dave@example.com, all with password
+	"Password1"; scan codes RCPT-1001, RCPT-1002, RCPT-1003 (good once in all) and GIFT-2001 (a Free Cookie), keywords COFFEE and WINTER
+	(once per member). Item item-tote needs a shipping address.
+
 	Web pages (the app's web views; a console "browser" shows them). Each page is HTML with one <form method="post">:
 	  <h1> title, <p> lines of text, <label for=NAME> + <input name=NAME type=text|email|password|number|hidden value=...> or <textarea name=NAME>,
 	  and <button type="submit" name="callback" value="Cb" data-callback="Cb">Label</button> for each button.
