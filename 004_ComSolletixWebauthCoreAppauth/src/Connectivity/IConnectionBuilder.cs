@@ -1,8 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Net;
-using Java.Security;
-using Javax.Net.Ssl;
 
 namespace Com.Solletix.Webauth.Core.Appauth.Connectivity {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.solletix.webauth.core.appauth.connectivity']/interface[@name='ConnectionBuilder']"

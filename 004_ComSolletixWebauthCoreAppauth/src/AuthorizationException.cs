@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Solletix.Webauth.Core.Appauth {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.solletix.webauth.core.appauth']/class[@name='AuthorizationException']"
+	[global::Android.Runtime.Register ("com/solletix/webauth/core/appauth/AuthorizationException", DoNotGenerateAcw=true)]
+	public class AuthorizationException : global::Java.Lang.Exception {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/solletix/webauth/core/appauth/AuthorizationException", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (AuthorizationException); }
+		}
+
+		protected AuthorizationException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}
