@@ -348,13 +348,17 @@ namespace Android.Runtime
 				foreach (string i in jc.Interfaces ?? new string[0])
 					c.Interfaces.Add (Class (i));
 				const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
-				foreach (MethodBase m in t.GetMethods (all).Cast<MethodBase> ().Concat (t.GetConstructors (all)))
-					foreach (var jm in m.GetCustomAttributes<JavaMethodAttribute> ())
-						c.Methods [jm.Name + jm.Signature] = m;
-				foreach (MemberInfo m in t.GetFields (all).Cast<MemberInfo> ().Concat (t.GetProperties (all))) {
-					var jf = m.GetCustomAttribute<JavaFieldAttribute> ();
-					if (jf != null)
-						c.Fields [jf.Name] = m;
+				// Members of plain C# base classes belong to this Java class; a base with its own [JavaClass] is its superclass.
+				for (Type b = t; b != null && (b == t || !b.IsDefined (typeof (JavaClassAttribute), false)); b = b.BaseType) {
+					foreach (MethodBase m in b.GetMethods (all).Cast<MethodBase> ().Concat (b == t ? t.GetConstructors (all) : new ConstructorInfo [0]))
+						foreach (var jm in m.GetCustomAttributes<JavaMethodAttribute> ())
+							if (!c.Methods.ContainsKey (jm.Name + jm.Signature))
+								c.Methods [jm.Name + jm.Signature] = m;
+					foreach (MemberInfo m in b.GetFields (all).Cast<MemberInfo> ().Concat (b.GetProperties (all))) {
+						var jf = m.GetCustomAttribute<JavaFieldAttribute> ();
+						if (jf != null && !c.Fields.ContainsKey (jf.Name))
+							c.Fields [jf.Name] = m;
+					}
 				}
 			}
 		}

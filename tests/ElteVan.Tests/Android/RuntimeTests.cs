@@ -52,6 +52,17 @@ namespace ElteVan.Tests.Android
 			Assert.Contains("AuthorizationService.dispose()V", e.Message);
 		}
 
+		[Fact]
+		public void PeerWithoutInvokerIsCalledThroughItsRegisteredMember()
+		{
+			var listener = new NamesListener();
+
+			JavaVm.Call(listener.Handle, "onNames", "(Ljava/util/List;I)V", new List<string> { "a", "b" }, 2);
+
+			Assert.Equal(new[] { "a", "b" }, listener.Names);
+			Assert.Equal(2, listener.Count);
+		}
+
 		static BrowserDescriptor Descriptor(string packageName)
 		{
 			return Java.Lang.Object.GetObject<BrowserDescriptor>(JavaVm.ToHandle(new JavaBrowserDescriptor { PackageName = packageName }), JniHandleOwnership.DoNotTransfer);
@@ -66,6 +77,25 @@ namespace ElteVan.Tests.Android
 			{
 				Tokens.Add(p0?.AccessToken);
 				Errors.Add(p1?.Message);
+			}
+		}
+
+		[Register("test/NamesListener", "", "ElteVan.Tests.Android.RuntimeTests/INamesListenerInvoker")]
+		public interface INamesListener : IJavaObject
+		{
+			[Register("onNames", "(Ljava/util/List;I)V", "GetOnNames_Ljava_util_List_IHandler:ElteVan.Tests.Android.RuntimeTests/INamesListenerInvoker, ElteVan.Tests")]
+			void OnNames(IList<string> names, int count);
+		}
+
+		class NamesListener : Java.Lang.Object, INamesListener
+		{
+			public IList<string> Names;
+			public int Count;
+
+			public void OnNames(IList<string> names, int count)
+			{
+				Names = names;
+				Count = count;
 			}
 		}
 
