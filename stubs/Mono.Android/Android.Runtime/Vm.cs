@@ -151,7 +151,7 @@ namespace Android.Runtime
 		static IntPtr NewObject (JClass cls, object native)
 		{
 			lock (sync) {
-				var o = new JObj { Handle = (IntPtr) objects.Count, Class = cls, Native = native ?? null };
+				var o = new JObj { Handle = (IntPtr) objects.Count, Class = cls, Native = native };
 				objects.Add (o);
 				if (o.Native == null)
 					o.Native = o;
@@ -763,6 +763,8 @@ namespace Android.Runtime
 				return ToHandle (v);
 			if (v == null)
 				return p.IsValueType ? Activator.CreateInstance (p) : null;
+			if (p.IsInstanceOfType (v))
+				return v;
 			if (p.IsArray && v is Array) {
 				var src = (Array) v;
 				Array dst = Array.CreateInstance (p.GetElementType (), src.Length);
@@ -793,8 +795,6 @@ namespace Android.Runtime
 					return list;
 				}
 			}
-			if (p.IsInstanceOfType (v))
-				return v;
 			if (v is IConvertible && (p.IsPrimitive || p == typeof (decimal)))
 				return Convert.ChangeType (v, p);
 			if (p == typeof (string))
