@@ -1136,6 +1136,7 @@ namespace Android.Runtime
 			if (c.JavaType == null || !typeof (JEnum).IsAssignableFrom (c.JavaType))
 				return false;
 			var constants = c.Fields.Values
+				.Where (f => f is FieldInfo ? ((FieldInfo) f).IsStatic : ((PropertyInfo) f).GetMethod.IsStatic)
 				.Select (f => f is FieldInfo ? ((FieldInfo) f).GetValue (null) : ((PropertyInfo) f).GetValue (null))
 				.OfType<JEnum> ().Distinct ().OrderBy (e => e.Ordinal).ToArray ();
 			if (name == "values" && sig == "()[L" + c.Name + ";") {

@@ -72,7 +72,7 @@ namespace Java.Lang
 			if (ReferenceEquals (this, obj))
 				return true;
 			var other = obj as IJavaObject;
-			return other != null && Vm.Equals (Handle, other.Handle);
+			return other != null && Handle != IntPtr.Zero && Vm.Equals (Handle, other.Handle);
 		}
 
 		public override int GetHashCode ()
