@@ -6,7 +6,6 @@ using Android.Runtime;
 namespace Com.Solletix.Api
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.solletix.api']/class[@name='SolleTix']"
-	[global::Android.Runtime.Register ("com/solletix/api/SolleTix", DoNotGenerateAcw=true)]
 	public partial class SolleTix : global::Java.Lang.Object {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solletix.api']/class[@name='SolleTix']/method[@name='logAction' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

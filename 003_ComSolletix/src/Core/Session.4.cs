@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Solletix.Core
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.solletix.core']/class[@name='Session']"
-	[global::Android.Runtime.Register ("com/solletix/core/Session", DoNotGenerateAcw=true)]
 	public partial class Session : global::Java.Lang.Object, global::Com.Solletix.Net.IRequestQueueListener {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solletix.core']/class[@name='Session']/method[@name='resetEnrollResult' and count(parameter)=0]"

@@ -12,7 +12,6 @@ using Com.Solletix.Net;
 
 namespace Com.Solletix.Core {
   // Metadata.xml XPath class reference: path="/api/package[@name='com.solletix.core']/class[@name='Session']"
-  [global::Android.Runtime.Register ("com/solletix/core/Session", DoNotGenerateAcw=true)]
   public partial class Session : global::Java.Lang.Object, global::Com.Solletix.Net.IRequestQueueListener {
 
     // Metadata.xml XPath method reference: path="/api/package[@name='com.solletix.core']/class[@name='Session']/method[@name='shouldAttemptReconnect' and count(parameter)=1 and parameter[1][@type='com.solletix.net.RequestQueue']]"

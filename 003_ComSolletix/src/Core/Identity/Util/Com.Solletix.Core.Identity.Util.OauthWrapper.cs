@@ -3,7 +3,6 @@ using Android.Runtime;
 using Android.OS;
 using Android.Content;
 using Java.Lang;
-using Com.Solletix.Core.Identity.Model;
 using Com.Solletix.Api.Identity;
 
 namespace Com.Solletix.Core.Identity.Util

@@ -57,19 +57,19 @@ namespace Com.Solletix.Api.Message.Notification.Service {
 				// class_ref here would build a plain base-class object that never calls them.
 				if (GetType () != typeof (GCMInstanceIDListenerService)) {
 					SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", null),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", (JValue[]) null),
 						JniHandleOwnership.TransferLocalRef);
 					// Creation is split so the handle is set before the Java constructor body
 					// runs. Virtual calls made from that constructor can then find this managed
 					// instance.
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", null);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", (JValue[]) null);
 					return;
 				}
 		
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, null),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, (JValue[]) null),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
@@ -157,16 +157,16 @@ namespace Com.Solletix.Api.Message.Notification.Service {
 			try {
 				if (GetType () != typeof (GCMListenerService)) {
 					SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", null),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", (JValue[]) null),
 						JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", null);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", (JValue[]) null);
 					return;
 				}
 		
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, null),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, (JValue[]) null),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
@@ -287,16 +287,16 @@ namespace Com.Solletix.Api.Message.Notification.Service {
 			try {
 				if (GetType () != typeof (NotificationReceiver)) {
 					SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", null),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", (JValue[]) null),
 						JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", null);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", (JValue[]) null);
 					return;
 				}
 		
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, null),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, (JValue[]) null),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {

@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Solletix.Api.Geofence.Data {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.solletix.api.geofence.data']/class[@name='GeofenceEvent']"
+	[global::Android.Runtime.Register ("com/solletix/api/geofence/data/GeofenceEvent", DoNotGenerateAcw=true)]
+	public partial class GeofenceEvent : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/solletix/api/geofence/data/GeofenceEvent", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (GeofenceEvent); }
+		}
+
+		protected GeofenceEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
