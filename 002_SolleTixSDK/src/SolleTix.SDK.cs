@@ -5,19 +5,7 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Java;
-using SolleTix.Contents;
-using SolleTix.Api.Request;
-using SolleTix.Api.Response;
 using SolleTix;
-using Square.OkHttp;
-using SolleTix.Identity;
-using SolleTix.Utilities;
-using SolleTix.Campaigns;
-using SolleTix.Inbox;
-using SolleTix.Api;
-using SolleTix.Api.Dto;
-using SolleTix.Api.Request.Param;
-using SolleTix.Api.Response.UserInfo;
 
 namespace SolleTix.SDK
 {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SolleTix.SDK.Android {
+namespace SolleTix.SDK.Droid {
 	
 	
 	/// <summary>Fallback for Xamarin.Android not generating Resource.Designer.cs</summary>

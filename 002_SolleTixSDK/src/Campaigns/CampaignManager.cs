@@ -1,6 +1,5 @@
 using SolleTix.SDK.Campaigns;
 using SDK=SolleTix;
-using SolleTix.Campaigns;
 
 namespace SolleTix.SDK.Campaigns
 {

@@ -6,7 +6,6 @@ using Com.Solletix.Api;
 using Com.Solletix.Api.Campaign;
 using Com.Solletix.Api.Campaign.Data;
 
-using Java.Sql;
 using Java.Util;
 
 namespace SolleTix.SDK.Campaigns

@@ -1,4 +1,3 @@
-using SolleTix.Contents;
 using SDK=SolleTix;
 
 namespace SolleTix.SDK.Contents

@@ -1,7 +1,6 @@
 using System;
 using Com.Solletix.Api;
 using Android.Util;
-using Java.Sql;
 using Java.Util;
 
 namespace SolleTix.SDK.Identity

@@ -1,5 +1,3 @@
-using SolleTix.Identity;
-using SolleTix.User;
 using SDK = SolleTix;
 
 namespace SolleTix.SDK.Identity
