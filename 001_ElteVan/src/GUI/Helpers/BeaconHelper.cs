@@ -8,7 +8,6 @@ using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Models;
 using ElteVan.GUI.Providers;
 using ElteVan.GUI.Services.Contracts;
-using SolleTix.SDK.Notifications;
 using System;
 using System.Collections.Generic;
 using System.Linq;

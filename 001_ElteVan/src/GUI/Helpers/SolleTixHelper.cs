@@ -16,7 +16,7 @@ namespace ElteVan.GUI.Helpers
 				UrlHelper.HandleDeepLink(message.ActionURL);
 				return true;
 			}
-			else if (message.ActionType == MessageActionType.Web)
+			else if (message.ActionType == MessageActionType.ExternalLink)
 			{
 				UrlHelper.LaunchExternalUrl(message.ActionURL, null, null, null, null, true);
 				return true;

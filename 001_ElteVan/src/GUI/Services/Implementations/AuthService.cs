@@ -129,7 +129,7 @@ namespace ElteVan.GUI.Services.Implementations
             // state after a started session forces a fresh SDK sign-in next time.
             MessagingCenter.Subscribe<object, SessionState>(this, Constants.SolletixSessionUpdate, (sender, state) =>
             {
-                if (state == SessionState.Done)
+                if (state == SessionState.StartedOnline)
                 {
                     _sessionStarted = true;
                     if (CredentialIsSet)

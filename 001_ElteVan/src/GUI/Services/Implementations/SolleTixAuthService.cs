@@ -17,12 +17,12 @@ namespace ElteVan.GUI.Services.Implementations
 	{
 		public SolleTixAuthService() :base()
 		{
-			_authState = AuthState.NoUser;
+			_authState = AuthState.Unknown;
 			// Any state other than NoUser ends a pending handoff and is broadcast. NoUser only
 			// updates the stored state.
 			SolleTixSDK.IdentityManager.UpdatedAuthStateHandler += async (sender, e) => {
 				_authState = e.authState;
-				if (e.authState != AuthState.NoUser) {
+				if (e.authState != AuthState.Unknown) {
 					_authenticating = false;
 					MessagingCenter.Send<object, AuthState>(this, Constants.SolleTixAuthStateUpdate, e.authState);
 				}
@@ -57,7 +57,7 @@ namespace ElteVan.GUI.Services.Implementations
 			// Tokens go to the SDK only while the app is active, not yet registered, and no
 			// handoff is pending. This keeps repeat HandleAuthentication calls from flooding the
 			// SDK.
-			if (state == ApplicationState.Active && _authState != AuthState.Registered && !_authenticating) {
+			if (state == ApplicationState.Active && _authState != AuthState.Authenticated && !_authenticating) {
 				_authenticating = true;
 				var tokenData = tokenResponse.GetDictionary ();
 				SolleTixSDK.IdentityManager.ProvideSolleTixOAuthTokenData (tokenData);
@@ -70,7 +70,7 @@ namespace ElteVan.GUI.Services.Implementations
 			// completes.
 			try{
 				SolleTixSDK.IdentityManager.LogOutUser();
-				_authState = AuthState.LoggingOut;
+				_authState = AuthState.LoggedOut;
 				_authenticating = false;	
 			}catch(Exception e){
 				App.LoggerService.WriteMessage(string.Format ("EXCEPTION: HandleTokenDestruction(): {0}", e.Message));
