@@ -2,7 +2,6 @@ using System;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ElteVan.Domain.DTO.Extensions;
 using System.Collections.Concurrent;
 
 namespace ElteVan.Domain.DTO.Offers

@@ -1,8 +1,6 @@
 using System.Threading;
 using System.Threading.Tasks;
 using ElteVan.Domain;
-using ElteVan.Domain.Services.Contracts.Configuration;
-using ElteVan.Domain.Services.Contracts.DataAccess;
 
 namespace ElteVan.Domain.Services.Contracts
 {

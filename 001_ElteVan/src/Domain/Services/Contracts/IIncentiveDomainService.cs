@@ -1,8 +1,6 @@
 using System;
-using ElteVan.Domain.Networking;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Core;
-using ElteVan.Domain.DTO.Core.Request;
 using ElteVan.Domain.DTO.Offers;
 using ElteVan.Domain.DTO.Core.Response.V2;
 using ElteVan.Domain.DTO.Core.Response;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.DTO.Core.Response.V2;
 using ElteVan.Domain.DTO.Offers;
-using ElteVan.Domain.Networking;
 
 
 

@@ -1,11 +1,7 @@
 using System;
-using SolleTix.APISDK.Library;
 using ElteVan.Domain.DTO;
 using ElteVan.Domain.DTO.Core;
-using ElteVan.Domain.DTO.Core.Request;
 using ElteVan.Domain.DTO.Core.Response;
-using SolleTix.APISDK.AwfulMessenger;
-using AccessToken = ElteVan.Domain.DTO.Users.AccessToken;
 using ElteVan.Domain.DTO.SMP;
 using ElteVan.Domain.DTO.Users;
 

@@ -1,4 +1,3 @@
-using ElteVan.Domain.Services.Implementations.V2.Constants;
 using ElteVan.Domain.Services.Implementations.V2.Requests;
 using ElteVan.GUI.Helpers;
 using Microsoft.AppCenter.Crashes;
@@ -10,8 +9,6 @@ using System.Threading.Tasks;
 using ElteVan.Domain.Helpers;
 using ElteVan.Domain.Services.Contracts;
 using ElteVan.Domain.Services.Contracts.V2;
-using ElteVan.Domain.Services.Implementations.V2.Exceptions;
-using ElteVan.GUI.Helpers.GLobalSettings;
 
 namespace ElteVan.Domain.Services.Implementations
 {

@@ -1,4 +1,3 @@
-using SnakeCase.JsonNet;
 using Newtonsoft.Json;
 using System.Net.Http;
 using ElteVan.Domain.Services.Implementations;

@@ -3,14 +3,6 @@ using ElteVan.Domain.DTO.Core.Response.V2;
 
 namespace ElteVan.Domain.Services.Contracts.V2
 {
-    /// <summary>
-    /// Debug comes first and so has value 0; LevelFilter compares messages against this level.
-    /// </summary>
-    public enum LogLevel
-    {
-        Debug,
-        Production
-    }
     public interface ILoggerService
     {
         LogLevel LevelFilter { get; set; }

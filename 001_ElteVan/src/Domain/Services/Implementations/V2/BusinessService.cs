@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Autofac;
 using ElteVan.Domain.DTO.Business.V2;
-using ElteVan.Domain.DTO.Core.Request.V0;
 using ElteVan.Domain.DTO.Core.Response;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.DTO.Core.Response.V2;
@@ -77,6 +76,65 @@ namespace ElteVan.Domain.Services.Implementations.V2
 						// The error code is -1 when the server reports failure without giving a
 						// code. The same rule applies in every method here.
 						onFinish.Invoke (new DomainPayloadResponse<List<BusinessDetails>> () { Code = DomainResponseCode.Error, ErrorCode = result.ErrorCode.HasValue ? result.ErrorCode.Value : -1, Message = result.ErrorMessage, Payload = result.Businesses });
+					}
+				} catch (Exception ex) {
+					onError.Invoke (ex);
+				}
+			});
+
+			return SpawnTask (task);
+		}
+
+		public bool GetMedia (string businessID, string search, BusinessSort sortField, Services.Implementations.V2.Requests.ListSortDirection SortDirection,
+			int pageNumber, int itemsPerPage,
+			Action<DomainPayloadResponse<List<Media>>> onFinish, Action<Exception> onError)
+		{
+			Action task = (() => {
+				try {
+					var url = ApiUrls.GetMedia ();
+					var supplied = new GetBusinessesRequest {
+						Take = itemsPerPage,
+						Skip = pageNumber * itemsPerPage,
+						SortField = sortField,
+						SortDirection = SortDirection,
+						Search = search,
+						BusinessIDs = new List<string> () { businessID }
+					};
+
+					var content = supplied.ToHttpContent ();
+					RequestHandler handler = new RequestHandler ();
+					var result = handler.Post<GetBusinessesRequest, MediaResponse> (url.ToString (), content);
+					if (result.Successful) {
+						onFinish.Invoke (new DomainPayloadResponse<List<Media>> () { Code = DomainResponseCode.Success, Payload = result.Media });
+					} else {
+						onFinish.Invoke (new DomainPayloadResponse<List<Media>> () { Code = DomainResponseCode.Error, ErrorCode = result.ErrorCode.HasValue ? result.ErrorCode.Value : -1, Message = result.ErrorMessage, Payload = result.Media });
+					}
+				} catch (Exception ex) {
+					onError.Invoke (ex);
+				}
+			});
+
+			return SpawnTask (task);
+		}
+
+		public bool WaysToEarn (string businessID, string programID,
+			Action<DomainPayloadResponse<List<WayToEarn>>> onFinish, Action<Exception> onError)
+		{
+			Action task = (() => {
+				try {
+					var url = new Uri (ApiUrls.BaseAddress () + AppStrings.GetString ("EndpointWaysToEarn"));
+					var supplied = new BusinessRequest {
+						BusinessID = businessID,
+						ProgramID = programID
+					};
+
+					var content = supplied.ToHttpContent ();
+					RequestHandler handler = new RequestHandler ();
+					var result = handler.Post<BusinessRequest, WaysToEarnResponse> (url.ToString (), content);
+					if (result.Successful) {
+						onFinish.Invoke (new DomainPayloadResponse<List<WayToEarn>> () { Code = DomainResponseCode.Success, Payload = result.WaysToEarn });
+					} else {
+						onFinish.Invoke (new DomainPayloadResponse<List<WayToEarn>> () { Code = DomainResponseCode.Error, ErrorCode = result.ErrorCode.HasValue ? result.ErrorCode.Value : -1, Message = result.ErrorMessage, Payload = result.WaysToEarn });
 					}
 				} catch (Exception ex) {
 					onError.Invoke (ex);

@@ -725,7 +725,7 @@ namespace ElteVan.Domain.Services.Implementations.V2
 						// a positive page. Otherwise a non-empty message becomes a plain push
 						// message. If neither applies, the payload's action is null and only the
 						// check-in ID is passed on.
-						if (response.pushType == PushActions.Type.Navigation && response.navPage > 0)
+						if (response.pushType == PushActionType.Navigation && response.navPage > 0)
 						{
 							message = new PushNavigationAction
 							{

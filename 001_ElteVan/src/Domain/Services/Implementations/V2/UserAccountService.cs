@@ -18,7 +18,6 @@ using ElteVan.Domain.Services.Implementations.V2.Requests;
 using ElteVan.Domain.Services.Implementations.V2.Response;
 
 using ElteVan.GUI.Models;
-using ElteVan.GUI.DTO.Core.Response.V0;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Services.Contracts;
 

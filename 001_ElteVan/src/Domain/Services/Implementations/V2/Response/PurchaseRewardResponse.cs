@@ -6,7 +6,7 @@ namespace ElteVan.Domain.Services.Implementations.V2.Response
     /// <summary>
     /// Both offer views return the same Reward object.
     /// </summary>
-    public class PurchaseRewardResponse : AuthResponse, IPurchaseOfferResponse
+    public class PurchaseRewardResponse : AuthResponse, IPurchaseOfferResponse, IClaimUserOfferResponse
     {
         public PurchasedReward Reward { get; set; }
         public int PointsRemaining { get; set; }
