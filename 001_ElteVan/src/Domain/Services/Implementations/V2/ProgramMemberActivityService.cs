@@ -768,7 +768,7 @@ namespace ElteVan.Domain.Services.Implementations.V2
 					// BeaconCheckinAttemptLimit - 1. For example, with a limit of 3, two timeouts
 					// are retried and the third one reaches onError. The counter is static, so all
 					// check-ins share it.
-					if (e is TimeoutException && _checkinAttemptCount < Constants.BeaconCheckinAttemptLimit - 1)
+					if (e.GetBaseException() is TimeoutException && _checkinAttemptCount < Constants.BeaconCheckinAttemptLimit - 1)
 					{	
 						//try again, up to the attempt limit
 						_checkinAttemptCount ++;
