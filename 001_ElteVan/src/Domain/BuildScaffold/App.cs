@@ -1,4 +1,4 @@
-// Temporary build scaffold: the App members the domain layer reads (Container, LoggerService, RetailerAppDeviceID, as in App.xaml.cs) while App.xaml.cs is out of the build; leave this file out when App.xaml.cs comes in.
+// Temporary build scaffold: the App members the domain layer reads (Container, LoggerService, RetailerAppDeviceID, SolletixEnabled, as in App.xaml.cs) while App.xaml.cs is out of the build; leave this file out when App.xaml.cs comes in.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -124,6 +124,20 @@ namespace ElteVan
 				}
 
 				return _retailerAppDeviceID;
+			}
+		}
+
+		static bool? _solletixEnabled = null;
+		public static bool SolletixEnabled
+		{
+			get
+			{
+				if (!_solletixEnabled.HasValue)
+				{
+					_solletixEnabled = bool.Parse(AppStrings.GetString(Constants.SolletixEnabled));
+				}
+
+				return _solletixEnabled.Value;
 			}
 		}
 	}
