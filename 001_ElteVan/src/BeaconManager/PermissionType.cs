@@ -1,12 +1,12 @@
 namespace ElteVan.GUI.ViewElements
 {
 	/// <summary>
-	/// Staff access-level bits (AdminAuthResponse.AccessLevel): BeaconLocation may place beacons
-	/// on the map, BeaconAdmin may also set their message.
+	/// Staff access-level bits (AdminAuthResponse.AccessLevel): BeaconAdmin may set a beacon's
+	/// location and message, BeaconLocation only its location.
 	/// </summary>
 	public static class PermissionType
 	{
-		public const uint BeaconLocation = 1;
 		public const uint BeaconAdmin = 2;
+		public const uint BeaconLocation = 4;
 	}
 }
