@@ -6,16 +6,21 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Autofac;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Core;
 using ElteVan.Domain.DTO.User.V2;
+using ElteVan.Domain.DTO.Users;
 using ElteVan.Domain.Services.Contracts;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.Domain.Services.Implementations;
 using ElteVan.Domain.Services.Implementations.V2;
+using ElteVan.Domain.Services.Implementations.V2.Response;
+using ElteVan.GUI.Models;
 using ElteVan.GUI.Services.Contracts;
+using ElteVan.GUI.Services.Implementations;
 using Xamarin.Forms;
 using Xunit;
 
@@ -43,6 +48,7 @@ namespace ElteVan.Tests.Domain
 		public string BaseAddress { get; }
 		public Func<Call, Tuple<int, string>> Answer { get; set; }
 		public ConcurrentQueue<Call> Calls { get; } = new ConcurrentQueue<Call> ();
+		public TestAuth Member { get; } = new TestAuth ();
 
 		public DomainHost()
 		{
@@ -59,7 +65,7 @@ namespace ElteVan.Tests.Domain
 				{ "BaseAddress", BaseAddress }, { "DevBaseAddress", BaseAddress }, { "QABaseAddress", BaseAddress }, { "UATBaseAddress", BaseAddress },
 				{ "DomainBaseAddress", BaseAddress }, { "DomainDevBaseAddress", BaseAddress }, { "DomainQABaseAddress", BaseAddress }, { "DomainUATBaseAddress", BaseAddress },
 				{ "EndpointIsMobileServiceAvailable", "health" }, { "EndpointGetBusinesses", "businesses" }, { "EndpointCheckCredentials", "credentials" },
-				{ "UsersDomainGetAccessToken", "users/token" }, { "BusinessID", "6a1b0e1c-0000-4000-8000-000000000001" }, { "AppVersionNumber", "1.0" }
+				{ "UsersDomainGetAccessToken", "users/token" }, { "EndpointCheckin", "checkin" }, { "BusinessID", "6a1b0e1c-0000-4000-8000-000000000001" }, { "AppVersionNumber", "1.0" }
 			};
 			typeof (AppStrings).GetField ("_strings", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, strings);
 			typeof (BuildInfo).GetField ("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, new BuildInfo { BuildNumber = 7, Commit = "test" });
@@ -71,6 +77,8 @@ namespace ElteVan.Tests.Domain
 			builder.RegisterType<LoggerService> ().As<ILoggerService> ().SingleInstance ();
 			builder.RegisterType<HealthService> ().As<IHealthService> ().SingleInstance ();
 			builder.RegisterType<TestDevice> ().As<IDeviceInfo> ().As<ITypeMethods> ().SingleInstance ();
+			builder.RegisterType<TestStorage> ().As<ICrossAppStorage> ().As<IPushTokenStorage> ().SingleInstance ();
+			builder.RegisterInstance (Member).As<IAuthService> ();
 			App.Container = builder.Build ();
 		}
 
@@ -81,6 +89,7 @@ namespace ElteVan.Tests.Domain
 		{
 			while (Calls.TryDequeue (out _)) {
 			}
+			Delay = null;
 			Answer = call => call.Path == "/health" ? Tuple.Create (serviceUp ? 200 : 503, "") : Tuple.Create (status, body);
 		}
 
@@ -100,13 +109,30 @@ namespace ElteVan.Tests.Domain
 				};
 				Calls.Enqueue (call);
 				var answer = Answer (call);
-				var bytes = Encoding.UTF8.GetBytes (answer.Item2);
-				context.Response.StatusCode = answer.Item1;
-				context.Response.ContentType = "application/json";
-				context.Response.OutputStream.Write (bytes, 0, bytes.Length);
-				context.Response.Close ();
+				var respond = new Action (() => {
+					try {
+						var bytes = Encoding.UTF8.GetBytes (answer.Item2);
+						context.Response.StatusCode = answer.Item1;
+						context.Response.ContentType = "application/json";
+						context.Response.OutputStream.Write (bytes, 0, bytes.Length);
+						context.Response.Close ();
+					} catch (Exception) {
+						// the client gave up waiting
+					}
+				});
+				var wait = Delay == null ? 0 : Delay (call);
+				if (wait > 0) {
+					_ = Task.Delay (wait).ContinueWith (t => respond ());
+				} else {
+					respond ();
+				}
 			}
 		}
+
+		/// <summary>
+		/// Milliseconds to hold a call's answer back; none when null.
+		/// </summary>
+		public Func<Call, int> Delay { get; set; }
 
 		public void Dispose()
 		{
@@ -118,11 +144,48 @@ namespace ElteVan.Tests.Domain
 			public bool IsSystemVersionGreaterThanOrEqualTo(int major, int minor) { return true; }
 			public string GetOSVersion() { return "test-os"; }
 			public string GetDeviceModel() { return "test-device"; }
-			public DeviceType GetDeviceType() { return DeviceType.Android; }
+			public DeviceType GetDeviceType() { return DeviceType.IPhone; }
 			public string GetAdvertisingID() { return null; }
 			public Size GetScaledScreenSize() { return new Size (360, 640); }
 			public Thickness GetScreenInsets() { return new Thickness (0); }
 			public bool IsAssignableFrom<T>(Type sourceType) { return typeof (T).IsAssignableFrom (sourceType); }
+		}
+
+		class TestStorage : ICrossAppStorage, IPushTokenStorage
+		{
+			readonly ConcurrentDictionary<string, object> _values = new ConcurrentDictionary<string, object> ();
+			public void SetValue<T>(string key, T value) { _values [key] = value; }
+			public T GetValue<T>(string key, out bool valueForThisBusiness) { valueForThisBusiness = _values.TryGetValue (key, out var v); return valueForThisBusiness ? (T)v : default (T); }
+			public void SetValueForAllBusinesses<T>(string key, T value) { _values [key] = value; }
+			public void SetToken(string value) { }
+			public string GetToken() { return null; }
+		}
+
+		/// <summary>
+		/// A signed-in member as the V2 auth service holds one.
+		/// </summary>
+		public class TestAuth : IAuthService
+		{
+			public bool AllowOtherBusinessToken { get; set; }
+			public string BusinessID { get { return AppStrings.GetString (Constants.BusinessID); } }
+			public bool IsAuthorizing { get; set; }
+			public string UserID { get; set; } = "m1";
+			public string RefreshToken { get; set; } = "refresh-1";
+			public string AccessToken { get; set; } = "access-1";
+			public uint AccessLevel { get; set; }
+			public LoginType LoginType { get; set; }
+			public bool CredentialIsSet { get { return true; } }
+			public void SetUserID(string userID) { UserID = userID; }
+			public Task<string> GetAccessToken() { return Task.FromResult (AccessToken); }
+			public Task<ElteVan.Domain.DTO.Core.Response.V2.DomainResponse<TokenResponse>> GetTokens(CancellationToken cancelToken) { throw new NotSupportedException (); }
+			public void SetTokens(AuthResponse response) { }
+			public void SetTokens(TokenResponse tokenResponse) { }
+			public void DestroyTokens() { }
+			public void DestoryAllTokens() { }
+			public bool CredentialExists() { return true; }
+			public bool IsCredentialForThisBusiness() { return true; }
+			public bool IsCredentialForThisBusiness(out Credential credential) { credential = null; return true; }
+			public List<uint> MatchedUserAccessLevels(uint[] allowedLevels) { return new List<uint> (); }
 		}
 	}
 }

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
+using ElteVan.Domain;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Implementations;
@@ -36,6 +39,30 @@ namespace ElteVan.Tests.Domain
 			var call = _host.Calls.Single (c => c.Path == "/businesses");
 			Assert.Contains ("\"BusinessIDs\":[\"b1\"]", call.Body);
 			Assert.Contains ("\"AppBuild\":7", call.Body);
+		}
+
+		[Fact]
+		public async Task BeaconCheckInIsTriedAgainAfterATimeout()
+		{
+			_host.Reply (200, "{\"Successful\":true,\"CheckInId\":\"ci-1\",\"pushType\":1,\"message\":\"Welcome in\"}");
+			var attempts = 0;
+			_host.Delay = call => call.Path == "/checkin" && Interlocked.Increment (ref attempts) <= 2 ? 1500 : 0;
+			var done = new TaskCompletionSource<DomainPayloadResponse<Tuple<PushAction, string>>> ();
+			var beacon = new Beacon { ProximityUuid = "f7826da6-4fa2-4e98-8024-bc5b71e0893e", Major = 1, Minor = 2, RetailerID = "b1" };
+			Constants.TimeoutInMilliseconds = 500;
+			try {
+				new ProgramMemberActivityService ().BeaconCheckInOut (beacon, "p1", 45.5, -73.6, false,
+					response => done.TrySetResult (response), ex => done.TrySetException (ex));
+				var result = await done.Task;
+
+				Assert.Equal (DomainResponseCode.Success, result.Code);
+				Assert.Equal ("ci-1", result.Payload.Item2);
+				Assert.Equal ("Welcome in", result.Payload.Item1.Message);
+				Assert.Equal (PushActionType.Message, result.Payload.Item1.Type);
+				Assert.Equal (3, _host.Calls.Count (c => c.Path == "/checkin"));
+			} finally {
+				Constants.TimeoutInMilliseconds = 30000;
+			}
 		}
 
 		AuthResponse Post()
