@@ -374,28 +374,6 @@ namespace ElteVan.GUI.Services.Implementations
             return getTokenTask;
         }
 
-        /// <summary>
-        /// V2 tokens are reissued inside the replies, so the stored credential is handed back as it
-        /// is; with no credential the response is unauthorized.
-        /// </summary>
-        public Task<DomainResponse<TokenResponse>> GetTokens(System.Threading.CancellationToken cancelToken)
-        {
-            return Task.Run(() =>
-            {
-                if (CurrentCredential == null || string.IsNullOrEmpty(CurrentCredential.AccessToken))
-                {
-                    return DomainResponse<TokenResponse>.ErrorResponse(System.Net.HttpStatusCode.Unauthorized, "No credential is set");
-                }
-
-                return new DomainResponse<TokenResponse>()
-                {
-                    Status = ResponseStatus.Ok,
-                    HttpCode = System.Net.HttpStatusCode.OK,
-                    Payload = new TokenResponse() { AccessToken = CurrentCredential.AccessToken, RefreshToken = CurrentCredential.RefreshToken }
-                };
-            }, cancelToken);
-        }
-
         public string BusinessID
         {
             get
