@@ -65,7 +65,8 @@ namespace ElteVan.Tests.Domain
 				{ "BaseAddress", BaseAddress }, { "DevBaseAddress", BaseAddress }, { "QABaseAddress", BaseAddress }, { "UATBaseAddress", BaseAddress },
 				{ "DomainBaseAddress", BaseAddress }, { "DomainDevBaseAddress", BaseAddress }, { "DomainQABaseAddress", BaseAddress }, { "DomainUATBaseAddress", BaseAddress },
 				{ "EndpointIsMobileServiceAvailable", "health" }, { "EndpointGetBusinesses", "businesses" }, { "EndpointCheckCredentials", "credentials" },
-				{ "UsersDomainGetAccessToken", "users/token" }, { "EndpointCheckin", "checkin" }, { "BusinessID", "6a1b0e1c-0000-4000-8000-000000000001" }, { "AppVersionNumber", "1.0" }
+				{ "UsersDomainGetAccessToken", "users/token" }, { "EndpointCheckin", "checkin" },
+				{ "OffersDomainGetOffersStore", "offers/store" }, { "OffersDomainGetUserOffers", "offers/user" }, { "BusinessID", "6a1b0e1c-0000-4000-8000-000000000001" }, { "AppVersionNumber", "1.0" }
 			};
 			typeof (AppStrings).GetField ("_strings", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, strings);
 			typeof (BuildInfo).GetField ("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, new BuildInfo { BuildNumber = 7, Commit = "test" });
@@ -79,6 +80,7 @@ namespace ElteVan.Tests.Domain
 			builder.RegisterType<TestDevice> ().As<IDeviceInfo> ().As<ITypeMethods> ().SingleInstance ();
 			builder.RegisterType<TestStorage> ().As<ICrossAppStorage> ().As<IPushTokenStorage> ().SingleInstance ();
 			builder.RegisterInstance (Member).As<IAuthService> ();
+			builder.RegisterType<OfferDomainService> ().As<IOfferDomainService> ().SingleInstance ();
 			App.Container = builder.Build ();
 		}
 

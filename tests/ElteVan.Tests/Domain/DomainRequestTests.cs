@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Threading.Tasks;
+using ElteVan.Domain.DTO.Core.Response.V2;
+using ElteVan.Domain.DTO.Offers;
 using ElteVan.Domain.DTO.Core;
 using ElteVan.Domain.DTO.Incentives;
 using ElteVan.Domain.DTO.Users;
@@ -20,10 +23,10 @@ namespace ElteVan.Tests.Domain
 		public DomainRequestTests(DomainHost host)
 		{
 			_host = host;
-			DomainConfig._domainConfig = new Dictionary<string, string> { { "Users", "pre" } };
+			DomainConfig._domainConfig = new Dictionary<string, string> { { "Users", "pre" }, { "Offers", "off" }, { "Incentives", "inc" } };
 		}
 
-		ElteVan.Domain.DTO.Core.Response.V2.DomainResponse<GetTokenResponse> GetToken()
+		DomainResponse<GetTokenResponse> GetToken()
 		{
 			Exception exception;
 			var response = new UserDomainService ().GetToken (new Grant { Email = "ann@example.com", Password = "secret" }, "r1", "c1", out exception);
@@ -77,27 +80,51 @@ namespace ElteVan.Tests.Domain
 		}
 
 		[Fact]
-		public void ScanOutcomesArePickedByDiscriminator()
+		public async Task ScanOutcomesArePickedByDiscriminatorAndGetTheirOffers()
 		{
-			_host.Reply (200, "{\"status\":\"ok\",\"payload\":{\"user_points_after\":25,\"outcomes\":[" +
-				"{\"discriminator\":1,\"is_outcome_applied\":true,\"points_awarded\":10}," +
-				"{\"discriminator\":32,\"is_outcome_applied\":true,\"user_offer_i_ds\":[\"o1\"]}," +
-				"{\"discriminator\":512,\"is_outcome_applied\":true,\"points_spent\":5,\"user_offer_i_ds\":[\"o2\"]}," +
-				"{\"discriminator\":16,\"is_outcome_applied\":false,\"outcome_message\":\"tagged\"}]}}");
+			_host.Reply (200, "");
+			_host.Answer = call => Tuple.Create (200, call.Path == "/offers/user"
+				? "{\"status\":\"ok\",\"payload\":{\"user_offers\":[{\"id\":\"O1\",\"name\":\"Free coffee\"},{\"id\":\"o9\"}]}}"
+				: "{\"status\":\"ok\",\"payload\":{\"message\":\"Thanks!\",\"outcomes\":[" +
+					"{\"discriminator\":1,\"is_outcome_applied\":true,\"points_awarded\":10}," +
+					"{\"discriminator\":32,\"is_outcome_applied\":true,\"user_offer_i_ds\":[\"o1\"]}," +
+					"{\"discriminator\":512,\"is_outcome_applied\":true,\"points_spent\":5,\"user_offer_i_ds\":[]}," +
+					"{\"discriminator\":16,\"is_outcome_applied\":true,\"outcome_message\":\"tagged\"}," +
+					"{\"discriminator\":1,\"is_outcome_applied\":false,\"points_awarded\":99}]}}");
+			var done = new TaskCompletionSource<DomainResponse<IProcessScanResponse>> ();
 
-			var response = new DomainRequestHandler ().Execute<ProcessScanRequest, ProcessScanResponse> (new DomainRequest<ProcessScanRequest> {
-				Path = DomainUriHelper.ProcessScan,
-				Method = System.Net.Http.HttpMethod.Post,
-				Payload = new ProcessScanRequest { Code = "SCAN1" }
-			});
+			new IncentiveDomainService ().ProcessScan ("SCAN1", false, r => done.TrySetResult (r), ex => done.TrySetException (ex));
+			var response = await done.Task;
 
-			Assert.Equal (25, response.Payload.UserPointsAfter);
+			Assert.Equal ("Thanks!", response.Payload.Message);
 			var outcomes = response.Payload.Outcomes.ToList ();
+			Assert.Equal (4, outcomes.Count);
 			Assert.Equal (10, Assert.IsType<PointsAwardedOutcomeProcessedResult> (outcomes [0]).PointsAwarded);
-			Assert.Equal ("o1", Assert.IsType<OffersAwardedOutcomeProcessedResult> (outcomes [1]).UserOfferIDs.Single ());
+			Assert.Equal ("Free coffee", Assert.IsType<OffersAwardedOutcomeProcessedResult> (outcomes [1]).UserOffers.Single ().Name);
 			Assert.Equal (5, Assert.IsType<AutoPurchaseOfferOutcomeProcessedResult> (outcomes [2]).PointsSpent);
 			Assert.Equal ("tagged", Assert.IsType<AppliedOutcomeProcessedResult> (outcomes [3]).OutcomeMessage);
-			Assert.Contains ("\"code\":\"SCAN1\"", _host.Calls.Single ().Body);
+			var scan = _host.Calls.Single (c => c.Path.EndsWith ("process_scan"));
+			Assert.Equal ("INTUSER " + Convert.ToBase64String (Encoding.UTF8.GetBytes ("inc:m1:access-1:refresh-1")), scan.Authorization);
+			Assert.Contains ("\"code\":\"SCAN1\"", scan.Body);
+		}
+
+		[Fact]
+		public async Task StoreOffersAreReadPageAfterPageWhileAPageIsFull()
+		{
+			var fullPage = string.Join (",", Enumerable.Range (0, 1000).Select (i => "{\"id\":\"f" + i + "\"}"));
+			_host.Reply (200, "");
+			_host.Answer = call => Tuple.Create (200, "{\"status\":\"ok\",\"payload\":{\"offers\":[" +
+				(call.Body.Contains ("\"skip\":0") ? fullPage : "{\"id\":\"last1\"},{\"id\":\"last2\"}") + "]}}");
+			var done = new TaskCompletionSource<DomainResponse<IStoreOffersResponse>> ();
+
+			new OfferDomainService ().GetOffers (r => done.TrySetResult (r), ex => done.TrySetException (ex));
+			var response = await done.Task;
+
+			Assert.True (response.IsSuccessful);
+			Assert.Equal (1002, response.Payload.Offers.Count ());
+			Assert.Equal ("last2", response.Payload.Offers.Last ().Id);
+			Assert.Equal (2, _host.Calls.Count (c => c.Path == "/offers/store"));
+			Assert.Equal ("INTPUB " + Convert.ToBase64String (Encoding.UTF8.GetBytes ("off")), _host.Calls.First ().Authorization);
 		}
 	}
 }
