@@ -3,6 +3,7 @@ using Xunit;
 
 namespace ElteVan.Tests
 {
+	[Collection ("Domain")]
 	public class DomainConfigTests
 	{
 		[Fact]
