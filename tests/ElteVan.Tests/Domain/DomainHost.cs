@@ -136,9 +136,36 @@ namespace ElteVan.Tests.Domain
 		/// </summary>
 		public Func<Call, int> Delay { get; set; }
 
+		/// <summary>
+		/// Hands the app's statics back as they would be without this host: strings and build
+		/// info are loaded again from the resources, the cached base addresses follow them.
+		/// </summary>
 		public void Dispose()
 		{
 			_listener.Close ();
+			typeof (AppStrings).GetField ("_strings", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, null);
+			typeof (BuildInfo).GetField ("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, null);
+			var cached = new [] {
+				Tuple.Create (typeof (ElteVan.GUI.Helpers.ApiUrls), "ApiUrlBaseDev", "DevBaseAddress"), Tuple.Create (typeof (ElteVan.GUI.Helpers.ApiUrls), "ApiUrlBaseQA", "QABaseAddress"),
+				Tuple.Create (typeof (ElteVan.GUI.Helpers.ApiUrls), "ApiUrlBase", "BaseAddress"), Tuple.Create (typeof (ElteVan.GUI.Helpers.ApiUrls), "ApiUrlBaseUAT", "UATBaseAddress"),
+				Tuple.Create (typeof (ElteVan.Domain.Helpers.DomainUriHelper), "DomainApiUrlBaseDev", "DomainDevBaseAddress"), Tuple.Create (typeof (ElteVan.Domain.Helpers.DomainUriHelper), "DomainApiUrlBaseQA", "DomainQABaseAddress"),
+				Tuple.Create (typeof (ElteVan.Domain.Helpers.DomainUriHelper), "DomainApiUrlBase", "DomainBaseAddress"), Tuple.Create (typeof (ElteVan.Domain.Helpers.DomainUriHelper), "DomainApiUrlBaseUAT", "DomainUATBaseAddress")
+			};
+			foreach (var field in cached) {
+				string value = null;
+				try {
+					value = AppStrings.GetString (field.Item3);
+				} catch (Exception) {
+					// no AppStrings.json in this build
+				}
+				field.Item1.GetField (field.Item2, BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, value);
+			}
+			Constants.Debug = null;
+			Constants.QA = null;
+			Constants.UAT = null;
+			DomainConfig._domainConfig = null;
+			App._loggerService = null;
+			App.Container = null;
 		}
 
 		class TestDevice : IDeviceInfo, ITypeMethods
