@@ -65,7 +65,7 @@ namespace ElteVan.Tests.Domain
 				{ "BaseAddress", BaseAddress }, { "DevBaseAddress", BaseAddress }, { "QABaseAddress", BaseAddress }, { "UATBaseAddress", BaseAddress },
 				{ "DomainBaseAddress", BaseAddress }, { "DomainDevBaseAddress", BaseAddress }, { "DomainQABaseAddress", BaseAddress }, { "DomainUATBaseAddress", BaseAddress },
 				{ "EndpointIsMobileServiceAvailable", "health" }, { "EndpointGetBusinesses", "businesses" }, { "EndpointCheckCredentials", "credentials" },
-				{ "UsersDomainGetAccessToken", "users/token" }, { "EndpointCheckin", "checkin" },
+				{ "UsersDomainGetAccessToken", "users/token" }, { "UsersDomainRefreshAccessToken", "users/refresh" }, { "EndpointCheckin", "checkin" },
 				{ "OffersDomainGetOffersStore", "offers/store" }, { "OffersDomainGetUserOffers", "offers/user" }, { "BusinessID", "6a1b0e1c-0000-4000-8000-000000000001" }, { "AppVersionNumber", "1.0" }
 			};
 			typeof (AppStrings).GetField ("_strings", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, strings);

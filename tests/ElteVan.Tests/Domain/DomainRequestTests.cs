@@ -52,6 +52,21 @@ namespace ElteVan.Tests.Domain
 		}
 
 		[Fact]
+		public async Task RefreshSendsTheRefreshTokenAndReadsTheNewTokens()
+		{
+			_host.Reply (200, "{\"status\":\"ok\",\"http_code\":200,\"payload\":{\"access_token\":\"a2\",\"refresh_token\":\"r2\"}}");
+
+			var response = await new UserDomainService ().RefreshTokenAsync ("b1", "r1", null);
+
+			Assert.True (response.IsSuccessful);
+			Assert.Equal ("a2", response.Payload.AccessToken);
+			Assert.Equal ("r2", response.Payload.RefreshToken);
+			var call = _host.Calls.Single ();
+			Assert.Equal ("/users/refresh", call.Path);
+			Assert.Contains ("\"refresh_token\":\"r1\"", call.Body);
+		}
+
+		[Fact]
 		public void StatusDecidesSuccessAnd401Or403MeanUnauthorized()
 		{
 			_host.Reply (200, "{\"status\":\"OK\",\"payload\":{}}");
