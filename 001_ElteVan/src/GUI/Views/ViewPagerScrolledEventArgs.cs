@@ -1,0 +1,8 @@
+using System;
+
+namespace ElteVan.GUI.Views
+{
+	public class ViewPagerScrolledEventArgs : EventArgs
+	{
+	}
+}
