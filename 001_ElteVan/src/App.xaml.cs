@@ -6,14 +6,12 @@ using Autofac.Builder;
 
 using Xamarin.Forms;
 
-using ZXing.Net.Mobile.Forms;
 
 using SolleTix.SDK;
 using ElteVan.Domain;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Contracts;
-using ElteVan.GUI.Services.Implementations.V2;
 using ElteVan.GUI.Helpers;
 using Xamarin.Forms.Xaml;
 using ElteVan.GUI.Push;

@@ -1,17 +1,7 @@
 using Autofac;
 
 using ElteVan.Domain.Services.Implementations;
-using ElteVan.Domain.Services.PushNotification;
-using ElteVan.Domain.Services.Contracts.Implementation;
-using ElteVan.Domain.Services.Implementations.DataAccessServices;
-using ElteVan.Domain.Services.Contracts.DataAccess;
-using ElteVan.Domain.Services.Sessions;
-using ElteVan.Domain.Services.Contracts.Configuration;
-using ElteVan.Domain.Services.Configuration;
 using ElteVan.Domain.Services.Contracts;
-using ElteVan.Managers;
-using XLabs.Serialization;
-using XLabs.Ioc;
 
 namespace ElteVan
 {

@@ -2,8 +2,6 @@ using Autofac;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Contracts.V2;
-using ElteVan.Domain.Services.V2;
-using ElteVan.GUI.CustomRenderer;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Views;
 using System;
@@ -86,7 +84,7 @@ namespace ElteVan.BeaconManager
 							1,
 							(response) => {
 								Device.BeginInvokeOnMainThread (() => {
-									if (response.Code == ResponseCode.SUCCESS &&
+									if (response.Code == DomainResponseCode.Success &&
 										response.Payload != null &&
 										response.Payload.Count == 1) {
 										model.BeaconId = response.Payload [0].BeaconId;

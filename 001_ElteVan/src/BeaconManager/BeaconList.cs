@@ -164,7 +164,7 @@ namespace ElteVan.BeaconManager
 					ItemsPerPage,
 					(response) => {
 						Device.BeginInvokeOnMainThread (() => {
-							if (response.Code == ResponseCode.SUCCESS && response.Payload != null) {
+							if (response.Code == DomainResponseCode.Success && response.Payload != null) {
 								onFinish (response.Payload, true);
 							} else {
 								App.LoggerService.WriteMessage ("Beacon page didn't load, terminating retries to prevent loop");

@@ -8,7 +8,6 @@ using ElteVan.GUI.Models;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Services.Implementations;
 using ElteVan.GUI.ViewElements;
-using ElteVan.GUI.ViewElements.Beacon;
 using ElteVan.GUI.Views;
 using ElteVan.Mobile.Localization;
 using System;

@@ -1,14 +1,9 @@
 using System;
-using Xamarin.Forms.Extended;
 using Xamarin.Forms;
-using ElteVan.GUI.Converters;
 using ElteVan.GUI.Views;
-using ElteVan.GUI.Templates;
 using ElteVan.GUI.Models;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Services.Contracts;
-using ElteVan.Mobile.Services.Contracts;
-using ElteVan.Mobile.Location.Models;
 using ElteVan.GUI.Profile.FormViews;
 using Autofac;
 using System.Collections.Generic;
@@ -17,10 +12,8 @@ using ElteVan.Domain.DTO.Business.V2;
 using Xamarin.Forms.Maps;
 using ElteVan.GUI.Contracts;
 using System.Threading.Tasks;
-using ElteVan.GUI.Contracts.ViewReplies;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.Domain.DTO.Core.Response.V0;
-using ElteVan.Domain.DTO.Core.V0;
 
 namespace ElteVan.BeaconManager.Location
 {
@@ -262,7 +255,7 @@ namespace ElteVan.BeaconManager.Location
 						// page. Coordinates are read from Map.Center when the request is built.
 						adminService.SetLocation (business.ID, business.Programs [0].ID, Beacon.BeaconId, locName, Map.Center.Latitude, Map.Center.Longitude, (response) => {
 							Device.BeginInvokeOnMainThread (() => {
-								if (response.Code == DomainResponse.DomainSuccess) {
+								if (response.Code == DomainResponseCode.Success) {
 									// Cleared only on success here, so after a failed save closing
 									// still prompts.
 									_shouldCheckForChanges = false;

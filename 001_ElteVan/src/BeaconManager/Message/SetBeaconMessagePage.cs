@@ -1,20 +1,15 @@
 using System;
 using Xamarin.Forms;
-using Xamarin.Forms.Extended;
-using ElteVan.GUI.Converters;
 using ElteVan.GUI.Views;
-using ElteVan.GUI.Templates;
 using ElteVan.GUI.Models;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Services.Contracts;
-using ElteVan.Mobile.Services.Contracts;
 using Autofac;
 using System.Collections.Generic;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.GUI.Contracts;
 using System.Threading.Tasks;
-using ElteVan.GUI.Contracts.ViewReplies;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.Domain.DTO.Core.Response.V0;
 
@@ -260,7 +255,7 @@ namespace ElteVan.BeaconManager.Message
 								// later close no longer prompts, even if the save failed.
 								_shouldCheckForChanges = false;
 
-								if (response.Code == DomainResponse.DomainSuccess) {
+								if (response.Code == DomainResponseCode.Success) {
 									PresentingPage.DismissModalPage (() => {									
 										MessagingCenter.Send<object, Beacon> (this, Constants.BeaconChanged, Beacon);
 									});

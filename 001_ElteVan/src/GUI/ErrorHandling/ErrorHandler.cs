@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.SMP;
-using ElteVan.Domain.Util;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.Mobile.Localization;
 using Microsoft.AppCenter.Crashes;

@@ -3,12 +3,9 @@ using ElteVan.Domain;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Contracts.V2;
-using ElteVan.GUI.Cells;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Models;
-using ElteVan.GUI.Providers;
 using ElteVan.GUI.Services.Contracts;
-using SolleTix.SDK.Notifications;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -253,7 +250,7 @@ namespace ElteVan.GUI.Helpers
 			businessService.GetClosestBeacons(AppStrings.GetString(Constants.BusinessID), Constants.NumberOfBeacons, latitude, longitude,
 				(response) =>
 				{
-					if (response.Code == DomainCode.Success)
+					if (response.Code == DomainResponseCode.Success)
 					{
 						var persistService = App.Container.Resolve<IPersistService>();
 						// The time, position and payload are saved before processing, so a later
@@ -416,12 +413,12 @@ namespace ElteVan.GUI.Helpers
 				programMemberActivityService.BeaconCheckInOut(beacon, programID, latitude, longitude, isExit,
 					(response) =>
 					{
-						if (response.Code == DomainCode.Success)
+						if (response.Code == DomainResponseCode.Success)
 						{
 							if (response.Payload.Item1 != null)
 							{
 								var appState = App.Container.Resolve<IApplicationState>().State;
-								if (appState == ApplicationState.InForeground)
+								if (appState == ApplicationStatus.Active)
 								{
 									// In the foreground the offer is handled in the app. Otherwise
 									// it is shown as a local notification titled with the business

@@ -1,6 +1,5 @@
 using System;
 using ElteVan.Domain.DTO.Business.V2;
-using ElteVan.GUI.Providers;
 
 namespace ElteVan.GUI.Helpers
 {

@@ -2,11 +2,11 @@ using System;
 using ElteVan.Domain.DTO.Business.V2;
 using Autofac;
 using Xamarin.Forms;
-using Xamarin.Forms.Maps;
 using System.Globalization;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.GUI;
+using ElteVan.Domain;
 using ElteVan.Domain.DTO.Core.Response.V0;
 
 namespace ElteVan.GUI.Helpers
@@ -65,7 +65,7 @@ namespace ElteVan.GUI.Helpers
 				businessService.GetNearestLocation(business.ID, business.Programs[0].ID, latitude, longitude, postalCode, uom,
 					(nearestResponse) =>
 					{
-						if (nearestResponse.Code == DomainCode.Success)
+						if (nearestResponse.Code == DomainResponseCode.Success)
 						{
 							_nearestLocation = nearestResponse.Payload.Item1;
 							_numberLocations = nearestResponse.Payload.Item2;

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 
 using ElteVan.Domain;
-using ElteVan.Domain.Resources;
 using ElteVan.Domain.Helpers;
 using ElteVan.Domain.DTO.Core.Response.V2;
 using ElteVan.Domain.DTO.Offers;

@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 
 using ElteVan.Domain;
-using ElteVan.Domain.Resources.Strings;
 using ElteVan.Domain.Helpers;
 using ElteVan.Domain.Services.Contracts.V2;
 

@@ -312,7 +312,7 @@ namespace ElteVan.GUI.Helpers
                             Device.BeginInvokeOnMainThread(() =>
                             {
                                 var appState = App.Container.Resolve<IApplicationState>();
-                                if (appState.State == ApplicationState.Active)
+                                if (appState.State == ApplicationStatus.Active)
                                 {
                                     App.LoggerService.WriteMessage($"UNABLE TO OPEN URL: {logUrl}");
                                     showAlert();

@@ -4,7 +4,6 @@ using ElteVan.GUI.Views;
 using Xamarin.Forms;
 using Autofac;
 using ElteVan.GUI.Contracts;
-using ElteVan.GUI.ViewMapping;
 using ElteVan.GUI.Models;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Users;

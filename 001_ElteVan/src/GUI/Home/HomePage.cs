@@ -5,15 +5,11 @@ using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Users;
-using ElteVan.Domain.DTO.Analytics.V1;
-using ElteVan.GUI.Supporting;
 using ElteVan.Mobile.Localization;
-using ElteVan.GUI.ViewMapping;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Models;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Contracts;
-using ElteVan.GUI.Protocols;
 using ElteVan.GUI.Views;
 using Xamarin.Forms;
 using System.Collections.Generic;
@@ -163,7 +159,7 @@ namespace ElteVan.GUI.Home
             if (userAccountService.UserHasCredentials()) {
                 userAccountService.GetUserAccount (AppStrings.GetString (Constants.BusinessID), userAccountResponse => {
                     Device.BeginInvokeOnMainThread (() => {
-                        if (userAccountResponse.Code == DomainStatusCode.Ok) {
+                        if (userAccountResponse.Code == DomainResponseCode.Success) {
                             if (!_hasLoaded) {
                                 MessagingCenter.Send<object, object> (this, Constants.LoginMessage, userAccountResponse.Payload as object);
                             } else {
@@ -259,7 +255,7 @@ namespace ElteVan.GUI.Home
                 progMemberService.GetOverview (business.ID, program.ID, latitude, longitude, distanceUnitOfMeasurement,
                 overviewResponse => {
                     Device.BeginInvokeOnMainThread (() => {
-                        if (overviewResponse.Code == DomainStatusCode.Ok) {
+                        if (overviewResponse.Code == DomainResponseCode.Success) {
                             if (overviewResponse.Payload.Item1 != null) {
                                 MessagingCenter.Send<object, RewardMember> (this, Constants.ReceivedRewardMember, overviewResponse.Payload.Item1);
                             }

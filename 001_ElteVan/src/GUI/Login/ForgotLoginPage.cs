@@ -2,19 +2,11 @@ using Xamarin.Forms;
 using System;
 using System.Net.Http;
 using System.Collections.Generic;
-using ElteVan.Services;
 using ElteVan.GUI.Contracts;
-using ElteVan.GUI.Finder;
 using Autofac;
-using ElteVan.Domain.Messages.Requests;
-using ElteVan.Services.User;
-using ElteVan.Services.Advertising;
-using SolleTix.Contracts.Core.Network;
 using ElteVan.GUI.Views;
 using ElteVan.GUI.Helpers;
 using ElteVan.Mobile.Localization;
-using Microsoft.AppCenter.Crashes;
-using Microsoft.AppCenter.Analytics;
 
 namespace ElteVan.GUI.Login
 {

@@ -11,7 +11,6 @@ using ElteVan.GUI.Views;
 using ElteVan.Mobile.Localization;
 using Newtonsoft.Json;
 using Xamarin.Forms;
-using Microsoft.AppCenter.Analytics;
 using ElteVan.Domain.Services.Implementations.V2.Response;
 using ElteVan.GUI.AlertHandling;
 using Autofac;

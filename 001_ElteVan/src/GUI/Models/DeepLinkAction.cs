@@ -2,7 +2,6 @@ namespace ElteVan.GUI.Models
 {
     using System;
 
-    using ElteVan.Domain.DTO.Configuration;
 
     public class DeepLinkAction
     {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ElteVan.Domain.DTO.Core.Response.V0;
-using ElteVan.Infrastructure.Services.Contracts;
 using Newtonsoft.Json;
 using System;
 using ElteVan.Domain.Services.Contracts.V2;
@@ -86,7 +85,7 @@ namespace ElteVan.GUI.Models
 					onSuccess: (eventsResponse) => {
 						// The badge and Models feed the UI, so they are set on the main thread.
 						Device.BeginInvokeOnMainThread (delegate {
-							if (eventsResponse.Code == ResponseCode.Success) {
+							if (eventsResponse.Code == DomainResponseCode.Success) {
 								var models = new List<HomeCellModel> ();
 								if (eventsResponse.Payload != null) {
 									var eventsCountString = eventsResponse.Payload.Count.ToString ();

@@ -4,9 +4,6 @@ namespace ElteVan.GUI.Models
 
     using Autofac;
 
-    using ElteVan.Domain.DTO.Configuration;
-    using ElteVan.Domain.DTO.Swap.HomeCells;
-    using ElteVan.GUI.Constants;
     using ElteVan.GUI.Services.Contracts;
 
     using Newtonsoft.Json;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using System.ComponentModel;
 using Newtonsoft.Json;
-using ElteVan.GUI.ViewModels;
 using ElteVan.GUI.Contracts;
 
 namespace ElteVan.GUI.Models {

@@ -2,7 +2,6 @@ using System;
 
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Business.V2;
-using ElteVan.Domain.DTO.Devops;
 using ElteVan.Domain.DTO.Incentives;
 using ElteVan.Domain.Services.Contracts;
 

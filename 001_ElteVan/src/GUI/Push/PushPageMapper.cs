@@ -1,7 +1,6 @@
 using System;
 using ElteVan.Domain;
 using ElteVan.GUI.Contracts;
-using ElteVan.Domain.DTO.Business.Contracts;
 using ElteVan.Mobile.Localization;
 
 using ElteVan.Domain.DTO.Business.V2;

@@ -5,7 +5,6 @@ using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Views;
 using ElteVan.Mobile.Localization;
 using Xamarin.Forms;
-using XLabs.Platform.Device; 
 
 namespace ElteVan.GUI.Views
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
 using ElteVan.GUI.Services;
-using ElteVan.Domain.DTO.Response;
 
 namespace ElteVan.GUI.Views
 {

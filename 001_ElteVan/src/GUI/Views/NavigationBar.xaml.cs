@@ -4,7 +4,6 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ElteVan.Domain;
-using ElteVan.Domain.Entities.Menu;
 using Autofac;
 using ElteVan.GUI.Services.Contracts;
 

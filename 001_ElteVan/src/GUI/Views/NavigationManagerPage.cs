@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Autofac;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Services.Contracts;
-using ElteVan.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -2,7 +2,6 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ElteVan.GUI.Contracts;
-using ElteVan.Domain.DTO.Response;
 using ElteVan.Domain.DTO.Offers;
 using ElteVan.Domain.DTO.Business.V2;
 

@@ -1,14 +1,10 @@
 using Xamarin.Forms;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Helpers;
-using ElteVan.GUI.Repositories.Contracts;
-using ElteVan.GUI.ViewModels;
 using ElteVan.Mobile.Localization;
-using ElteVan.Domain.DTO.V5;
 using Xamarin.Forms.Xaml;
 using Newtonsoft.Json;
 using ElteVan.GUI.Services.Contracts;
-using XLabs.Ioc;
 using Autofac;
 
 namespace ElteVan.GUI.Views

@@ -2,7 +2,6 @@ using ElteVan.Domain;
 using ElteVan.GUI;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Helpers;
-using ElteVan.GUI.Providers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

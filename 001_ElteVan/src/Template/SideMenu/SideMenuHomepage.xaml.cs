@@ -7,7 +7,6 @@ using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Home;
 using ElteVan.GUI.Models;
 using ElteVan.GUI.Services.Contracts;
-using ElteVan.GUI.Utilities;
 using ElteVan.GUI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using ElteVan.Domain.DTO.User.V2;
-using ElteVan.GUI.Sections;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -189,7 +189,7 @@ namespace ElteVan.GUI.Services.Implementations
         private void AuthenticateWithSdk(Credential credential)
         {
             if (App.SolletixEnabled && 
-                App.Container.Resolve<IApplicationState>().State == eApplicationState.Active &&
+                App.Container.Resolve<IApplicationState>().State == ApplicationStatus.Active &&
                 !_authenticatedInSdk && 
                 _sessionStarted)
             {

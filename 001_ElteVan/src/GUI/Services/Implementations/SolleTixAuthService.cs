@@ -57,7 +57,7 @@ namespace ElteVan.GUI.Services.Implementations
 			// Tokens go to the SDK only while the app is active, not yet registered, and no
 			// handoff is pending. This keeps repeat HandleAuthentication calls from flooding the
 			// SDK.
-			if (state == ApplicationState.Active && _authState != AuthState.Registered && !_authenticating) {
+			if (state == ApplicationStatus.Active && _authState != AuthState.Registered && !_authenticating) {
 				_authenticating = true;
 				var tokenData = tokenResponse.GetDictionary ();
 				SolleTixSDK.IdentityManager.ProvideSolleTixOAuthTokenData (tokenData);

@@ -39,7 +39,7 @@ namespace ElteVan.Template.Feature.Activity
 
                         // On failure onFinish is never called; the error is broadcast to whoever
                         // handles APIError.
-                        if (activityResponse.Code == Domain.Services.Contracts.V2.ServiceResponseCode.Success) {
+                        if (activityResponse.Code == Domain.DTO.Core.Response.V0.DomainResponseCode.Success) {
                             List<MemberActivity> activity = new List<MemberActivity>();
                             activity.AddRange(activityResponse.Payload);
                             // Each successful page passes true as its flag.

@@ -1,4 +1,3 @@
-using ElteVan.GUI.JsonModels;
 using ElteVan.GUI.Helpers;
 
 namespace ElteVan.Template.Feature.Activity

@@ -49,10 +49,10 @@ namespace ElteVan.Template.Feature.BasicStore
                     if (content[0].Type == StoreCellModelType.AvailableReward)
                     {
                         // Record to Analytics
-                        App.Tracker.RecordEvent(GUI.Views.View.StorePage, AnalyticsActions.Tapped, itemView.Reward.Name, (Int32)itemView.Reward.StorePrice);
+                        App.Tracker.RecordEvent(Domain.PageBindingKeys.StorePage, AnalyticsActions.Tapped, itemView.Reward.Name, (Int32)itemView.Reward.StorePrice);
 
                         // Present Purchase Page
-                        newView = ViewFactory.GetViewWithType(GUI.Views.View.PurchasePage) as IPresentationStyle;
+                        newView = ViewFactory.GetViewWithType(Domain.PageBindingKeys.PurchasePage) as IPresentationStyle;
                         // Nothing is presented when the factory returns no page or a page that is
                         // not an IPresentationStyle.
                         if (newView != null)
@@ -73,11 +73,11 @@ namespace ElteVan.Template.Feature.BasicStore
                     else if (content[0].Type == StoreCellModelType.Category)
                     {
                         // Record to Analytics
-                        App.Tracker.RecordEvent(GUI.Views.View.CategoryPage, AnalyticsActions.Tapped, itemView.Reward.Name, (itemView.Reward.Quantity.HasValue) ? (Int32)itemView.Reward.Quantity.Value : 0);
+                        App.Tracker.RecordEvent(Domain.PageBindingKeys.StoreCategoryPage, AnalyticsActions.Tapped, itemView.Reward.Name, (itemView.Reward.Quantity.HasValue) ? (Int32)itemView.Reward.Quantity.Value : 0);
 
                         // A category opens a store page filtered by the offer's Id as the group to
                         // show.
-                        newView = ViewFactory.GetViewWithType(GUI.Views.View.StorePage) as IPresentationStyle;
+                        newView = ViewFactory.GetViewWithType(Domain.PageBindingKeys.StorePage) as IPresentationStyle;
                         if (newView != null)
                         {
                             var oldView = newView as IStorePage;

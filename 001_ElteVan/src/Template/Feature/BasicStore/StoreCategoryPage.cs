@@ -69,14 +69,14 @@ namespace ElteVan.Template.Feature.BasicStore
 
         #region Controls
 
-        private Views.ActivityView _activityView;
-        protected Views.ActivityView Activity
+        private GUI.Views.ActivityView _activityView;
+        protected GUI.Views.ActivityView Activity
         {
             get
             {
                 if (_activityView == null)
                 {
-                    _activityView = ActivityViewHelper.FormatActivityView(new Views.ActivityView());
+                    _activityView = ActivityViewHelper.FormatActivityView(new GUI.Views.ActivityView());
 
                 }
                 return _activityView;

@@ -6,7 +6,6 @@ using Autofac;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.User.V2;
 using ElteVan.GUI.Contracts;
-using ElteVan.GUI.GestureRecognizers;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Models;
 using ElteVan.GUI.Services;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Offers;
 using ElteVan.GUI.Services.Implementations;
-using ElteVan.GUI.ViewModels;
 using ElteVan.GUI.Views;
 using ElteVan.Mobile;
 using Xamarin.Forms;

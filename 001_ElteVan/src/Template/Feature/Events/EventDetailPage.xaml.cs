@@ -12,7 +12,6 @@ using ElteVan.GUI.Views;
 using ElteVan.Mobile.Localization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ZXing.Mobile;
 
 namespace ElteVan.Template.Feature.Events
 {

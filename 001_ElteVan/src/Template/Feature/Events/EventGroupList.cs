@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using System.Collections.Generic;
-using ElteVan.Domain.Utility;
 using ElteVan.GUI;
 using ElteVan.Domain;
 using Autofac;
@@ -90,7 +89,7 @@ namespace ElteVan.Template.Feature.Events
                         // the bound list.
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            if (eventResponse.Code == ResponseCode.Success)
+                            if (eventResponse.Code == DomainResponseCode.Success)
                             {
                                 var groups = new List<ListViewGroup<Event>>();
                                 foreach (var e in eventResponse.Payload)

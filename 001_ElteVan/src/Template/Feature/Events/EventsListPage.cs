@@ -3,7 +3,6 @@ using System.Linq;
 using Autofac;
 using ElteVan.Domain;
 using ElteVan.Domain.Services.Contracts;
-using ElteVan.Domain.Utility;
 using ElteVan.GUI;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Services;

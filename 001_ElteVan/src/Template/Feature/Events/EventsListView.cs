@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 
-using XLabs.Serialization;
 
 using ElteVan.GUI.Contracts;
 
@@ -14,8 +13,6 @@ using ElteVan.Domain.Services.Contracts;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.Domain.DTO.Business;
 using ElteVan.Domain.DTO.Business.V2;
-using ElteVan.Domain.DTO.Core.Identity.V0;
-using ElteVan.Domain.DTO.Core.Request.V0;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Contracts.V2;
 

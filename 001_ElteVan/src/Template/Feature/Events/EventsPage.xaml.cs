@@ -8,7 +8,6 @@ using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Contracts;
 using ElteVan.Domain.Services.Contracts.V2;
-using ElteVan.Domain.Services.Contracts.V3;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Models;

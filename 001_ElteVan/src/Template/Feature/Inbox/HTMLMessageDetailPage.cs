@@ -1,5 +1,6 @@
 using System;
 using ElteVan.Domain.DTO.Business.V2;
+using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Helpers;
 using Xamarin.Forms;
@@ -74,7 +75,7 @@ namespace ElteVan.Template.Feature.Inbox {
 
 								programService.DeleteMessages(businessDetail.ID, businessDetail.Programs[0].ID, messagestoDelete, deleteResponse => {
 									Device.BeginInvokeOnMainThread(() => {
-										if (deleteResponse.Code == Domain.Constants.Success) {
+										if (deleteResponse.Code == DomainResponseCode.Success) {
 											App.LoggerService.WriteMessage("*** Message was deleted ***");
 										} else {
 											// Handle error

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Autofac;
-using ElteVan.Common.Helpers;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Business.V2;
+using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.GUI;
 using ElteVan.GUI.Contracts;
@@ -76,7 +76,7 @@ namespace ElteVan.Template.Feature.Inbox
 					// programs would throw here.
 					programService.DeleteMessages(businessDetail.ID, businessDetail.Programs[0].ID, messagestoDelete, deleteResponse => {
 						Device.BeginInvokeOnMainThread(() => {
-							if (deleteResponse.Code == Domain.Constants.Success) {
+							if (deleteResponse.Code == DomainResponseCode.Success) {
 								App.LoggerService.WriteMessage("*** Message was deleted ***");
 								// Update our model manually since we know the response was successfull
 								DeletedMessage(message.ID);
@@ -115,7 +115,7 @@ namespace ElteVan.Template.Feature.Inbox
 			App.GetCurrentBusiness(businessDetail => {
 				programService.GetMessages(businessDetail.ID, businessDetail.Programs[0].ID, pageNum, ItemsPerPage, MessageFilter.None, messageResponse => {
 					Device.BeginInvokeOnMainThread(() => {
-						if (messageResponse.Code == Domain.Constants.Success) {
+						if (messageResponse.Code == DomainResponseCode.Success) {
 							onFinish(messageResponse.Payload.Item1, true);
 							// An empty first page is treated the same as having deleted
 							// everything, so the empty-inbox label is shown. This call has no null

@@ -9,7 +9,6 @@ using ElteVan.GUI.Models;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Contracts.V2;
-using ElteVan.Domain.DTO.Business.V0;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Mobile.Localization;
 

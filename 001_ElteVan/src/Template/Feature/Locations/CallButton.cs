@@ -6,9 +6,6 @@ using ElteVan.GUI;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Views;
 using Xamarin.Forms;
-using GUIConstants = ElteVan.GUI.Constants;
-using XLabs.Forms.Controls;
-using Xamarin.Forms.Maps;
 using ElteVan.GUI.Models;
 using ElteVan.GUI.Helpers;
 

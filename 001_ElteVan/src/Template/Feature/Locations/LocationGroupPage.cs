@@ -6,10 +6,7 @@ using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.Domain.Services.Contracts;
-using ElteVan.Domain.Services.Impl;
 using ElteVan.GUI.Services.Contracts;
-using ElteVan.GUI.Services.Impl;
-using ElteVan.GUI.Services.Impl.Data.LocalStorage;
 using ElteVan.GUI.Views;
 using Xamarin.Forms;
 
@@ -86,7 +83,7 @@ namespace ElteVan.Template.Feature.Locations
 				// Groups are requested for the first program of the current business only.
 				service.GetLocationGroups(business.ID, business.Programs[0].ID, (response) =>
 				{
-				    if (response.Code == ResponseCode.Success)
+				    if (response.Code == DomainResponseCode.Success)
 				    {
 				        Groups = response.Payload;
 

@@ -73,7 +73,7 @@ namespace ElteVan.Template.Feature.Locations
 						// the list view.
 						Device.BeginInvokeOnMainThread(() =>
 						{
-							if (locationResponse.Code == V0.Constants.ResponseCode.Success)
+							if (locationResponse.Code == V0.DomainResponseCode.Success)
 							{
 								callback(locationResponse.Payload, success);
 							}

@@ -13,8 +13,6 @@ using ElteVan.GUI.Views;
 using ElteVan.GUI.AlertHandling;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Services.Contracts;
-using ElteVan.GUI.Services.Implementations.NotificationServices;
-using ElteVan.GUI.Services.Implementations.UserAccount.V2;
 using ElteVan.Domain.DTO.Core.Response.V0;
 
 namespace ElteVan.Template.Feature.Menu
@@ -199,7 +197,7 @@ namespace ElteVan.Template.Feature.Menu
                     // must run on the main thread.
                     Device.BeginInvokeOnMainThread(() => {
 
-                        if(bottomContentResponse.Code == DomainResponse.ResponseCode.SUCCESS){
+                        if(bottomContentResponse.Code == DomainResponseCode.Success){
                             this.ListView.ItemsSource = bottomContentResponse.Payload;
                             _activityView.DismissActivityView();
                         }

@@ -6,7 +6,6 @@ using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Views;
-using ElteVan.GUI.Views.Base;
 using ElteVan.Mobile.Localization;
 using Xamarin.Forms;
 

@@ -1,4 +1,3 @@
-using ElteVan.Domain.Contracts;
 using ElteVan.Domain.DTO.Offers;
 using ElteVan.GUI.Views;
 using Xamarin.Forms;

@@ -5,7 +5,6 @@ using Autofac;
 
 using Xamarin.Forms;
 
-using ElteVan.Internationalization;
 using ElteVan.Mobile.Localization;
 
 using ElteVan.Domain;
@@ -17,7 +16,6 @@ using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Implementations.V2;
 
 using Newtonsoft.Json;
-using SnakeCase.JsonNet;
 using Newtonsoft.Json.Serialization;
 
 using ElteVan.GUI.Helpers;
@@ -64,7 +62,7 @@ namespace ElteVan.Template.Feature.Profile
 						// the main thread.
 						Xamarin.Forms.Device.BeginInvokeOnMainThread(async () => {
 
-							if (accountResponse.Code == DomainRequestResult.Success)
+							if (accountResponse.Code == DomainResponseCode.Success)
 							{
 
 								// If the payload is not a UserAccount this yields null and the

@@ -547,7 +547,7 @@ namespace ElteVan.Template.Feature.Profile
                 {
                     userService.SocialSignupEditV2(AppStrings.GetString(Constants.BusinessID), rawData, claim, socialResponse => Device.BeginInvokeOnMainThread(async () =>
                     {
-                        if (socialResponse.Code == DomainResponse.ResponseCode.Success)
+                        if (socialResponse.Code == DomainResponseCode.Success)
                         {
                             UserAccount.ID = socialResponse.Payload.Item1.ID;
                             SubmitProfile();
@@ -576,7 +576,7 @@ namespace ElteVan.Template.Feature.Profile
 
                 userService.SignupEditV2(AppStrings.GetString("BusinessID"), UserAccount, accountResponse => Device.BeginInvokeOnMainThread(async () =>
                 {
-                    if (accountResponse.Code == DomainResponse.ResponseCode.Success)
+                    if (accountResponse.Code == DomainResponseCode.Success)
                         {
                             UserAccount userAccount = accountResponse.Payload.Item1;
                             // An account counts as submitted when it is fully valid or when only

@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using XLabs.Ioc;
 using Autofac;
 using System.Threading.Tasks;
 using ElteVan.Domain.DTO.Business.V2;
@@ -10,20 +9,15 @@ using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Models;
 using ElteVan.GUI.Profile.FormViews;
 using ElteVan.GUI.Services.Contracts;
-using ElteVan.GUI.Validators;
 using ElteVan.GUI.Views;
 using ElteVan.Domain.DTO.Users;
 using ElteVan.Mobile.Localization;
 using ElteVan.GUI.Profile;
 using System.Collections.Generic;
-using ElteVan.GUI.Views.FormViews;
-using ElteVan.GUI.Controls;
-using ElteVan.Template.Domain;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Offers;
 using System;
 using ElteVan.Domain.DTO.User.V2;
-using ElteVan.GUI.Resources;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.DTO.Core.Response.V2;
 

@@ -17,7 +17,6 @@ using ElteVan.Mobile.Localization;
 using ElteVan.Template.Feature.Purchase;
 using NodaTime;
 using NodaTime.Text;
-using ElteVan.Domain.Extension;
 using System.Linq;
 
 namespace ElteVan.Template.Feature.Purchase
@@ -145,7 +144,7 @@ namespace ElteVan.Template.Feature.Purchase
 
 			// Rewards with any fulfilment other than None go through the shipping address step
 			// first; all others go straight to confirmation.
-			if (fulfillment != null && fulfillment.Fulfillment != DonationFulfillment.None)
+			if (fulfillment != null && fulfillment.Fulfillment != OfferFulfillment.None)
 			{
 				finalTargetPage = new AddressPage ();
 			}

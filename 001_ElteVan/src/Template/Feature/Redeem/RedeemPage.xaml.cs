@@ -2,9 +2,9 @@ using System;
 using System.Threading.Tasks;
 using Autofac;
 using ElteVan.Domain;
+using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.DTO.Core.Response.V2;
 using ElteVan.Domain.DTO.Offers;
-using ElteVan.Domain.DTO.Theme;
 using ElteVan.Domain.Helpers;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.GUI.AlertHandling;
@@ -99,7 +99,7 @@ namespace ElteVan.Template.Feature.Redeem
                 {
                     Device.BeginInvokeOnMainThread(() => 
                     {
-                        if (userResponse.Code == LoyaltyResponseCode.SUCCESS)
+                        if (userResponse.Code == DomainResponseCode.Success)
                         {
                            // Verification is checked before profile completeness, so an unverified
                            // member sees only the verification alert.

@@ -1,4 +1,3 @@
-using ElteVan.Domain.DTO.AppProperties;
 using ElteVan.GUI;
 using ElteVan.GUI.Helpers;
 using Newtonsoft.Json;

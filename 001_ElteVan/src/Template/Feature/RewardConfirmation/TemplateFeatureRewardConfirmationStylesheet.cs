@@ -8,7 +8,6 @@ using ElteVan.GUI.Services.Contracts;
 using ElteVan.Mobile.Localization;
 using Xamarin.Forms;
 using ElteVan.GUI.Contracts;
-using ElteVan.GUI.JsonModels;
 using Xamarin.Forms.Xaml;
 
 namespace ElteVan.Template.Feature.RewardConfirmation

@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using ElteVan.Domain.DTO.Business.V0;
 
 
 namespace ElteVan.Template.Feature.RewardConfirmation

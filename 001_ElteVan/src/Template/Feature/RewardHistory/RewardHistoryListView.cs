@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using Autofac;
 using Xamarin.Forms;
-using XLabs.Ioc;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Business;
-using ElteVan.Domain.DTO.Core.Request.V0;
 using ElteVan.Domain.DTO.Core.Response;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.DTO.User.V2;
 using ElteVan.Domain.Services.Contracts;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.GUI.Views;
-using ElteVan.GUI.Pages;
-using ElteVan.GUI.Views.Cells;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Domain.DTO.Core.Response.V2;
 using ElteVan.Mobile.Localization;
@@ -63,7 +59,7 @@ namespace ElteVan.Template.Feature.RewardHistory
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            if (historyResponse.Code == StatusCodes.SUCCESS)
+                            if (historyResponse.Code == DomainResponseCode.Success)
                             {
                                 // Passing true ends paging after each page, as every path here
                                 // does.

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using ElteVan.GUI.Views;
 using ElteVan.Mobile.Localization;
-using XLabs.Ioc;
 using ElteVan.GUI;
 using ElteVan.GUI.Helpers;
 

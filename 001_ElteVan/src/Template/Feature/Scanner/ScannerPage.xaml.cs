@@ -3,8 +3,6 @@
 using System;
 using ElteVan.GUI.Contracts;
 using Xamarin.Forms;
-using ZXing.Net.Mobile.Forms;
-using ZXing.Mobile;
 using System.Collections.Generic;
 using ElteVan.Mobile.Localization;
 using ElteVan.GUI.Views;

@@ -6,7 +6,6 @@ using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Views;
 using ElteVan.GUI.Helpers;
-using ElteVan.GUI.Styling;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Template.Feature.WebPage;
 

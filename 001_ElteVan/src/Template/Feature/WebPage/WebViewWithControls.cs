@@ -4,7 +4,6 @@ using Autofac;
 
 using Xamarin.Forms;
 
-using ZXing.Net.Mobile.Forms;
 
 using ElteVan.GUI.Views;
 
