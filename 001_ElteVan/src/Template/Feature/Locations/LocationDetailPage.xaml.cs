@@ -15,7 +15,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace ElteVan.Template.Feature.Locations {
-	[XamlFilePath("LocationDetailPage.xaml")]
 	public partial class LocationDetailPage : ContentPage,
 		INavigationPage,
 		IPageAppearing,
