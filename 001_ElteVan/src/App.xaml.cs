@@ -33,6 +33,8 @@ using ElteVan.Domain.DTO.User.V2;
 using ElteVan.Domain.Services.Implementations.V2.Requests;
 using ElteVan.Domain.DTO.Core.Response.V0;
 
+[assembly: XamlCompilation(XamlCompilationOptions.Compile)]
+
 namespace ElteVan
 {
 	public partial class App : Application

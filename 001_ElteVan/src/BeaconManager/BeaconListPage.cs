@@ -112,10 +112,10 @@ namespace ElteVan.BeaconManager
 
                             var authService = Autofac.ResolutionExtensions.Resolve<IAuthService>(App.Container);
 
-                            var matchedlevels = authService.MatchedUserAccessLevels(
+                            var matchedlevels = authService.MatchedUserAccessLevels(new uint[] {
                                 PermissionType.BeaconLocation,
                                 PermissionType.BeaconAdmin
-                             );
+                             });
 
                             // Without BeaconLocation or BeaconAdmin the tap is only logged and
                             // nothing is shown.

@@ -21,7 +21,7 @@ namespace ElteVan.GUI.AlertHandling
         /// two-button alert that returns Ok if it is pressed. Two or more use an action sheet that
         /// returns the pressed button's index cast to AlertResult.
         /// </summary>
-        public async Task<AlertResult> DisplayAlert(string title, string body, string cancelButton, string[] otherButtons = null)
+        public async Task<AlertResult> DisplayAlert(string title, string body, string cancelButton, params string[] otherButtons)
         {
             bool result = false;
             title = title ?? "";

@@ -20,7 +20,7 @@ namespace ElteVan.GUI.AlertHandling
             // member can sign up.
             if (response != AlertResult.Cancel)
             {
-                LoginHelper.Logout(forceLogout: true);
+                LoginHelper.Logout(presentLogin: true);
             }
 
             return response;

@@ -7,6 +7,6 @@ namespace ElteVan.GUI.Contracts
 	/// null.
 	/// </summary>
 	public interface IAlertPresentation {
-		System.Threading.Tasks.Task<AlertResult> DisplayAlert (string title, string body, string cancelButton, string[] otherButtons = null);
+		System.Threading.Tasks.Task<AlertResult> DisplayAlert (string title, string body, string cancelButton, params string[] otherButtons);
 	}
 }

@@ -9,6 +9,6 @@ namespace ElteVan.GUI.Contracts
 	public interface IBusyPage
 	{
 		void ShowBusyIndication (Action onComplete);
-		void HideBusyIndication (Action onComplete);
+		void HideBusyIndication (Action onComplete = null);
 	}
 }

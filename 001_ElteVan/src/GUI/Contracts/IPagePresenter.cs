@@ -38,8 +38,8 @@ namespace ElteVan.GUI.Contracts
 		/// </summary>
 		bool CanPresentPage ();
 
-		void PresentDrawer(IDrawerPage page, Action onFinish);
+		void PresentDrawer(IDrawerPage page, Action onFinish = null);
 
-		void DismissDrawer(Action onFinish);
+		void DismissDrawer(Action onFinish = null);
 	}
 }

@@ -30,7 +30,7 @@ namespace ElteVan.GUI.Helpers
         /// <summary>
         /// Changes the given view in place and returns the same instance for chaining.
         /// </summary>
-        public static ActivityView FormatActivityView(ActivityView activityView)
+        public static ActivityView FormatActivityView(this ActivityView activityView)
         {
             activityView.BackgroundColor = ActivityBackgroundColor;
             activityView.GetLabel().TextColor = ActivityFontColor;

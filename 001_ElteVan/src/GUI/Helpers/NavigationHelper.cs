@@ -40,7 +40,7 @@ namespace ElteVan.GUI.Helpers
             set;
         }
 
-        public static NavigationButton FormattedBackButtonForNavigationManagerPage(NavigationManagerPage navPage)
+        public static NavigationButton FormattedBackButtonForNavigationManagerPage(this NavigationManagerPage navPage)
         {
             var backMenuButton = NavigationHelper.FormattedButtonForNavigationManagerPage(ImageSource.FromFile("back.png"), navPage);
             backMenuButton.ClickedHandler = () =>
@@ -67,7 +67,7 @@ namespace ElteVan.GUI.Helpers
             return button;
         }
 
-        public static Label FormattedTitleForNavigationManagerPage(string title)
+        public static Label FormattedTitleForNavigationManagerPage(this string title)
         {
             // A null title becomes an empty label instead of throwing on ToUpper.
             if (title == null)

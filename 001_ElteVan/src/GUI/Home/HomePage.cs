@@ -250,7 +250,7 @@ namespace ElteVan.GUI.Home
                 }
 
                 // Distance units follow the device region, e.g. metric regions get METRIC.
-                var distanceUnitOfMeasurement = RegionInfo.CurrentRegion.IsMetric ? DistanceUOMSystem.METRIC : DistanceUOMSystem.IMPERIAL;
+                var distanceUnitOfMeasurement = RegionInfo.CurrentRegion.IsMetric ? DistanceUOMSystem.Metric : DistanceUOMSystem.Imperial;
 
                 progMemberService.GetOverview (business.ID, program.ID, latitude, longitude, distanceUnitOfMeasurement,
                 overviewResponse => {

@@ -4,6 +4,8 @@ namespace ElteVan.GUI.Models
 	/// Only a cancel value is defined, and it is negative.
 	/// </summary>
 	public enum AlertResult {
-		Cancel = -2
+		Cancel = -2,
+		Ok = 0,
+		Accept = 0
 	}
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using Newtonsoft.Json;
 using System;
+using Autofac;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.Domain.DTO.Business.V2;
 using Xamarin.Forms;
@@ -75,14 +76,14 @@ namespace ElteVan.GUI.Models
 					businessDetail.ID, 
 					businessDetail.Programs [0].ID, 
 					start, end,
-					latitude: latitude,
-					longitude: longitude, 
+					userLatitude: latitude,
+					userLongitude: longitude, 
 					radius: Domain.Constants.InterestRadius,
-					distanceUOMSystem: DistanceUOMSystem.Metric,
-					queryType: CalendarEventsQuery.All,
-					isMobileCuration: true,
-					startIndex: 0, endIndex: 5,
-					onSuccess: (eventsResponse) => {
+					system: DistanceUOMSystem.Metric,
+					query: CalendarEventsQuery.All,
+					featuredOnly: true,
+					pageNumber: 0, itemsPerPage: 5,
+					onFinish: (eventsResponse) => {
 						// The badge and Models feed the UI, so they are set on the main thread.
 						Device.BeginInvokeOnMainThread (delegate {
 							if (eventsResponse.Code == DomainResponseCode.Success) {
@@ -127,7 +128,7 @@ namespace ElteVan.GUI.Models
 								_isUpdating = false;
 							}
 						});
-					}, onFailure: (eventsException) => {
+					}, onError: (eventsException) => {
 						MessagingCenter.Send<object, Exception> (this, Domain.Constants.APIException, eventsException);
 						_isUpdating = false;
 					});

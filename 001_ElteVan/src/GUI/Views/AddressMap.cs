@@ -1,4 +1,5 @@
 using System;
+using Autofac;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.GUI.Services.Contracts;
 using Xamarin.Forms;

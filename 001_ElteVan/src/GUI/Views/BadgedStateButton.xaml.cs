@@ -284,7 +284,7 @@ namespace ElteVan.GUI.Views
 			{
 				switch (touchState)
 				{
-					case GUITouchState.Started:
+					case GUITouchState.Began:
 						if (State == GUIComponentState.Focused) 
 							_wasFocused = true;
 						State = GUIComponentState.Depressed;

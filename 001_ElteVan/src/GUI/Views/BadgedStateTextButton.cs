@@ -65,6 +65,11 @@ namespace ElteVan.GUI.Views
 			}
 		}
 
+		public CustomFontStateLabel GetLabel()
+		{
+			return Label;
+		}
+
 		#endregion
 	}
 

@@ -268,7 +268,7 @@ namespace ElteVan.GUI.Views
 			return _drawer != null;
 		}
 
-		public void PresentDrawer(IDrawerPage page, Action onFinish) {
+		public void PresentDrawer(IDrawerPage page, Action onFinish = null) {
 			if (IsPresentingDrawer()) {
 				App.LoggerService.WriteMessage("Drawer already visible, skipping drawer request...");
 				return;
@@ -570,7 +570,7 @@ namespace ElteVan.GUI.Views
 			return !NavigationAnimationRunning() && _pages.Count > 1;
 		}
 
-		public void PopPage(bool animated) {
+		public void PopPage(bool animated = true) {
 
 			lock (_isAnimatingLock) {
 				if (!CanPopPage()) {
@@ -805,7 +805,7 @@ namespace ElteVan.GUI.Views
 					(page as IPagePresenterConsumer).PagePresenter = this;
 				}
 
-				if(page.PreferredPresentationStyle == PresentationStyle.Normal) {
+				if(page.PreferredPresentationStyle == PresentationStyle.Navigation) {
 					if (page is INavigationPage) {
 						PushPage((page as INavigationPage), true);
 					}

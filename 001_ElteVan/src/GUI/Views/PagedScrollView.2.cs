@@ -10,6 +10,4 @@ namespace ElteVan.GUI.Views
 
 		void ScrollTo (double x, double y, bool animate);
 	}
-
-	public delegate void ChangedCurrentPageHandler(object sender, PagedScrollEvent e);
 }

@@ -1,4 +1,5 @@
 using System;
+using Autofac;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Views;
 using Xamarin.Forms;

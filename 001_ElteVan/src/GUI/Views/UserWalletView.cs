@@ -132,7 +132,7 @@ namespace ElteVan.GUI.Views
             {
                 if (_pagedScrollView == null)
                 {
-                    _pagedScrollView = new PagedScrollView2(vertical: true);
+                    _pagedScrollView = new PagedScrollView2(hintContent: true);
                     _pagedScrollView.BackgroundColor = AppStylesheet.ColorFromKey("TransluscentColor");
                     _pagedScrollView.HeightRequest = 100;
 

@@ -11,7 +11,7 @@ using Newtonsoft.Json;
 namespace ElteVan.GUI.Views
 {
 	[XamlCompilation(XamlCompilationOptions.Skip)]
-	public partial class WebModalPage : ContentPage, IModalPage, IWebPagePresenter, IPagePresenterConsumer
+	public partial class WebModalPage : ContentPage, IModalPage, IWebPagePresenter, IPagePresenterConsumer, IPresentationStyle
 	{
 		private ActivityView _activityView;
 		private string _urlString;

@@ -5,6 +5,6 @@ namespace ElteVan.GUI.Services.Contracts
 	/// </summary>
 	public interface IAnalytics
 	{
-		void RecordEvent (string category, string action, string label, double value);
+		void RecordEvent (string category, string action, string label, double value = 0);
 	}
 }

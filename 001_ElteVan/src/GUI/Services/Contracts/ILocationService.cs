@@ -1,5 +1,4 @@
 using System;
-using ElteVan.Domain.DTO.Business.V0;
 using ElteVan.Domain.DTO.Business.V2;
 using System.Collections.Generic;
 
@@ -30,6 +29,6 @@ namespace ElteVan.GUI.Services.Contracts
 		/// The detect callback is optional. The bool result reports whether ranging began.
 		/// </summary>
 		bool StartRangingBeacon (Beacon beacon, Action<IEnumerable<Beacon>> detect = null);
-		void StopRangingBeacon (Beacon beacon);
+		void StopRangingBeacon (Beacon beacon = null);
 	}
 }

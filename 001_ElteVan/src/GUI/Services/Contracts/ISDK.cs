@@ -1,4 +1,3 @@
-using SolleTix.Protocol;
 using Newtonsoft.Json;
 
 namespace ElteVan.GUI.Services.Contracts

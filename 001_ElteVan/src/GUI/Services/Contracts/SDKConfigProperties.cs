@@ -1,13 +1,5 @@
-using ElteVan.Domain.DTO.Receipts;
-using ElteVan.Domain.DTO.Responses.Receipts;
-using ElteVan.Domain.DTO.Transactions;
-using ElteVan.Domain.DTO.Location;
 using NodaTime;
-using ElteVan.Domain.DTO.Responses.Member;
-using ElteVan.Domain.API.Request.Member;
 using ElteVan.Domain.DTO.Offers;
-using  ElteVan.Domain.API.Answers.Member;
-using ElteVan.Domain.DTO.Requests;
 
 namespace ElteVan.GUI.Services.Contracts
 {

@@ -34,7 +34,7 @@ namespace ElteVan.GUI.Services.Implementations
 			userAcctService.ResendEmailVerification (businessId,
 				delegate(DomainResponse emailResponse) { 
 					Device.BeginInvokeOnMainThread(async () => {
-						if(emailResponse.Code == DomainResponseCodes.OK) {
+						if(emailResponse.Code == DomainResponseCode.Success) {
 							MessagingCenter.Send<object>(emailResponse, Constants.EmailVerificationSent);
 							var message = AppResources.VerificationSentBody;
 							// Puts the user's e-mail in place of the #EMAIL# token in the

@@ -374,6 +374,19 @@ namespace ElteVan.GUI.Services.Implementations
             return getTokenTask;
         }
 
+        /// <summary>
+        /// These credentials are not refreshed: the stored access token is handed back as it is.
+        /// </summary>
+        public Task<DomainResponse<TokenResponse>> GetTokens(System.Threading.CancellationToken cancelToken)
+        {
+            var token = CurrentCredential != null ? CurrentCredential.AccessToken : null;
+            var response = string.IsNullOrEmpty(token)
+                ? DomainResponse<TokenResponse>.ErrorResponse(System.Net.HttpStatusCode.Unauthorized, "No credential")
+                : new DomainResponse<TokenResponse> { Status = "ok", HttpCode = System.Net.HttpStatusCode.OK, Payload = new TokenResponse { AccessToken = token } };
+
+            return Task.FromResult(response);
+        }
+
         public string BusinessID
         {
             get

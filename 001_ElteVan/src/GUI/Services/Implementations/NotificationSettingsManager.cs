@@ -67,7 +67,7 @@ namespace ElteVan.GUI.Services.Implementations
 
             App.Container.Resolve<IUserAccountServiceV2>().GetUserSettings(AppStrings.GetString(Constants.BusinessID), (preferences) =>
             {
-                if (preferences.Code == eDomainResponseCode.Success)
+                if (preferences.Code == DomainResponseCode.Success)
                 {
                     lock (_cacheLock)
                     {
@@ -133,7 +133,7 @@ namespace ElteVan.GUI.Services.Implementations
             // Only the one changed type is sent, not the whole set.
             App.Container.Resolve<IUserAccountServiceV2>().SaveUserSettings(AppStrings.GetString(Constants.BusinessID), preferences, (response) =>
             {
-                if (response.Code == eDomainResponseCode.Success)
+                if (response.Code == DomainResponseCode.Success)
                 {
                     var newPreference = new NotificationPreference
                     {

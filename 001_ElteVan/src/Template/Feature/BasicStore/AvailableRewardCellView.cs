@@ -11,6 +11,9 @@ namespace ElteVan.Template.Feature.BasicStore
 {
     public partial class AvailableRewardCellView : ContentView
     {
+        double MaxTextBoxHeight { get; set; }
+        double Spacing = 6;
+
 				/// <summary>
 				/// Cell for a reward the member can still obtain. The redeem button shows a count
 				/// badge only when more than one is held.
@@ -47,7 +50,7 @@ namespace ElteVan.Template.Feature.BasicStore
 							if (reward == null || pagePresenter == null)
 								return;
 
-							var clickAction = OfferHelper.GetClickActionForAvailableOffer(reward, pagePresenter);
+							var clickAction = OfferHelper.GetClickActionForUserOffer(reward, pagePresenter);
 							// The event is only recorded when a click action exists, so taps that
 							// do nothing are not tracked.
 							if (clickAction != null)
@@ -82,7 +85,7 @@ namespace ElteVan.Template.Feature.BasicStore
 						RewardLabel.Text = reward.Name;
 						DetailLabel.Text = reward.Details;
 			
-						var buttonText = OfferHelper.GetActionTextForAvailableOffer(reward);
+						var buttonText = OfferHelper.GetActionTextForUserOffer(reward);
 								
 						// An empty action text means there is no action: the button shows the
 						// count, or a dash, and is disabled.

@@ -26,12 +26,12 @@ namespace ElteVan.Template.Feature.BasicStore
 						var cellModel = BindingContext as StoreCellModel;
 						// Only EmptyRewardSet models are rendered. The reward set is read without
 						// a null check.
-						if (cellModel == null || cellModel.Type != StoreCellModelType.EmptyRewardSet)
+						if (cellModel == null || cellModel.Type != StoreCellModelType.Empty)
 							return;
 
-						var rewardSet = cellModel.RewardSet;
+						var rewardSet = cellModel;
 
-						EmptyLabel.Text = rewardSet.Message;
+						EmptyLabel.Text = rewardSet.Text;
 				}
 
         /// <summary>

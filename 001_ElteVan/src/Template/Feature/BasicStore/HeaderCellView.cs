@@ -28,12 +28,12 @@ namespace ElteVan.Template.Feature.BasicStore
 						var cellModel = BindingContext as StoreCellModel;
 						// Only RewardSetHeader models are rendered. The reward set is read without
 						// a null check.
-						if (cellModel == null || cellModel.Type != StoreCellModelType.RewardSetHeader)
+						if (cellModel == null || cellModel.Type != StoreCellModelType.Header)
 							return;
 
-						var rewardSet = cellModel.RewardSet;
+						var rewardSet = cellModel;
 
-						HeaderLabel.Text = rewardSet.Message;
+						HeaderLabel.Text = rewardSet.Text;
 				}
 
         /// <summary>

@@ -158,7 +158,7 @@ namespace ElteVan.Template.Feature.BasicStore
             {
                 // Only reward rows show point badges; category tiles show no badge.
                 BadgeContentType badgeStyle = (content[0].Type == StoreCellModelType.AvailableReward) 
-                                                ? BadgeContentType.ShowsPoints : BadgeContentType.None;
+                                                ? BadgeContentType.Price : BadgeContentType.None;
                 // Update the Left Item
                 if (content.Count > 0)
                 {

@@ -467,7 +467,7 @@ namespace ElteVan.Template.Feature.BasicStore
 						.Commit (StoreContainer, "store-padding",
 							easing: Easing.SinInOut,
 							length: (uint)msecs,
-							callback: (d, b) => {
+							finished: (d, b) => {
 							});
 				}
 			} else {

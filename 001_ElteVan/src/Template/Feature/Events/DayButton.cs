@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Xamarin.Forms;
-using ElteVan.Domain.DTO.Business.Core;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.GUI.Views;
 

@@ -141,7 +141,7 @@ namespace ElteVan.Template.Feature.Events
         /// Groups are matched by title through Equals, so two events with the same title text share
         /// a group.
         /// </summary>
-        public override ListViewGroup<Event> GetGroupForItem(object item, out bool isNew)
+        public ListViewGroup<Event> GetGroupForItem(object item, out bool isNew)
         {
             var evt = item as Event;
             if (evt == null)

@@ -33,11 +33,11 @@ namespace ElteVan.Template.Feature.Keyword
 
 			KeywordEntry.FormatView(
                 backgroundColor: TemplateFeatureKeywordStylesheet.FormValueBackgroundColor,
-                errorColor: TemplateFeatureKeywordStylesheet.FormValueErrorColor,
+                backgroundErrorColor: TemplateFeatureKeywordStylesheet.FormValueErrorColor,
                 textColor: TemplateFeatureKeywordStylesheet.FormTextColor,
                 fontFamily: TemplateFeatureKeywordStylesheet.FormValueFont,
-                fontAttribute: TemplateFeatureKeywordStylesheet.FormValueFontAttribute.ToString(),
-                textSize: TemplateFeatureKeywordStylesheet.FormValueFontSize
+                fontAttributes: TemplateFeatureKeywordStylesheet.FormValueFontAttribute.ToString(),
+                fontSize: TemplateFeatureKeywordStylesheet.FormValueFontSize
 			);
 
             KeywordEntry.GetEntry().Placeholder = AppResources.KeywordPlaceholder;

@@ -376,7 +376,7 @@ namespace ElteVan.Template.Feature.Locations {
 
 
 				// The distance unit follows the device region, not the store.
-				var uom = (RegionInfo.CurrentRegion.IsMetric) ? DistanceUOMSystem.Metric : DistanceUOMSystem.US;
+				var uom = (RegionInfo.CurrentRegion.IsMetric) ? DistanceUOMSystem.Metric : DistanceUOMSystem.Imperial;
 
 				App.GetCurrentBusiness (businessDetail => {
 					// Always uses the business's first program; an empty Programs list would throw

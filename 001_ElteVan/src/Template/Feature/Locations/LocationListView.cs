@@ -52,7 +52,7 @@ namespace ElteVan.Template.Feature.Locations
 			{
 				// The distance unit follows the device region: metric regions get km and the rest
 				// get miles.
-				var uom = System.Globalization.RegionInfo.CurrentRegion.IsMetric ? DistanceUOMSystem.Metric : DistanceUOMSystem.English;
+				var uom = System.Globalization.RegionInfo.CurrentRegion.IsMetric ? DistanceUOMSystem.Metric : DistanceUOMSystem.Imperial;
 				App.GetCurrentBusiness(businessDetail =>
 				{
 					double? lon = null;

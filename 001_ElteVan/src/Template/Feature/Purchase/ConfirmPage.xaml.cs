@@ -157,7 +157,7 @@ namespace ElteVan.Template.Feature.Purchase
 								// and alert work is marshalled back to the main thread.
 								Device.BeginInvokeOnMainThread(() =>
 									{
-										if (response.Code == DomainResponseCodes.Successful)
+										if (response.Code == DomainResponseCode.Success)
 										{
 											// if the Reward has verification required and the account isn't verified they need to be verified.
 											if (Reward.VerificationRequired && !response.Payload.IsAccountVerified)

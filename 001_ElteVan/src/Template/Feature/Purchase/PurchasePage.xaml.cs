@@ -168,7 +168,7 @@ namespace ElteVan.Template.Feature.Purchase
 
 			if (finalTargetPage != null) 
 			{
-				PresentingPage.PresentPage (finalTargetPage);
+				(PresentingPage as IPagePresenter).PresentPage (finalTargetPage);
 			}
 		}
 

@@ -187,7 +187,7 @@ namespace ElteVan.Template.Feature.Redeem
                                 RewardName.Text = claimResponse.Payload.ClaimedOffer.Name;
 
                                 bool hasTerms;
-                                TermsLabel.Text = OfferHelper.DescriptionWithTerms(claimResponse.Payload.ClaimedOffer, out hasTerms);
+                                TermsLabel.Text = Domain.Helpers.OfferHelper.DescriptionWithTerms(claimResponse.Payload.ClaimedOffer, out hasTerms);
 
                                 if (claimResponse.Payload.ClaimedOffer.RedemptionEndDate.HasValue)
                                 {

@@ -13,6 +13,8 @@ namespace ElteVan.Domain.DTO.Business.V2
 		public DateTime Start { get; set; }
 		public DateTime End { get; set; }
 		public EventTypeCategory EventTypeCategory { get; set; }
+		public string EventTypeID { get; set; }
+		public string EventGrouping { get; set; }
 		public List<Address> Locations { get; set; }
 		public List<Media> Media { get; set; }
 

@@ -190,7 +190,7 @@ namespace ElteVan.Domain.Services.Implementations.V2 {
                         CurrentUser = response.Account;
                         // LoginType is set to ElteVan only when none was recorded and the account
                         // is not claim-only, so an existing social login type is kept.
-                        if ((int)AuthService.LoginType == (int)LoginType.None && !response.Account.IsAuthClaimOnly) {
+                        if ((int)AuthService.LoginType == (int)LoginType.NotSet && !response.Account.IsAuthClaimOnly) {
                             AuthService.LoginType = LoginType.ElteVan;
                         }
                         AuthService.SetTokens(response);
