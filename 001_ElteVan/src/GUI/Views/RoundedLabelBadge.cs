@@ -24,6 +24,9 @@ namespace ElteVan.GUI.Views
 				{
 					_background = new RoundedBoxView();
 					_background.BackgroundColor = Color.Red;
+					// Sized by the layout, so the badge measures as its label.
+					_background.WidthRequest = 0;
+					_background.HeightRequest = 0;
 				}
 
 				return _background;
@@ -67,6 +70,12 @@ namespace ElteVan.GUI.Views
 		{
 			get { return TranslationY; }
 			set { TranslationY = value; }
+		}
+
+		// A hidden badge takes no room, so a button measuring its content does not grow by it.
+		protected override SizeRequest OnMeasure(double widthConstraint, double heightConstraint)
+		{
+			return IsVisible ? base.OnMeasure(widthConstraint, heightConstraint) : new SizeRequest(Size.Zero);
 		}
 
 		protected override void LayoutChildren(double x, double y, double width, double height)
