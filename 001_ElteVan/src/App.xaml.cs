@@ -6,14 +6,12 @@ using Autofac.Builder;
 
 using Xamarin.Forms;
 
-using ZXing.Net.Mobile.Forms;
 
 using SolleTix.SDK;
 using ElteVan.Domain;
 using ElteVan.Domain.Services.Contracts.V2;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Contracts;
-using ElteVan.GUI.Services.Implementations.V2;
 using ElteVan.GUI.Helpers;
 using Xamarin.Forms.Xaml;
 using ElteVan.GUI.Push;
@@ -34,6 +32,8 @@ using Autofac.Core.Registration;
 using ElteVan.Domain.DTO.User.V2;
 using ElteVan.Domain.Services.Implementations.V2.Requests;
 using ElteVan.Domain.DTO.Core.Response.V0;
+
+[assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 
 namespace ElteVan
 {

@@ -8,7 +8,6 @@ using ElteVan.GUI.Models;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Services.Implementations;
 using ElteVan.GUI.ViewElements;
-using ElteVan.GUI.ViewElements.Beacon;
 using ElteVan.GUI.Views;
 using ElteVan.Mobile.Localization;
 using System;
@@ -113,10 +112,10 @@ namespace ElteVan.BeaconManager
 
                             var authService = Autofac.ResolutionExtensions.Resolve<IAuthService>(App.Container);
 
-                            var matchedlevels = authService.MatchedUserAccessLevels(
+                            var matchedlevels = authService.MatchedUserAccessLevels(new uint[] {
                                 PermissionType.BeaconLocation,
                                 PermissionType.BeaconAdmin
-                             );
+                             });
 
                             // Without BeaconLocation or BeaconAdmin the tap is only logged and
                             // nothing is shown.

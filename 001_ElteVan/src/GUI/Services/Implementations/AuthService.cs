@@ -189,7 +189,7 @@ namespace ElteVan.GUI.Services.Implementations
         private void AuthenticateWithSdk(Credential credential)
         {
             if (App.SolletixEnabled && 
-                App.Container.Resolve<IApplicationState>().State == eApplicationState.Active &&
+                App.Container.Resolve<IApplicationState>().State == ApplicationStatus.Active &&
                 !_authenticatedInSdk && 
                 _sessionStarted)
             {
@@ -372,6 +372,19 @@ namespace ElteVan.GUI.Services.Implementations
 
             getTokenTask.Start();
             return getTokenTask;
+        }
+
+        /// <summary>
+        /// These credentials are not refreshed: the stored access token is handed back as it is.
+        /// </summary>
+        public Task<DomainResponse<TokenResponse>> GetTokens(System.Threading.CancellationToken cancelToken)
+        {
+            var token = CurrentCredential != null ? CurrentCredential.AccessToken : null;
+            var response = string.IsNullOrEmpty(token)
+                ? DomainResponse<TokenResponse>.ErrorResponse(System.Net.HttpStatusCode.Unauthorized, "No credential")
+                : new DomainResponse<TokenResponse> { Status = "ok", HttpCode = System.Net.HttpStatusCode.OK, Payload = new TokenResponse { AccessToken = token } };
+
+            return Task.FromResult(response);
         }
 
         public string BusinessID

@@ -9,7 +9,6 @@ using ElteVan.GUI.Models;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.Domain.Services.Contracts.V2;
-using ElteVan.Domain.DTO.Business.V0;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.Mobile.Localization;
 
@@ -34,11 +33,11 @@ namespace ElteVan.Template.Feature.Keyword
 
 			KeywordEntry.FormatView(
                 backgroundColor: TemplateFeatureKeywordStylesheet.FormValueBackgroundColor,
-                errorColor: TemplateFeatureKeywordStylesheet.FormValueErrorColor,
+                backgroundErrorColor: TemplateFeatureKeywordStylesheet.FormValueErrorColor,
                 textColor: TemplateFeatureKeywordStylesheet.FormTextColor,
                 fontFamily: TemplateFeatureKeywordStylesheet.FormValueFont,
-                fontAttribute: TemplateFeatureKeywordStylesheet.FormValueFontAttribute.ToString(),
-                textSize: TemplateFeatureKeywordStylesheet.FormValueFontSize
+                fontAttributes: TemplateFeatureKeywordStylesheet.FormValueFontAttribute.ToString(),
+                fontSize: TemplateFeatureKeywordStylesheet.FormValueFontSize
 			);
 
             KeywordEntry.GetEntry().Placeholder = AppResources.KeywordPlaceholder;
