@@ -1,0 +1,207 @@
+// Stands in for the phone platform's main (UI) thread: one thread runs queued work, timers and the animation ticker.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+
+namespace PhonePlatform
+{
+	public class MainThread : SynchronizationContext
+	{
+		class Timer
+		{
+			public TimeSpan Interval;
+			public Func<bool> Callback;
+			public DateTime Due;
+			public bool Fired;
+		}
+
+		public static MainThread Current { get; private set; }
+
+		readonly object _lock = new object();
+		readonly Queue<Action> _queue = new Queue<Action>();
+		readonly List<Timer> _timers = new List<Timer>();
+		readonly Thread _thread;
+
+		public List<Exception> Errors { get; } = new List<Exception>();
+
+		public MainThread()
+		{
+			_thread = Thread.CurrentThread;
+			Current = this;
+			SynchronizationContext.SetSynchronizationContext(this);
+		}
+
+		public bool IsInvokeRequired
+		{
+			get
+			{
+				return Thread.CurrentThread != _thread;
+			}
+		}
+
+		public void BeginInvoke(Action action)
+		{
+			lock (_lock)
+			{
+				_queue.Enqueue(action);
+				Monitor.PulseAll(_lock);
+			}
+		}
+
+		public override void Post(SendOrPostCallback d, object state)
+		{
+			BeginInvoke(() => d(state));
+		}
+
+		public override void Send(SendOrPostCallback d, object state)
+		{
+			if (!IsInvokeRequired)
+			{
+				d(state);
+				return;
+			}
+
+			using (var done = new ManualResetEventSlim())
+			{
+				BeginInvoke(() =>
+				{
+					try
+					{
+						d(state);
+					}
+					finally
+					{
+						done.Set();
+					}
+				});
+				done.Wait();
+			}
+		}
+
+		public override SynchronizationContext CreateCopy()
+		{
+			return this;
+		}
+
+		public void StartTimer(TimeSpan interval, Func<bool> callback)
+		{
+			lock (_lock)
+			{
+				_timers.Add(new Timer { Interval = interval, Callback = callback, Due = DateTime.UtcNow + interval });
+				Monitor.PulseAll(_lock);
+			}
+		}
+
+		/// <summary>Runs one piece of queued work or one due timer, waiting up to maxWait for one. Must be called on the main thread.</summary>
+		public bool RunOnce(TimeSpan maxWait)
+		{
+			Action work = null;
+			Timer timer = null;
+			var until = DateTime.UtcNow + maxWait;
+
+			lock (_lock)
+			{
+				while (true)
+				{
+					if (_queue.Count > 0)
+					{
+						work = _queue.Dequeue();
+						break;
+					}
+
+					var now = DateTime.UtcNow;
+					timer = _timers.Where(t => t.Due <= now).OrderBy(t => t.Due).FirstOrDefault();
+					if (timer != null)
+					{
+						_timers.Remove(timer);
+						break;
+					}
+
+					var wake = _timers.Count > 0 ? _timers.Min(t => t.Due) : until;
+					if (wake > until)
+					{
+						wake = until;
+					}
+					if (now >= until)
+					{
+						return false;
+					}
+					Monitor.Wait(_lock, wake - now + TimeSpan.FromMilliseconds(1));
+				}
+			}
+
+			try
+			{
+				if (work != null)
+				{
+					work();
+				}
+				else
+				{
+					timer.Fired = true;
+					if (timer.Callback())
+					{
+						lock (_lock)
+						{
+							timer.Due = DateTime.UtcNow + timer.Interval;
+							_timers.Add(timer);
+						}
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				Errors.Add(e);
+				Console.Error.WriteLine("[app error] " + e);
+			}
+
+			return true;
+		}
+
+		/// <summary>
+		/// True while the app still has work in hand: queued work, a timer that has not fired yet
+		/// and is due within the wait, a running animation, an open web request or queued pool work.
+		/// </summary>
+		public bool IsBusy(TimeSpan wait)
+		{
+			lock (_lock)
+			{
+				if (_queue.Count > 0)
+				{
+					return true;
+				}
+
+				var horizon = DateTime.UtcNow + wait;
+				if (_timers.Any(t => !t.Fired && t.Due <= horizon))
+				{
+					return true;
+				}
+			}
+
+			return PhoneTicker.Running || HttpWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0;
+		}
+
+		/// <summary>Lets the app run until it has been idle for a moment, or the time limit has passed.</summary>
+		public bool RunUntilIdle(TimeSpan limit)
+		{
+			var stopwatch = Stopwatch.StartNew();
+			var quiet = Stopwatch.StartNew();
+
+			while (stopwatch.Elapsed < limit)
+			{
+				if (RunOnce(TimeSpan.FromMilliseconds(20)) || IsBusy(limit - stopwatch.Elapsed))
+				{
+					quiet.Restart();
+				}
+				else if (quiet.ElapsedMilliseconds > 150)
+				{
+					return true;
+				}
+			}
+
+			return false;
+		}
+	}
+}
