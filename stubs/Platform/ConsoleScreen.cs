@@ -293,7 +293,7 @@ namespace PhonePlatform
 			Phone.Notify("back on the app's first page: the app goes to the background");
 		}
 
-		/// <summary>The camera sees a code: the scanner view shown on the page gets it as a scan result.</summary>
+		/// <summary>The camera sees a code: the scanner view shown on the page gets it, in the first format it reads.</summary>
 		void Scan(string code)
 		{
 			var scanner = Elements(TopPage()).FirstOrDefault(e => e.GetType().GetMethod("RaiseScanResult") != null);
@@ -302,7 +302,15 @@ namespace PhonePlatform
 				Phone.Notify("the camera is not open: nothing scanned");
 				return;
 			}
-			scanner.GetType().GetMethod("RaiseScanResult").Invoke(scanner, new object[] { new ZXing.Result(code, null, null, ZXing.BarcodeFormat.QR_CODE) });
+			var raise = scanner.GetType().GetMethod("RaiseScanResult");
+			foreach (var format in new[] { ZXing.BarcodeFormat.QR_CODE, ZXing.BarcodeFormat.CODE_128, ZXing.BarcodeFormat.ITF })
+			{
+				if (!(raise.Invoke(scanner, new object[] { new ZXing.Result(code, null, null, format) }) is bool taken) || taken)
+				{
+					return;
+				}
+			}
+			Phone.Notify("the scanner did not take the code");
 		}
 
 		static IEnumerable<Element> Elements(Element element)

@@ -37,12 +37,15 @@ namespace PhonePlatform
 			public Uri Uri;
 			public string Error;
 			public string Body;
+			public JObject OnLoad;
+			public JObject JsFunctions;
 			public List<object> Parts = new List<object>();
 		}
 
 		static readonly HttpClient _http = new HttpClient();
 
 		readonly ConditionalWeakTable<object, WebPage> _pages = new ConditionalWeakTable<object, WebPage>();
+		readonly HashSet<object> _hooked = new HashSet<object>();
 		bool _loaded;
 
 		public bool IsWebView(Element element)
@@ -97,7 +100,7 @@ namespace PhonePlatform
 				page = Load(uri, null);
 				_pages.AddOrUpdate(view, page);
 				_loaded = true;
-				RaiseLoadFinished(view);
+				Loaded(view, page);
 			}
 
 			line("(web page " + uri + ")");
@@ -113,6 +116,8 @@ namespace PhonePlatform
 				{
 					case string text:
 						line(text);
+						break;
+					case Field field when field.Type == "hidden":
 						break;
 					case Field field when field.Type == "checkbox":
 						line(number(() => field.Checked = !field.Checked, null) + " [" + (field.Checked ? "x" : " ") + "] " + field.Placeholder);
@@ -143,6 +148,8 @@ namespace PhonePlatform
 				}
 				page.Parts = Parse(body);
 				page.Body = body;
+				page.OnLoad = Script(body, "onload");
+				page.JsFunctions = Script(body, "js-functions");
 			}
 			catch (Exception e)
 			{
@@ -154,6 +161,19 @@ namespace PhonePlatform
 		static readonly Regex Tags = new Regex(@"<(?<tag>input|button|textarea|select|title|h[1-6]|p|label|li)\b(?<attrs>[^>]*)>(?:(?<inner>.*?)</\k<tag>>)?", RegexOptions.Singleline | RegexOptions.IgnoreCase);
 		static readonly Regex Attrs = new Regex(@"(?<name>[\w-]+)\s*=\s*(?:""(?<value>[^""]*)""|'(?<value>[^']*)'|(?<value>[^\s>]+))", RegexOptions.Singleline);
 		static readonly Regex Options = new Regex(@"<option\b(?<attrs>[^>]*)>(?<inner>.*?)</option>", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+
+		static JObject Script(string html, string id)
+		{
+			var m = Regex.Match(html ?? "", @"<script[^>]*\bid=[""']?" + id + @"[""']?[^>]*>(?<json>.*?)</script>", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+			try
+			{
+				return m.Success ? JObject.Parse(m.Groups["json"].Value) : null;
+			}
+			catch (Exception)
+			{
+				return null;
+			}
+		}
 
 		static string Text(string html)
 		{
@@ -250,11 +270,9 @@ namespace PhonePlatform
 			{
 			}
 
-			if (json != null && json["callback"] != null)
+			if (json != null && json.ContainsKey("callback"))
 			{
-				var data = json["data"];
-				var text = data == null || data.Type == JTokenType.Null ? "" : data.Type == JTokenType.String ? (string)data : data.ToString(Newtonsoft.Json.Formatting.None);
-				Invoke(view, (string)json["callback"], text);
+				Answer(view, json);
 			}
 			else if (answer.Error != null)
 			{
@@ -263,8 +281,48 @@ namespace PhonePlatform
 			else
 			{
 				_pages.AddOrUpdate(view, answer);
-				RaiseLoadFinished(view);
+				Loaded(view, answer);
 			}
+		}
+
+		/// <summary>Runs what the page does once loaded: the app's load event, then the page's own onload call.</summary>
+		void Loaded(View view, WebPage page)
+		{
+			if (_hooked.Add(view))
+			{
+				var scriptEvent = view.GetType().GetEvent("JavaScriptLoadRequested");
+				if (scriptEvent != null)
+				{
+					scriptEvent.AddEventHandler(view, new EventHandler<string>((sender, script) => RunScript(view, script)));
+				}
+			}
+			RaiseLoadFinished(view);
+			if (page.OnLoad != null)
+			{
+				Answer(view, page.OnLoad);
+			}
+		}
+
+		/// <summary>The app calls a function of the page: the page answers as its js-functions list says.</summary>
+		void RunScript(View view, string script)
+		{
+			var name = Regex.Match(script ?? "", @"^\s*([\w\.]+)").Groups[1].Value;
+			if (_pages.TryGetValue(view, out WebPage page) && page.JsFunctions?[name] is JObject answer)
+			{
+				MainThread.Current.BeginInvoke(() => Answer(view, answer));
+			}
+		}
+
+		static void Answer(object view, JObject json)
+		{
+			var callback = json["callback"];
+			if (callback == null || callback.Type != JTokenType.String)
+			{
+				return;
+			}
+			var data = json["data"];
+			var text = data == null || data.Type == JTokenType.Null ? "" : data.Type == JTokenType.String ? (string)data : data.ToString(Newtonsoft.Json.Formatting.None);
+			Invoke(view, (string)callback, text);
 		}
 
 		static void Invoke(object view, string name, string data)
