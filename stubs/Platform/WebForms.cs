@@ -158,7 +158,7 @@ namespace PhonePlatform
 			return page;
 		}
 
-		static readonly Regex Tags = new Regex(@"<(?<tag>input|button|textarea|select|title|h[1-6]|p|label|li)\b(?<attrs>[^>]*)>(?:(?<inner>.*?)</\k<tag>>)?", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+		static readonly Regex Tags = new Regex(@"<(?<tag>input|button|textarea|select|h[1-6]|p|label|li)\b(?<attrs>[^>]*)>(?:(?<inner>.*?)</\k<tag>>)?", RegexOptions.Singleline | RegexOptions.IgnoreCase);
 		static readonly Regex Attrs = new Regex(@"(?<name>[\w-]+)\s*=\s*(?:""(?<value>[^""]*)""|'(?<value>[^']*)'|(?<value>[^\s>]+))", RegexOptions.Singleline);
 		static readonly Regex Options = new Regex(@"<option\b(?<attrs>[^>]*)>(?<inner>.*?)</option>", RegexOptions.Singleline | RegexOptions.IgnoreCase);
 
@@ -229,7 +229,7 @@ namespace PhonePlatform
 						var text = Text(m.Groups["inner"].Value);
 						if (text.Length > 0)
 						{
-							parts.Add(tag == "title" || tag.StartsWith("h") ? "== " + text + " ==" : text);
+							parts.Add(tag.StartsWith("h") ? "== " + text + " ==" : text);
 						}
 						break;
 				}
