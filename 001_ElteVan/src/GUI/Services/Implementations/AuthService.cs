@@ -129,7 +129,7 @@ namespace ElteVan.GUI.Services.Implementations
             // state after a started session forces a fresh SDK sign-in next time.
             MessagingCenter.Subscribe<object, SessionState>(this, Constants.SolletixSessionUpdate, (sender, state) =>
             {
-                if (state == SessionState.Done)
+                if (state == SessionState.StartedOnline)
                 {
                     _sessionStarted = true;
                     if (CredentialIsSet)
@@ -189,7 +189,7 @@ namespace ElteVan.GUI.Services.Implementations
         private void AuthenticateWithSdk(Credential credential)
         {
             if (App.SolletixEnabled && 
-                App.Container.Resolve<IApplicationState>().State == eApplicationState.Active &&
+                App.Container.Resolve<IApplicationState>().State == ApplicationStatus.Active &&
                 !_authenticatedInSdk && 
                 _sessionStarted)
             {
