@@ -1,6 +1,7 @@
 // Stands in for the phone itself: its GPS position, the beacons in range, pushes arriving and what it shows outside the app.
 using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace PhonePlatform
 {
@@ -14,6 +15,29 @@ namespace PhonePlatform
 
 	public static class Phone
 	{
+		/// <summary>Where the phone keeps its data between runs (null: in memory only).</summary>
+		public static string Directory { get; private set; }
+
+		/// <summary>The phone's hardware id: 16 hex digits, kept with the phone's data.</summary>
+		public static string DeviceID { get; private set; }
+
+		public static void Init(string directory)
+		{
+			Directory = directory;
+			var file = directory == null ? null : Path.Combine(directory, "device-id");
+			if (file != null && File.Exists(file))
+			{
+				DeviceID = File.ReadAllText(file).Trim();
+				return;
+			}
+			DeviceID = Guid.NewGuid().ToString("N").Substring(0, 16);
+			if (file != null)
+			{
+				System.IO.Directory.CreateDirectory(directory);
+				File.WriteAllText(file, DeviceID);
+			}
+		}
+
 		public static double Latitude { get; private set; }
 		public static double Longitude { get; private set; }
 

@@ -10,9 +10,15 @@ namespace PhonePlatform
 	{
 		public static PhonePlatformServices Services { get; private set; }
 
-		/// <summary>Call on the thread that is to be the main thread. dataDirectory keeps the app's data between runs; null keeps it in memory.</summary>
-		public static void Init(string dataDirectory)
+		/// <summary>
+		/// Call on the thread that is to be the main thread. phoneDirectory keeps the phone's data between runs (null keeps it in
+		/// memory); the app's own data is kept in its folder appID there.
+		/// </summary>
+		public static void Init(string phoneDirectory, string appID)
 		{
+			Phone.Init(phoneDirectory);
+			var dataDirectory = phoneDirectory == null ? null : Path.Combine(phoneDirectory, appID);
+
 			new MainThread();
 			HttpWatch.Start();
 

@@ -1,0 +1,86 @@
+using System;
+using System.Threading.Tasks;
+using Autofac;
+using ElteVan.GUI.Contracts;
+using ElteVan.GUI.Services.Contracts;
+using ElteVan.Mobile.Localization;
+using PhonePlatform;
+using Xamarin.Forms;
+
+namespace ElteVan.Start
+{
+	/// <summary>
+	/// The head of both programs, as ElteVan.Droid would be on a phone: it starts the platform, registers the
+	/// platform's services, creates the App and shows it on the console screen.
+	/// Arguments: --server (also run the stand-in server on 127.0.0.1:5080), --data DIR (the phone keeps its data there).
+	/// </summary>
+	public static class Program
+	{
+		public static int Main(string[] args)
+		{
+			string dataDirectory = null;
+			bool withServer = false;
+			for (int i = 0; i < args.Length; i++)
+			{
+				if (args[i] == "--server")
+				{
+					withServer = true;
+				}
+				else if (args[i] == "--data" && i + 1 < args.Length)
+				{
+					dataDirectory = args[++i];
+				}
+			}
+
+			var server = withServer ? StartServer() : null;
+
+			var app = Start(dataDirectory);
+			new ConsoleScreen(app, Console.Out).Run(Console.In);
+
+			server?.StopAsync().Wait();
+			return 0;
+		}
+
+		public static Microsoft.AspNetCore.Builder.WebApplication StartServer()
+		{
+			var server = ElteVanServer.Server.Build(new string[0]);
+			server.StartAsync().Wait();
+			return server;
+		}
+
+		/// <summary>Starts the platform and the app on the calling thread, which becomes the main thread.</summary>
+		public static App Start(string phoneDirectory)
+		{
+			PhoneForms.Init(phoneDirectory, AppStrings.GetString(Domain.Constants.BundleID));
+			Phone.SetPosition(40.7069, -74.0113);
+			DependencyService.Register<ILocalize, Localize>();
+
+			App.InitializeDependencies(RegisterPlatformServices);
+
+			var app = new App();
+			Phone.PushArrived += PushReceiver.Receive;
+			app.SendStart();
+			return app;
+		}
+
+		static void RegisterPlatformServices(ContainerBuilder builder)
+		{
+			builder.RegisterType<DeviceInfo>().As<IDeviceInfo>().SingleInstance();
+			builder.RegisterType<LocationService>().As<ILocationService>().SingleInstance();
+			builder.RegisterType<TextMeasurement>().As<ITextMeasurement>().SingleInstance();
+			builder.RegisterType<ImageMeasurement>().As<IImageMeasurement>().SingleInstance();
+			builder.RegisterType<TypeMethods>().As<ITypeMethods>().SingleInstance();
+			builder.RegisterType<SDK>().As<ISDK>().SingleInstance();
+			builder.RegisterType<PushRegistration>().As<IPushRegistration>().SingleInstance();
+			builder.RegisterType<ApplicationState>().As<IApplicationState>().SingleInstance();
+			builder.RegisterType<Facebook>().As<IFacebook>().SingleInstance();
+			builder.RegisterType<CrossAppStorage>().As<ICrossAppStorage>().SingleInstance();
+			builder.RegisterType<AppRatingService>().As<IAppRatingService>().SingleInstance();
+			builder.RegisterType<SandboxWebViewService>().As<ISandboxWebViewService>().SingleInstance();
+			builder.RegisterType<Identifier>().As<IIdentifier>().SingleInstance();
+			builder.RegisterType<DeviceControl>().As<IDeviceControl>().SingleInstance();
+			builder.RegisterType<LocalNotification>().As<ILocalNotification>().SingleInstance();
+			builder.RegisterType<LocalStorage>().As<ILocalStorage>().SingleInstance();
+		}
+	}
+}
