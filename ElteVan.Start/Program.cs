@@ -1,7 +1,9 @@
 using System;
 using System.Threading.Tasks;
+using Android.Runtime;
 using Autofac;
 using ElteVan.GUI.Contracts;
+using ElteVan.GUI.Models;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.Mobile.Localization;
 using PhonePlatform;
@@ -35,9 +37,13 @@ namespace ElteVan.Start
 			var server = withServer ? StartServer() : null;
 
 			var app = Start(dataDirectory);
-			new ConsoleScreen(app, Console.Out).Run(Console.In);
+			new ConsoleScreen(app, Console.Out) { BackButton = BackPressed }.Run(Console.In);
 
-			server?.StopAsync().Wait();
+			if (server != null)
+			{
+				// Off the main thread: its queue no longer runs.
+				Task.Run(() => server.StopAsync()).Wait();
+			}
 			return 0;
 		}
 
@@ -52,6 +58,8 @@ namespace ElteVan.Start
 		public static App Start(string phoneDirectory)
 		{
 			PhoneForms.Init(phoneDirectory, AppStrings.GetString(Domain.Constants.BundleID));
+			// The SolleTix Android SDK that the app package carries.
+			JavaVm.Register(typeof(SolleTixJava.SolleTix).Assembly);
 			Phone.SetPosition(40.7069, -74.0113);
 			DependencyService.Register<ILocalize, Localize>();
 
@@ -61,6 +69,14 @@ namespace ElteVan.Start
 			Phone.PushArrived += PushReceiver.Receive;
 			app.SendStart();
 			return app;
+		}
+
+		/// <summary>The phone's back button goes to the app's pages first.</summary>
+		public static bool BackPressed()
+		{
+			var button = new DeviceBackButton();
+			MessagingCenter.Send<object, DeviceBackButton>(Application.Current, Domain.Constants.DeviceBackButtonPressed, button);
+			return button.BackButtonHandled;
 		}
 
 		static void RegisterPlatformServices(ContainerBuilder builder)

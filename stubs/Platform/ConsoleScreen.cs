@@ -38,12 +38,16 @@ namespace PhonePlatform
 		readonly HashSet<Cell> _appeared = new HashSet<Cell>();
 		readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> _itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
 		List<Control> _controls = new List<Control>();
+		Page _shownPage;
 		StringBuilder _text;
 		int _depth;
 
 		public TimeSpan IdleLimit { get; set; } = TimeSpan.FromSeconds(10);
 		public bool Quit { get; private set; }
 		public WebForms Web { get; } = new WebForms();
+
+		/// <summary>What the app's head does first with the phone's back button; true when the app handled it.</summary>
+		public Func<bool> BackButton { get; set; }
 
 		public ConsoleScreen(Application app, TextWriter output)
 		{
@@ -152,15 +156,28 @@ namespace PhonePlatform
 			}
 		}
 
+		/// <summary>Marks the elements as shown by the platform, children before their parent, as renderers are made.</summary>
 		static void EnablePlatform(Element element)
 		{
+			foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+			{
+				EnablePlatform(child);
+			}
 			if (element is VisualElement visual && !visual.IsPlatformEnabled)
 			{
 				visual.IsPlatformEnabled = true;
 			}
-			foreach (var child in ((IElementController)element).LogicalChildren)
+		}
+
+		/// <summary>The page on the screen appears; the one it replaced disappears.</summary>
+		void ShowTopPage()
+		{
+			var top = TopPage();
+			if (top != _shownPage)
 			{
-				EnablePlatform(child);
+				_shownPage?.SendDisappearing();
+				_shownPage = top;
+				top?.SendAppearing();
 			}
 		}
 
@@ -183,6 +200,7 @@ namespace PhonePlatform
 					}
 				}
 
+				ShowTopPage();
 				Render();
 				if (!Web.LoadPending() && !MainThread.Current.IsBusy(TimeSpan.Zero))
 				{
@@ -277,6 +295,11 @@ namespace PhonePlatform
 				var dialog = _dialogs[_dialogs.Count - 1];
 				_dialogs.Remove(dialog);
 				dialog.Cancel();
+				return;
+			}
+
+			if (BackButton != null && BackButton())
+			{
 				return;
 			}
 
@@ -421,6 +444,11 @@ namespace PhonePlatform
 		/// <summary>True when the element has been laid out entirely outside the screen (a page pushed aside, a closed drawer).</summary>
 		static bool OffScreen(VisualElement visual, bool scrolled)
 		{
+			if (visual.Width < 0 && visual.Parent is VisualElement parent && parent.Width >= 0)
+			{
+				// Its parent was laid out without it: the page does not show it.
+				return true;
+			}
 			if (visual.Width <= 0 || visual.Height <= 0)
 			{
 				return false;
@@ -482,6 +510,48 @@ namespace PhonePlatform
 			return string.Join(" | ", texts);
 		}
 
+		/// <summary>
+		/// A view that follows the finger itself (TouchStateChanged(state, inside), fed by its renderer on a phone) is touched
+		/// as a finger would: down, then up inside it. One whose ClickedHandler is empty does nothing when touched.
+		/// </summary>
+		static Action Touch(Element element)
+		{
+			var method = element.GetType().GetMethod("TouchStateChanged");
+			var parameters = method?.GetParameters();
+			if (parameters == null || parameters.Length != 2 || !parameters[0].ParameterType.IsEnum || parameters[1].ParameterType != typeof(bool))
+			{
+				return null;
+			}
+			var handler = element.GetType().GetProperty("ClickedHandler");
+			if (handler != null && handler.GetValue(element) == null)
+			{
+				return null;
+			}
+			var states = parameters[0].ParameterType;
+			var down = Enum.IsDefined(states, "Began") ? Enum.Parse(states, "Began") : Enum.Parse(states, "Started");
+			var up = Enum.Parse(states, "Ended");
+			return () =>
+			{
+				method.Invoke(element, new[] { down, true });
+				method.Invoke(element, new[] { up, true });
+			};
+		}
+
+		/// <summary>Names a control that shows no text by the image it shows, else by its kind.</summary>
+		static string Describe(Element element)
+		{
+			foreach (var e in Elements(element))
+			{
+				var sources = e is Image image && image.Source != null ? new object[] { image.Source } : e.GetType().GetProperties().Where(p => p.PropertyType == typeof(ImageSource) && p.GetIndexParameters().Length == 0).Select(p => p.GetValue(e));
+				var file = sources.OfType<FileImageSource>().FirstOrDefault()?.File;
+				if (file != null)
+				{
+					return "image " + file;
+				}
+			}
+			return element.GetType().Name;
+		}
+
 		static IList<TapGestureRecognizer> Taps(Element element)
 		{
 			return (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() ?? new List<TapGestureRecognizer>();
@@ -498,14 +568,22 @@ namespace PhonePlatform
 				}
 			}
 
+			var touch = Touch(element);
+			if (touch != null)
+			{
+				var text = TextOf(element);
+				Line(Number(touch) + " (" + (string.IsNullOrEmpty(text) ? Describe(element) : text) + ")");
+				summarized = true;
+			}
+
 			var taps = Taps(element);
 			if (taps.Count > 0)
 			{
 				var view = (View)element;
 				var text = TextOf(element);
-				if (element is Image image && string.IsNullOrEmpty(text))
+				if (string.IsNullOrEmpty(text))
 				{
-					text = "image " + image.Source;
+					text = Describe(element);
 				}
 				Line(Number(() =>
 				{
@@ -513,7 +591,7 @@ namespace PhonePlatform
 					{
 						tap.SendTapped(view);
 					}
-				}) + " > " + (string.IsNullOrEmpty(text) ? element.GetType().Name : text));
+				}) + " > " + text);
 				summarized = true;
 			}
 
@@ -615,14 +693,11 @@ namespace PhonePlatform
 				return;
 			}
 
-			var indent = element is Layout && !(element.Parent is Page) ? 1 : 0;
-			_depth += indent;
 			var inScroll = scrolled || element is ScrollView;
 			foreach (var child in ((IElementController)element).LogicalChildren.ToList())
 			{
-				Walk(child, summarized && !(child is Layout), inScroll);
+				Walk(child, summarized, inScroll);
 			}
-			_depth -= indent;
 		}
 
 		void ChoosePicker(Picker picker)
@@ -655,6 +730,10 @@ namespace PhonePlatform
 					}) + " " + entryCell.Label + " [" + (string.IsNullOrEmpty(entryCell.Text) ? "_" + entryCell.Placeholder + "_" : entryCell.Text) + "]");
 					return;
 				case ViewCell viewCell:
+					if (viewCell.View != null)
+					{
+						LayOutRow(viewCell.View, cell.Height > 0 ? cell.Height : (cell.Parent as ListView)?.RowHeight ?? -1);
+					}
 					text = viewCell.View == null ? "" : TextOf(viewCell.View);
 					break;
 				default:
@@ -669,6 +748,22 @@ namespace PhonePlatform
 				Walk(withView.View, true, true);
 				_depth--;
 			}
+		}
+
+		/// <summary>Lays a row's view out across the screen at its row height, as a list does on a phone.</summary>
+		static void LayOutRow(View view, double height)
+		{
+			EnablePlatform(view);
+			var width = Device.Info.ScaledScreenSize.Width;
+			if (height <= 0)
+			{
+				height = view.Measure(width, double.PositiveInfinity).Request.Height;
+			}
+			if (height <= 0)
+			{
+				height = 44;
+			}
+			view.Layout(new Rectangle(0, 0, width, height));
 		}
 
 		const int MaxRows = 40;
@@ -817,6 +912,7 @@ namespace PhonePlatform
 				view = content as View ?? (content as ViewCell)?.View;
 				view.BindingContext = item;
 				views[item] = view;
+				LayOutRow(view, -1);
 			}
 			return view;
 		}

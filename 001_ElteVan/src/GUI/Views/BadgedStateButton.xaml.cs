@@ -22,7 +22,7 @@ namespace ElteVan.GUI.Views
 		private List<IControlState> _controlStateItems;
 
 		public static readonly BindableProperty ContentViewProperty =
-			BindableProperty.Create("ContentView", typeof(View), typeof(BadgedStateButton), new ContentView(), BindingMode.TwoWay);
+			BindableProperty.Create("ContentView", typeof(View), typeof(BadgedStateButton), null, BindingMode.TwoWay, defaultValueCreator: bindable => new ContentView());
 
 		public static readonly BindableProperty StandardBackgroundColorProperty =
 			BindableProperty.Create("StandardBackgroundColor", typeof(Color), typeof(BadgedStateButton), DefaultStandardBackgroundColor, BindingMode.TwoWay);
@@ -56,6 +56,7 @@ namespace ElteVan.GUI.Views
 			set
             {
                 SetValue(ContentViewProperty, value);
+                if (value != null && value.Parent == null)
                 ContentContainer.Children.Add(value);
                 _controlStateItems = StateItemsInContentView();
             }

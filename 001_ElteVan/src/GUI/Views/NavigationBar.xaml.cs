@@ -116,7 +116,7 @@ namespace ElteVan.GUI.Views
         {
             View currentLeftItem = _leftItem;
             View newLeftItem = leftItem;
-            if (newLeftItem != null) {
+            if (newLeftItem != null && newLeftItem != currentLeftItem) {
                 // Every new item starts invisible; only the animated branches raise it over time,
                 // and the immediate branches reset it to 1.
                 newLeftItem.Opacity = 0;
@@ -124,13 +124,13 @@ namespace ElteVan.GUI.Views
 
             View currentCenterItem = _centerItem;
             View newCenterItem = centerItem;
-            if (newCenterItem != null) {
+            if (newCenterItem != null && newCenterItem != currentCenterItem) {
                 newCenterItem.Opacity = 0;
             }
 
             View currentRightItem = _rightItem;
             View newRightItem = rightItem;
-            if (newRightItem != null) {
+            if (newRightItem != null && newRightItem != currentRightItem) {
                 newRightItem.Opacity = 0;
             }
 
