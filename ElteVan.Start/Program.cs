@@ -47,11 +47,20 @@ namespace ElteVan.Start
 			return 0;
 		}
 
+		/// <summary>Starts the stand-in server, or returns null when its address is already served (a server started before).</summary>
 		public static Microsoft.AspNetCore.Builder.WebApplication StartServer()
 		{
 			var server = ElteVanServer.Server.Build(new string[0]);
-			server.StartAsync().Wait();
-			return server;
+			try
+			{
+				server.StartAsync().GetAwaiter().GetResult();
+				return server;
+			}
+			catch (System.IO.IOException e)
+			{
+				Console.Error.WriteLine(e.Message + " Using the server that is there.");
+				return null;
+			}
 		}
 
 		/// <summary>Starts the platform and the app on the calling thread, which becomes the main thread.</summary>
