@@ -27,8 +27,11 @@ namespace ElteVan.Tests.Start
 			}
 			finally
 			{
-				// Off this thread: it is the phone's main thread now, whose queue no longer runs.
-				System.Threading.Tasks.Task.Run(() => server?.StopAsync()).GetAwaiter().GetResult();
+				if (server != null)
+				{
+					// Off this thread: it is the phone's main thread now, whose queue no longer runs.
+					System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();
+				}
 			}
 		}
 	}
