@@ -169,6 +169,20 @@ namespace PhonePlatform
 			}
 		}
 
+		/// <summary>A laid-out layout that got a view after its last layout lays its children out again, as a phone does on its next frame.</summary>
+		static void LayOutNewViews(Element element)
+		{
+			var children = ((IElementController)element).LogicalChildren.ToList();
+			if (element is Layout layout && layout.Width > 0 && children.OfType<VisualElement>().Any(child => child.IsVisible && child.Width < 0))
+			{
+				layout.ForceLayout();
+			}
+			foreach (var child in children)
+			{
+				LayOutNewViews(child);
+			}
+		}
+
 		/// <summary>The page on the screen appears; the one it replaced disappears.</summary>
 		void ShowTopPage()
 		{
@@ -200,6 +214,10 @@ namespace PhonePlatform
 					}
 				}
 
+				if (_app.MainPage != null)
+				{
+					LayOutNewViews(_app.MainPage);
+				}
 				ShowTopPage();
 				Render();
 				if (!Web.LoadPending() && !MainThread.Current.IsBusy(TimeSpan.Zero))
