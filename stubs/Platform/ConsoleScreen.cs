@@ -495,7 +495,7 @@ namespace PhonePlatform
 			var siblings = ((IElementController)parent).LogicalChildren.OfType<VisualElement>().ToList();
 			foreach (var later in siblings.Skip(siblings.IndexOf(child) + 1))
 			{
-				if (!Hidden(later) && later.BackgroundColor.A >= 1 && later.BackgroundColor != Color.Default && !later.InputTransparent && later.Bounds.Contains(child.Bounds))
+				if (!Hidden(later) && later.BackgroundColor.A > 0 && later.BackgroundColor != Color.Default && !later.InputTransparent && later.Bounds.Contains(child.Bounds))
 				{
 					return true;
 				}

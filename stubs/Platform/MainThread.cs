@@ -22,6 +22,8 @@ namespace PhonePlatform
 		readonly object _lock = new object();
 		readonly Queue<Action> _queue = new Queue<Action>();
 		readonly List<Timer> _timers = new List<Timer>();
+		readonly List<Action> _frame = new List<Action>();
+		DateTime _nextFrame;
 		readonly Thread _thread;
 
 		public List<Exception> Errors { get; } = new List<Exception>();
@@ -45,9 +47,26 @@ namespace PhonePlatform
 		{
 			lock (_lock)
 			{
-				_queue.Enqueue(action);
+				if (IsLayoutPass(action))
+				{
+					// Laid out on the next frame, as a phone does; a layout that keeps asking for
+					// another pass is drawn every frame without keeping the app from being idle.
+					if (!_frame.Contains(action))
+					{
+						_frame.Add(action);
+					}
+				}
+				else
+				{
+					_queue.Enqueue(action);
+				}
 				Monitor.PulseAll(_lock);
 			}
+		}
+
+		static bool IsLayoutPass(Action action)
+		{
+			return action.Method.DeclaringType == typeof(Xamarin.Forms.Layout) && action.Method.Name == "ResolveLayoutChanges";
 		}
 
 		public override void Post(SendOrPostCallback d, object state)
@@ -112,6 +131,14 @@ namespace PhonePlatform
 					}
 
 					var now = DateTime.UtcNow;
+					if (_frame.Count > 0 && now >= _nextFrame)
+					{
+						work = _frame[0];
+						_frame.RemoveAt(0);
+						_nextFrame = now + TimeSpan.FromMilliseconds(16);
+						break;
+					}
+
 					timer = _timers.Where(t => t.Due <= now).OrderBy(t => t.Due).FirstOrDefault();
 					if (timer != null)
 					{
@@ -120,6 +147,10 @@ namespace PhonePlatform
 					}
 
 					var wake = _timers.Count > 0 ? _timers.Min(t => t.Due) : until;
+					if (_frame.Count > 0 && _nextFrame < wake)
+					{
+						wake = _nextFrame;
+					}
 					if (wake > until)
 					{
 						wake = until;
