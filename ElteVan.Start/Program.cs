@@ -50,7 +50,8 @@ namespace ElteVan.Start
 		/// <summary>Starts the stand-in server, or returns null when its address is already served (a server started before).</summary>
 		public static Microsoft.AspNetCore.Builder.WebApplication StartServer()
 		{
-			var server = ElteVanServer.Server.Build(new string[0]);
+			// Its log goes to standard error: standard output is the phone's screen.
+			var server = ElteVanServer.Server.Build(new[] { "--Logging:Console:LogToStandardErrorThreshold=Trace" });
 			try
 			{
 				server.StartAsync().GetAwaiter().GetResult();
