@@ -29,7 +29,14 @@ namespace ElteVan.Start
 					UpdateMonitoredBeacons();
 				}
 			});
-			Phone.BeaconsChanged += () => Device.BeginInvokeOnMainThread(CheckRegions);
+			Phone.BeaconsChanged += () => Device.BeginInvokeOnMainThread(() =>
+			{
+				CheckRegions();
+				foreach (var region in _ranging.ToList())
+				{
+					Range(region);
+				}
+			});
 		}
 
 		public double GetLat()
@@ -125,13 +132,19 @@ namespace ElteVan.Start
 				{
 					return false;
 				}
-				var found = Phone.BeaconsInRange.Where(signal => InRegion(signal, beacon))
-					.Select(signal => new Beacon { ProximityUuid = signal.UUID, Major = signal.Major, Minor = signal.Minor, Rssi = signal.Rssi, LastUpdated = DateTime.UtcNow })
-					.ToList();
-				region.Value?.Invoke(found);
+				Range(region);
 				return _ranging.Contains(region);
 			});
 			return true;
+		}
+
+		/// <summary>Reports the beacons of the region now in range.</summary>
+		void Range(KeyValuePair<Beacon, Action<IEnumerable<Beacon>>> region)
+		{
+			var found = Phone.BeaconsInRange.Where(signal => InRegion(signal, region.Key))
+				.Select(signal => new Beacon { ProximityUuid = signal.UUID, Major = signal.Major, Minor = signal.Minor, Rssi = signal.Rssi, LastUpdated = DateTime.UtcNow })
+				.ToList();
+			region.Value?.Invoke(found);
 		}
 
 		public void StopRangingBeacon(Beacon beacon)
