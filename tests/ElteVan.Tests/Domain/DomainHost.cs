@@ -50,6 +50,10 @@ namespace ElteVan.Tests.Domain
 		public ConcurrentQueue<Call> Calls { get; } = new ConcurrentQueue<Call> ();
 		public TestAuth Member { get; } = new TestAuth ();
 
+		// What the app had before (a test may have started it): given back on Dispose.
+		readonly IContainer _appContainer = App.Container;
+		readonly ILoggerService _appLogger = App._loggerService;
+
 		public DomainHost()
 		{
 			var probe = new TcpListener (IPAddress.Loopback, 0);
@@ -164,8 +168,8 @@ namespace ElteVan.Tests.Domain
 			Constants.QA = null;
 			Constants.UAT = null;
 			DomainConfig._domainConfig = null;
-			App._loggerService = null;
-			App.Container = null;
+			App._loggerService = _appLogger;
+			App.Container = _appContainer;
 		}
 
 		class TestDevice : IDeviceInfo, ITypeMethods
