@@ -88,7 +88,8 @@ namespace ElteVan.Start
 
 		static bool InRegion(BeaconSignal signal, Beacon region)
 		{
-			return string.Equals(signal.UUID, region.ProximityUuid, StringComparison.OrdinalIgnoreCase)
+			// The business ID as UUID (the staff app's region) stands for every beacon of the business: all in range are reported.
+			return (string.Equals(signal.UUID, region.ProximityUuid, StringComparison.OrdinalIgnoreCase) || (region.RetailerID != null && region.ProximityUuid == region.RetailerID))
 				&& (region.Major < 0 || region.Major == signal.Major)
 				&& (region.Minor < 0 || region.Minor == signal.Minor);
 		}

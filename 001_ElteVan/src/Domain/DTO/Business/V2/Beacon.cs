@@ -14,7 +14,14 @@ namespace ElteVan.Domain.DTO.Business.V2
 		public event PropertyChangedEventHandler PropertyChanged;
 
 		public string BeaconId { get; set; }
-		public string Name { get; set; }
+		string _name;
+		public string Name {
+			get { return _name; }
+			set {
+				_name = value;
+				PropertyChanged?.Invoke (this, new PropertyChangedEventArgs (nameof (Name)));
+			}
+		}
 		public string ProximityUuid { get; set; }
 		public int Major { get; set; }
 		public int Minor { get; set; }
