@@ -25,7 +25,7 @@
 	  "Authorization: INTUSER base64(preamble:userID:accessToken:refreshToken)"; a wrong one gets status "error", http_code 401.
 	Tokens come from the Login page, sign-up, social sign-up or the Users domain token call (grant_type password / authorization_code / refresh).
 
-	Seed (data.json): members alice@, bob@ (staff: AccessLevel 3, beacon rights are bit 2), carol@, dave@example.com, all with password
+	Seed (data.json): members alice@, bob@ (staff: AccessLevel 3, beacon rights are bit 2), carol@ (unverified), dave@example.com (a developer user), all with password
 	"Password1"; scan codes RCPT-1001, RCPT-1002, RCPT-1003 (good once in all) and GIFT-2001 (a Free Cookie), keywords COFFEE and WINTER
 	(once per member). Item item-tote needs a shipping address.
 
@@ -39,7 +39,7 @@
 	  callback=<the button's data-callback>. The answer is JSON {"callback":"Cb"|null,"data":<any JSON>}: the browser calls the app's
 	  registered callback Cb with data as a string (a JSON string is passed as its text, anything else as JSON text); null calls nothing.
 	  Login/ElteVanLogin: "Log in" answers HandleAuthResponse {"Successful":true,"UserID","AccessToken","RefreshToken","BusinessID","AccessLevel"}
-	  or, on a wrong email/password, Error {"ErrorCode":401,"ErrorMessage"}; the other buttons answer ElteVanLogin, ElteVanSignup {"Email"},
+	  or, on a wrong email/password, Error {"ErrorCode":2,"ErrorMessage"} (2: a message for the user); the other buttons answer ElteVanLogin, ElteVanSignup {"Email"},
 	  CreateAccount, ForgotPassword {"email"}, FacebookLogin, GoogleLogin, Cancel.
 */
 using System;
@@ -674,7 +674,7 @@ namespace ElteVanServer
 			{
 				["ID"] = m.ID, ["XID"] = null, ["Email"] = m.Email, ["Password"] = null, ["ConfirmPassword"] = null, ["ImageURI"] = null,
 				["LastLogin"] = m.LastLogin, ["UserSince"] = m.ID == null ? null : (DateTime?)m.MemberSince, ["IsAuthClaimOnly"] = m.IsAuthClaimOnly,
-				["IsEmailVerified"] = m.IsEmailVerified, ["IsDeveloperUser"] = false, ["PasswordComplexityMessage"] = "Passwords need at least 6 characters.",
+				["IsEmailVerified"] = m.IsEmailVerified, ["IsDeveloperUser"] = m.IsDeveloperUser, ["PasswordComplexityMessage"] = "Passwords need at least 6 characters.",
 				["Claims"] = claims, ["Profile"] = new JsonObject { ["Fields"] = fields }, ["RawUserData"] = null,
 				["IsValid"] = m.ID != null && errors.Count == 0, ["ValidationErrors"] = errors
 			};
@@ -898,7 +898,7 @@ namespace ElteVanServer
 						var m = s.MemberByEmail(email);
 						if (m == null || m.Password == null || m.Password != (string)form["password"])
 						{
-							return Json(Error(401, "The email or password is incorrect."));
+							return Json(Error(2, "The email or password is incorrect."));
 						}
 						var auth = s.IssueTokens(m);
 						auth["Successful"] = true;

@@ -22,6 +22,7 @@ namespace ElteVanServer
 		public DateTime? LastLogin { get; set; }
 		public bool IsEmailVerified { get; set; }
 		public bool IsAuthClaimOnly { get; set; }
+		public bool IsDeveloperUser { get; set; }
 		public Dictionary<string, string> Profile { get; set; } = new Dictionary<string, string>();
 		public Dictionary<string, JsonObject> Claims { get; set; } = new Dictionary<string, JsonObject>();
 		public Dictionary<string, bool> Settings { get; set; } = new Dictionary<string, bool>();

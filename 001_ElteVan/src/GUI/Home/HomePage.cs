@@ -174,7 +174,7 @@ namespace ElteVan.GUI.Home
                     MessagingCenter.Send<object, Exception> (this, Constants.APIException, userAccountException);
                 });
             } else if (!authService.IsAuthorizing) {
-                _hasLoaded = true;
+                _hasLoaded = false;
 
                 SetHomeFeaturesToDefault ();
 

@@ -439,7 +439,7 @@ namespace ElteVan.Template.Feature.Profile
 		            _emailEntryView.GetEntry().Keyboard = Keyboard.Email;
 		            // The email binding is one-way, so the entry shows the model's Email and edits
 		            // are not written back through this binding.
-		            _emailEntryView.GetEntry().SetBinding(Entry.TextProperty, "Email", BindingMode.OneWay);
+		            _emailEntryView.GetEntry().SetBinding(Entry.TextProperty, "Email", BindingMode.TwoWay);
 
 					FormatValueEntry(_emailEntryView);
 				}
