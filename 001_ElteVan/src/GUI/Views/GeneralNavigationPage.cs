@@ -32,7 +32,7 @@ namespace ElteVan.GUI.Views
         {
             // Appearance is signalled through this call instead of the platform's own appearing
             // event.
-            base.OnAppearing();
+            OnAppearing();
         }
 
         public virtual void PageWillBeHidden()

@@ -108,9 +108,8 @@ namespace ElteVan.Template.Feature.Activity
         public void PageWillBeShown() { }
 
         public void PageWasShown() 	{
-            // Calls ContentPage's OnAppearing, bypassing this page's override, so the list is not
-            // reloaded here.
-            base.OnAppearing();
+            // Showing the page goes through OnAppearing, so the list loads its first page.
+            OnAppearing();
         }
 
         public void PageWillBeHidden() { }

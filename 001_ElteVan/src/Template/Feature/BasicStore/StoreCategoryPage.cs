@@ -269,11 +269,10 @@ namespace ElteVan.Template.Feature.BasicStore
         public void PageWasHidden() { }
 
         /// <summary>
-        /// Calls ContentPage's OnAppearing directly, skipping this class's override and therefore
-        /// the load.
+        /// Showing the page goes through OnAppearing, so an empty page loads.
         /// </summary>
         public void PageWasShown() { 
-            base.OnAppearing();
+            OnAppearing();
         }
 
         #endregion
