@@ -74,6 +74,13 @@ namespace ElteVan.Tests.Domain
 			};
 			typeof (AppStrings).GetField ("_strings", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, strings);
 			typeof (BuildInfo).GetField ("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, new BuildInfo { BuildNumber = 7, Commit = "test" });
+			// Base addresses an app started earlier cached: this server's now (Dispose gives the app's back).
+			foreach (var field in new [] { "ApiUrlBaseDev", "ApiUrlBaseQA", "ApiUrlBase", "ApiUrlBaseUAT" }) {
+				typeof (ElteVan.GUI.Helpers.ApiUrls).GetField (field, BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, BaseAddress);
+			}
+			foreach (var field in new [] { "DomainApiUrlBaseDev", "DomainApiUrlBaseQA", "DomainApiUrlBase", "DomainApiUrlBaseUAT" }) {
+				typeof (ElteVan.Domain.Helpers.DomainUriHelper).GetField (field, BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, BaseAddress);
+			}
 			Constants.Debug = false;
 			Constants.QA = false;
 			Constants.UAT = false;

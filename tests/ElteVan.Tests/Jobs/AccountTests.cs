@@ -319,6 +319,23 @@ namespace ElteVan.Tests.Jobs
 		}
 
 		[Fact]
+		public void TurningRewardAlertsOffUnregistersThePhone()
+		{
+			using (var phone = new Phone())
+			{
+				phone.LogIn("alice@example.com");
+				phone.Tap("| [2] No");
+				phone.Tap("(Close)");
+				Assert.NotEmpty(phone.Server.MemberByEmail("alice@example.com").Devices);
+				phone.Tap("(image hamburger.png)");
+				phone.Tap("* Reward alerts", 1);
+
+				Assert.False(phone.Server.MemberByEmail("alice@example.com").Settings["PushNotification"]);
+				Assert.Empty(phone.Server.MemberByEmail("alice@example.com").Devices);
+			}
+		}
+
+		[Fact]
 		public void ADeveloperSwitchesTheEnvironmentAndTheAppUsesIt()
 		{
 			using (var phone = new Phone())
