@@ -1016,7 +1016,7 @@ namespace ElteVanServer
 				var j = new JsonObject();
 				foreach (var p in o)
 				{
-					foreach (var key in new[] { p.Key, Regex.Replace(p.Key, "(?<=[a-z0-9])([A-Z])|(?<=[A-Z])([A-Z][a-z])", "_$1$2").ToLowerInvariant(), SnapshotSnake(p.Key) }.Distinct())
+					foreach (var key in new[] { Regex.Replace(p.Key, "(?<=[a-z0-9])([A-Z])|(?<=[A-Z])([A-Z][a-z])", "_$1$2").ToLowerInvariant(), SnapshotSnake(p.Key), p.Key }.Distinct(StringComparer.OrdinalIgnoreCase))
 					{
 						j[key] = AllSpellings(p.Value);
 					}
