@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using ElteVan.Start;
+using PhonePlatform;
+using Xunit;
+
+namespace ElteVan.Tests.Jobs
+{
+	// The member app with a DomainConfig that turns every domain on (as Variant=Domains builds it), started by its head on the
+	// stand-in phone (a fresh one each time) against a fresh stand-in server, driven by the console screen's commands.
+	public class DomainPathsTests
+	{
+		static void WithDomainApp(Action<ConsoleScreen> job)
+		{
+			DomainConfig._domainConfig = new Dictionary<string, string> { { "General", "member-app" } };
+			var server = Program.StartServer();
+			try
+			{
+				var screen = new ConsoleScreen(Program.Start(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))), TextWriter.Null);
+				screen.Settle();
+				job(screen);
+			}
+			finally
+			{
+				DomainConfig._domainConfig = null;
+				if (server != null)
+				{
+					System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();
+				}
+			}
+		}
+
+		static void Do(ConsoleScreen screen, string command)
+		{
+			screen.Execute(command);
+			screen.Settle();
+		}
+
+		// Taps the element whose text starts with the given words.
+		static void Tap(ConsoleScreen screen, string text)
+		{
+			var match = Regex.Match(screen.Render(), @"\[(\d+)\] \(?" + Regex.Escape(text));
+			Assert.True(match.Success, "nothing to tap named " + text + " on\n" + screen.Render());
+			Do(screen, "tap " + match.Groups[1].Value);
+		}
+
+		static void Type(ConsoleScreen screen, string field, string text)
+		{
+			var match = Regex.Match(screen.Render(), @"\[(\d+)\] " + Regex.Escape(field) + ":");
+			Assert.True(match.Success, "no field " + field + " on\n" + screen.Render());
+			Do(screen, "type " + match.Groups[1].Value + " " + text);
+		}
+
+		static void LogIn(ConsoleScreen screen)
+		{
+			Tap(screen, "Log in to see your points");
+			Type(screen, "email", "alice@example.com");
+			Type(screen, "password", "Password1");
+			Tap(screen, "Log in");
+			// The location opt-in prompt follows the login (once per app started in this process: MessagingCenter is shared).
+			for (int i = 0; i < 20 && !screen.Render().Contains("| Location rewards"); i++)
+			{
+				screen.Settle();
+			}
+			while (screen.Render().Contains("| Location rewards"))
+			{
+				Tap(screen, "No");
+			}
+		}
+
+		[Fact]
+		public void ScanEarnsPointsThroughTheIncentivesDomain()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				Assert.Contains("[1] (250)", screen.Render());
+				Tap(screen, "Scan a code");
+				Do(screen, "scan RCPT-1001");
+				var page = screen.Render();
+				Assert.Contains("Thanks for scanning!", page);
+				Assert.Contains("[1] (350)", page);
+			});
+		}
+
+		[Fact]
+		public void StorePurchaseGoesThroughTheOffersDomain()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				Tap(screen, "Reward store");
+				Tap(screen, "100 | Free Coffee");
+				Tap(screen, "Purchase");
+				Tap(screen, "Confirm");
+				var page = screen.Render();
+				Assert.Contains("REWARD STORE: 150 POINTS", page);
+				Assert.Contains("AVAILABLE REWARDS: 2", page);
+			});
+		}
+	}
+}
