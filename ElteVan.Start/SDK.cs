@@ -1,7 +1,12 @@
 using System.Collections.Generic;
+using Autofac;
 using ElteVan.Domain;
+using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Services.Contracts;
+using Newtonsoft.Json.Linq;
 using SolleTix.SDK;
+using Xamarin.Forms;
+using XLabs.Forms.Controls;
 
 namespace ElteVan.Start
 {
@@ -15,6 +20,7 @@ namespace ElteVan.Start
 			{ SDKConfigProperties.OAuthRedirectURI, AppStrings.GetString(Constants.OAuthRedirectUri) },
 			{ SDKConfigProperties.OAuthClientID, AppStrings.GetString(Constants.OAuthClientID) },
 			{ SDKConfigProperties.OAuthScope, AppStrings.GetString(Constants.OAuthScope) },
+			{ SDKConfigProperties.OAuthHostURL, ApiUrls.Login().ToString() },
 		};
 
 		public void StartSession()
@@ -23,9 +29,21 @@ namespace ElteVan.Start
 			SolleTixSDK.StartSession(GetConfigProperty(SDKConfigProperties.AppKey));
 		}
 
+		/// <summary>
+		/// The phone's browser shows the sign-in page of the OAuth host; the code it redirects with goes to the app's sign-on,
+		/// as the redirect activity does on the phone. A wrong password keeps the browser on the page.
+		/// </summary>
 		public void StartWebAuth()
 		{
-			SolleTixSDK.IdentityManager.StartWebAuthorization();
+			var browser = new HybridWebView { Uri = new System.Uri(GetConfigProperty(SDKConfigProperties.OAuthHostURL)) };
+			var navigation = Application.Current.MainPage.Navigation;
+			browser.RegisterCallback("HandleAuthResponse", data => Device.BeginInvokeOnMainThread(async () =>
+			{
+				await navigation.PopModalAsync();
+				App.Container.Resolve<IOAuthSignOn>().LoginUser((string)JObject.Parse(data)["Code"]);
+			}));
+			browser.RegisterCallback("Cancel", data => Device.BeginInvokeOnMainThread(() => navigation.PopModalAsync()));
+			navigation.PushModalAsync(new ContentPage { Content = browser });
 		}
 
 		public void EditProfile()

@@ -2,8 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
+using Autofac;
+using ElteVan.Domain;
+using ElteVan.Domain.DTO.Core.Response.V2;
+using ElteVan.GUI.Services.Contracts;
+using ElteVan.GUI.Services.Implementations;
 using ElteVan.Start;
 using PhonePlatform;
+using Xamarin.Forms;
 using Xunit;
 
 namespace ElteVan.Tests.Jobs
@@ -98,6 +104,67 @@ namespace ElteVan.Tests.Jobs
 				var page = screen.Render();
 				Assert.Contains("REWARD STORE: 150 POINTS", page);
 				Assert.Contains("AVAILABLE REWARDS: 2", page);
+			});
+		}
+	
+		// The OAuth token store Variant=Domains binds (ServiceBindings.json of Resources/Domains), in place of the app's default.
+		static void UseOAuthTokens()
+		{
+			var builder = new ContainerBuilder();
+			builder.RegisterType<SolleTixAuthService>().As<IAuthService>().SingleInstance();
+#pragma warning disable CS0618
+			builder.Update(App.Container);
+#pragma warning restore CS0618
+		}
+
+		[Fact]
+		public void OAuthSignOnGetsTokensFromTheUsersDomainAndRefreshesThem()
+		{
+			WithDomainApp(screen =>
+			{
+				UseOAuthTokens();
+				// What OAuthLogin does when it is to be presented.
+				App.Container.Resolve<IOAuthSignOn>().StartWebSignOn();
+				screen.Settle();
+				Type(screen, "email", "alice@example.com");
+				Type(screen, "password", "Password1");
+				Tap(screen, "Log in");
+				var auth = App.Container.Resolve<IAuthService>();
+				Assert.Equal("a1a1a1a1-0000-0000-0000-000000000001", auth.UserID);
+				Assert.True(auth.CredentialIsSet);
+				Assert.DoesNotContain("(web page", screen.Render());
+
+				// A later start has only the stored refresh token: the access token comes from the Users domain's refresh.
+				var restarted = new OAuthService();
+				var token = restarted.GetAccessToken().Result;
+				Assert.False(string.IsNullOrEmpty(token));
+				Assert.NotEqual(auth.AccessToken, token);
+			});
+		}
+
+		[Fact]
+		public void OAuthSignOnWithAWrongPasswordIsRefused()
+		{
+			WithDomainApp(screen =>
+			{
+				UseOAuthTokens();
+				BaseDomainResponse refused = null;
+				var subscriber = new object();
+				MessagingCenter.Subscribe<object, BaseDomainResponse>(subscriber, Constants.APIError, (sender, response) => refused = response);
+				try
+				{
+					App.Container.Resolve<IOAuthSignOn>().LoginUser("alice@example.com", "Password2");
+					for (int i = 0; i < 20 && refused == null; i++)
+					{
+						screen.Settle();
+					}
+				}
+				finally
+				{
+					MessagingCenter.Unsubscribe<object, BaseDomainResponse>(subscriber, Constants.APIError);
+				}
+				Assert.Equal("The email or password is incorrect.", refused.Errors.Message);
+				Assert.False(App.Container.Resolve<IAuthService>().CredentialIsSet);
 			});
 		}
 	}
