@@ -91,6 +91,25 @@ namespace ElteVan.Tests.Jobs
 			});
 		}
 
+		// process_scan outcomes: an offer outcome shows the user offer it names; a code already used is refused with the server's message.
+		[Fact]
+		public void ScanOutcomesOfferAwardedAndCodeRefused()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				Tap(screen, "Scan a code");
+				Do(screen, "scan GIFT-2001");
+				var page = screen.Render();
+				Assert.Contains("Free Cookie\nThanks for scanning!", page);
+				Assert.Contains("[1] (250)", page);
+				Tap(screen, "Close");
+				Tap(screen, "Scan a code");
+				Do(screen, "scan GIFT-2001");
+				Assert.Contains("| Scan not accepted\n| You have already used this code.", screen.Render());
+			});
+		}
+
 		[Fact]
 		public void StorePurchaseGoesThroughTheOffersDomain()
 		{
