@@ -23,6 +23,10 @@ namespace PhonePlatform
 
 		public static void Init(string directory)
 		{
+			// An app starting on the phone: the listeners of the one before it went with it.
+			PositionChanged = null;
+			BeaconsChanged = null;
+			PushArrived = null;
 			Directory = directory;
 			var file = directory == null ? null : Path.Combine(directory, "device-id");
 			if (file != null && File.Exists(file))

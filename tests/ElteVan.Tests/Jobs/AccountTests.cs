@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using Autofac;
 using ElteVan.GUI.Helpers;
@@ -26,33 +25,12 @@ namespace ElteVan.Tests.Jobs
 
 			public Phone()
 			{
-				ForgetEarlierApps();
+				EarlierApps.Forget();
 				_server = ElteVan.Start.Program.StartServer();
 				// A fresh phone: the phone keeps its data in memory for the whole process otherwise.
 				_screen = new ConsoleScreen(ElteVan.Start.Program.Start(_data), TextWriter.Null);
 				_screen.Settle();
 				Page = _screen.Render();
-			}
-
-			/// <summary>
-			/// An app started earlier in this process stays reachable (the SDK's static events hold it) and would hear this
-			/// app's messages: its subscriptions go, all but those of the process-wide content service.
-			/// </summary>
-			static void ForgetEarlierApps()
-			{
-				var center = Xamarin.Forms.MessagingCenter.Instance;
-				var all = (System.Collections.IDictionary)center.GetType().GetField("_subscriptions", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(center);
-				foreach (System.Collections.IList subscriptions in all.Values)
-				{
-					foreach (var subscription in subscriptions.Cast<object>().ToList())
-					{
-						var subscriber = (WeakReference)subscription.GetType().GetProperty("Subscriber").GetValue(subscription);
-						if (!(subscriber.Target is ElteVan.GUI.Services.Implementations.GUIContentService))
-						{
-							subscriptions.Remove(subscription);
-						}
-					}
-				}
 			}
 
 			public ElteVanServer.State Server => ElteVanServer.Server.State;
@@ -106,7 +84,7 @@ namespace ElteVan.Tests.Jobs
 					// Off this thread: it is the phone's main thread, whose queue no longer runs.
 					System.Threading.Tasks.Task.Run(() => _server.StopAsync()).GetAwaiter().GetResult();
 				}
-				ForgetEarlierApps();
+				EarlierApps.Forget();
 				if (Directory.Exists(_data))
 				{
 					Directory.Delete(_data, true);

@@ -30,6 +30,7 @@ namespace ElteVan.Tests.Jobs
 
 		public BeaconManagerTests()
 		{
+			EarlierApps.Forget();
 			_server = Program.StartServer();
 			// A phone of its own, so no signed-in staff member is left from another test.
 			_phone = Path.Combine(Path.GetTempPath(), "eltevan-staff-" + Guid.NewGuid().ToString("N"));
@@ -47,7 +48,7 @@ namespace ElteVan.Tests.Jobs
 			// The phone's beacons outlive the app, and so may its beacon list, which would start ranging at the next
 			// test's login in place of that test's list.
 			Phone.ClearBeacons();
-			MessagingCenter.Unsubscribe<object, Credential>(((BeaconManagerRootPage)_app.MainPage).CurrentPage(), Constants.SetNewTokens);
+			EarlierApps.Forget();
 			Directory.Delete(_phone, true);
 			if (_server != null)
 			{

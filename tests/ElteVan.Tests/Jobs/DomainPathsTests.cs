@@ -21,6 +21,7 @@ namespace ElteVan.Tests.Jobs
 		static void WithDomainApp(Action<ConsoleScreen> job)
 		{
 			DomainConfig._domainConfig = new Dictionary<string, string> { { "General", "member-app" } };
+			EarlierApps.Forget();
 			var server = Program.StartServer();
 			try
 			{
@@ -31,6 +32,7 @@ namespace ElteVan.Tests.Jobs
 			finally
 			{
 				DomainConfig._domainConfig = null;
+				EarlierApps.Forget();
 				if (server != null)
 				{
 					System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();

@@ -12,6 +12,7 @@ namespace ElteVan.Tests.Start
 		[Fact]
 		public void MemberAppStartsOnItsHomePage()
 		{
+			Jobs.EarlierApps.Forget();
 			var server = Program.StartServer();
 			try
 			{
@@ -27,6 +28,7 @@ namespace ElteVan.Tests.Start
 			}
 			finally
 			{
+				Jobs.EarlierApps.Forget();
 				if (server != null)
 				{
 					// Off this thread: it is the phone's main thread now, whose queue no longer runs.
