@@ -110,7 +110,7 @@ namespace ElteVan.Template.Feature.Activity
         public void PageWasShown() 	{
             // Calls ContentPage's OnAppearing, bypassing this page's override, so the list is not
             // reloaded here.
-            base.OnAppearing();
+            OnAppearing();
         }
 
         public void PageWillBeHidden() { }

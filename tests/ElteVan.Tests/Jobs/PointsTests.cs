@@ -1,0 +1,158 @@
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
+using ElteVan.Start;
+using PhonePlatform;
+using Xamarin.Forms;
+using Xunit;
+
+namespace ElteVan.Tests.Jobs
+{
+	// The member app's points jobs, started by its head on the stand-in phone against a fresh stand-in server, driven on the console screen.
+	public class PointsTests
+	{
+		static string Run(bool signIn, params string[] commands)
+		{
+			var subscriptions = (System.Collections.IDictionary)typeof(MessagingCenter).GetField("_subscriptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(MessagingCenter.Instance);
+			var before = new System.Collections.Hashtable();
+			foreach (System.Collections.DictionaryEntry entry in subscriptions)
+			{
+				before.Add(entry.Key, Activator.CreateInstance(entry.Value.GetType(), entry.Value));
+			}
+			var server = Program.StartServer();
+			var phone = Path.Combine(Path.GetTempPath(), "points-" + Guid.NewGuid().ToString("N"));
+			try
+			{
+				var app = Program.Start(phone);
+				var screen = new ConsoleScreen(app, TextWriter.Null);
+				screen.Settle();
+				if (signIn)
+				{
+					Do(screen, "tap #Log in to see your points");
+					Do(screen, "type 1 alice@example.com");
+					Do(screen, "type 2 Password1");
+					Do(screen, "tap #Log in");
+				}
+				foreach (var command in commands)
+				{
+					Do(screen, command);
+				}
+				// The balance counts up to its new value on a timer.
+				for (int i = 0; i < 3; i++)
+				{
+					System.Threading.Thread.Sleep(300);
+					Do(screen, "");
+				}
+				return screen.Render();
+			}
+			finally
+			{
+				Directory.Delete(phone, true);
+				// The app and screen of this run stop listening, as they would with the process gone.
+				subscriptions.Clear();
+				foreach (System.Collections.DictionaryEntry entry in before)
+				{
+					subscriptions.Add(entry.Key, entry.Value);
+				}
+				if (server != null)
+				{
+					System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();
+				}
+			}
+		}
+
+		// "tap #Text" taps the element whose text starts with Text. The location rewards question, asked once after log in when the app gets to it, is answered No.
+		static void Do(ConsoleScreen screen, string command)
+		{
+			var shown = screen.Render();
+			var location = Regex.Match(shown.Substring(Math.Max(0, shown.IndexOf("| Location rewards", StringComparison.Ordinal))), @"\| \[(\d+)\] No");
+			if (shown.Contains("| Location rewards") && location.Success)
+			{
+				screen.Execute("tap " + location.Groups[1].Value);
+				screen.Settle();
+			}
+			if (command.StartsWith("tap #", StringComparison.Ordinal))
+			{
+				var match = Regex.Match(screen.Render(), @"\[(\d+)\] \(?" + Regex.Escape(command.Substring(5)));
+				Assert.True(match.Success, command + " in:\n" + screen.Render());
+				command = "tap " + match.Groups[1].Value;
+			}
+			screen.Execute(command);
+			screen.Settle();
+		}
+
+		[Fact]
+		public void BalanceShowsAndJustEarnedRewardIsConfirmedAfterLogIn()
+		{
+			var page = Run(true);
+
+			Assert.Contains("[1] (250)", page);
+			Assert.Contains("Birthday bonus", page);
+			Assert.Contains("Congratulations!", page);
+		}
+
+		[Fact]
+		public void PointsTileListsActivityNewestFirst()
+		{
+			var page = Run(true, "tap #Close", "tap #250");
+
+			Assert.Contains("Recent activity", page);
+			Assert.Matches(@"\* Birthday bonus \| .* \| \+50\s+.*\* Keyword SPRING \| .* \| \+200\s+.*\* Free Coffee \| ", page);
+		}
+
+		[Fact]
+		public void AGuestIsAskedToSignInInPlaceOfTheActivity()
+		{
+			var page = Run(false, "tap 1", "tap #Log in to see your points");
+
+			Assert.DoesNotContain("Recent activity", page);
+			Assert.Contains("== Log in to Corner Coffee Rewards ==", page);
+		}
+
+		[Fact]
+		public void ScanningACodeConfirmsItsPointsAndRaisesTheBalance()
+		{
+			var page = Run(true, "tap #Close", "tap #Scan a code", "scan RCPT-1003");
+
+			Assert.Contains("Receipt scan", page);
+			Assert.True(page.Contains("[1] (400)"), page);
+			Assert.Contains("| Thanks for scanning!", page);
+		}
+
+		[Fact]
+		public void ScanningAUsedCodeIsRefusedAsTheServerSays()
+		{
+			var page = Run(true, "tap #Close", "tap #Scan a code", "scan RCPT-1002", "tap #OK", "tap #Close", "tap #Scan a code", "scan RCPT-1002");
+
+			Assert.Contains("| You have already used this code.", page);
+			Assert.Contains("[1] (350)", page);
+		}
+
+		[Fact]
+		public void KeywordConfirmsItsPoints()
+		{
+			var page = Run(true, "tap #Close", "tap #Enter a keyword", "type 13 COFFEE");
+
+			Assert.Contains("Keyword COFFEE", page);
+			Assert.Contains("[1] (275)", page);
+		}
+
+		[Fact]
+		public void AnEmptyKeywordIsRefused()
+		{
+			var page = Run(true, "tap #Close", "tap #Enter a keyword", "type 13 ");
+
+			Assert.Contains("| Keyword not accepted", page);
+			Assert.Contains("[1] (250)", page);
+		}
+
+		[Fact]
+		public void ConfirmationButtonOpensThePageItsDeepLinkNames()
+		{
+			var page = Run(true, "tap #Close", "tap #Enter a keyword", "type 13 WINTER", "tap #OK", "tap #See your points");
+
+			Assert.Contains("Rewards", page);
+			Assert.Contains("(image rewardhistory.png)", page);
+		}
+	}
+}
