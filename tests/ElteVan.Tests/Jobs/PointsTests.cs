@@ -11,6 +11,9 @@ namespace ElteVan.Tests.Jobs
 	// The member app's points jobs, started by its head on the stand-in phone against a fresh stand-in server, driven on the console screen.
 	public class PointsTests
 	{
+		// The screen after each command of the last run.
+		static readonly System.Collections.Generic.List<string> Pages = new System.Collections.Generic.List<string>();
+
 		static string Run(bool signIn, params string[] commands)
 		{
 			var subscriptions = (System.Collections.IDictionary)typeof(MessagingCenter).GetField("_subscriptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(MessagingCenter.Instance);
@@ -33,9 +36,11 @@ namespace ElteVan.Tests.Jobs
 					Do(screen, "type 2 Password1");
 					Do(screen, "tap #Log in");
 				}
+				Pages.Clear();
 				foreach (var command in commands)
 				{
 					Do(screen, command);
+					Pages.Add(screen.Render());
 				}
 				// The balance counts up to its new value on a timer.
 				for (int i = 0; i < 3; i++)
@@ -112,11 +117,11 @@ namespace ElteVan.Tests.Jobs
 		[Fact]
 		public void ScanningACodeConfirmsItsPointsAndRaisesTheBalance()
 		{
-			var page = Run(true, "tap #Close", "tap #Scan a code", "scan RCPT-1003");
+			var page = Run(true, "tap #Close", "tap #Scan a code", "scan RCPT-1003", "tap #OK", "tap #Close");
 
-			Assert.Contains("Receipt scan", page);
-			Assert.True(page.Contains("[1] (400)"), page);
-			Assert.Contains("| Thanks for scanning!", page);
+			Assert.Contains("Receipt scan", Pages[2]);
+			Assert.Contains("| Thanks for scanning!", Pages[2]);
+			Assert.Contains("[1] (400)", page);
 		}
 
 		[Fact]
@@ -131,9 +136,9 @@ namespace ElteVan.Tests.Jobs
 		[Fact]
 		public void KeywordConfirmsItsPoints()
 		{
-			var page = Run(true, "tap #Close", "tap #Enter a keyword", "type 13 COFFEE");
+			var page = Run(true, "tap #Close", "tap #Enter a keyword", "type 13 COFFEE", "tap #OK", "tap #Close");
 
-			Assert.Contains("Keyword COFFEE", page);
+			Assert.Contains("Keyword COFFEE", Pages[2]);
 			Assert.Contains("[1] (275)", page);
 		}
 
