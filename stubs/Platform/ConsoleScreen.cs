@@ -219,7 +219,17 @@ namespace PhonePlatform
 					LayOutNewViews(_app.MainPage);
 				}
 				ShowTopPage();
+				// What the phone did is kept for the screen the user sees.
+				List<string> notices;
+				lock (Phone.Notices)
+				{
+					notices = Phone.Notices.ToList();
+				}
 				Render();
+				lock (Phone.Notices)
+				{
+					Phone.Notices.InsertRange(0, notices);
+				}
 				if (!Web.LoadPending() && !MainThread.Current.IsBusy(TimeSpan.Zero))
 				{
 					MainThread.Current.RunUntilIdle(IdleLimit);

@@ -82,8 +82,39 @@ namespace ElteVan.Tests.Jobs
 				Assert.True(match.Success, command + " in:\n" + screen.Render());
 				command = "tap " + match.Groups[1].Value;
 			}
+			if (command.StartsWith("link ", StringComparison.Ordinal))
+			{
+				var url = command.Substring(5);
+				Device.BeginInvokeOnMainThread(() => ElteVan.GUI.Helpers.UrlHelper.HandleDeepLink(url));
+				command = "";
+			}
+			else if (command.StartsWith("camera ", StringComparison.Ordinal))
+			{
+				// "camera FORMAT CODE": the camera reads a code of that format.
+				var parts = command.Split(' ');
+				var scanner = Find<ZXing.Net.Mobile.Forms.ZXingScannerView>(screen.TopPage());
+				scanner.RaiseScanResult(new ZXing.Result(parts[2], null, null, (ZXing.BarcodeFormat)Enum.Parse(typeof(ZXing.BarcodeFormat), parts[1])));
+				command = "";
+			}
 			screen.Execute(command);
 			screen.Settle();
+		}
+
+		static T Find<T>(Element element) where T : Element
+		{
+			if (element is T found)
+			{
+				return found;
+			}
+			foreach (var child in ((IElementController)element).LogicalChildren)
+			{
+				var inChild = Find<T>(child);
+				if (inChild != null)
+				{
+					return inChild;
+				}
+			}
+			return null;
 		}
 
 		[Fact]
@@ -158,6 +189,43 @@ namespace ElteVan.Tests.Jobs
 
 			Assert.Contains("Rewards", page);
 			Assert.Contains("(image rewardhistory.png)", page);
+		}
+	
+		[Fact]
+		public void ACodeOfAFormatTheAppDoesNotAllowIsIgnored()
+		{
+			var page = Run(true, "tap #Close", "tap #Scan a code", "camera EAN_13 RCPT-1001");
+
+			Assert.Contains("Point the camera at the code to earn points.", page);
+			Assert.DoesNotContain("Receipt scan", page);
+			Assert.Contains("[1] (250)", page);
+		}
+
+		[Fact]
+		public void ADeepLinkOpensThePageItNamesWithItsIdentifier()
+		{
+			var page = Run(true, "tap #Close", "tap #Scan a code", "tap #Close", "link eltevan://open?viewpage=LocationPage&identifier=55555555-0000-0000-0000-000000000001");
+
+			Assert.True(page.Contains("212-555-0101"), page);
+		}
+
+		[Fact]
+		public void FeedShowsTheSdkMessagesAndATapOpensItsLink()
+		{
+			var page = Run(false, "tap #Activity feed", "tap #Winter menu");
+
+			Assert.Contains("(Scan and earn | RECEIPTS COUNT DOUBLE | 50 | Scan a receipt", Pages[0]);
+			Assert.Contains("(Watch and win | 30 SECONDS, 20 POINTS | 20 |", Pages[0]);
+			Assert.Contains("[phone] opens https://www.example.com/winter", Pages[1]);
+		}
+
+		[Fact]
+		public void AFeedDeepLinkOpensThePageItNames()
+		{
+			var page = Run(true, "tap #Close", "tap #Activity feed", "tap #Scan and earn");
+
+			Assert.Contains("Locations", page);
+			Assert.Contains("* CORNER COFFEE WALL STREET", page);
 		}
 	}
 }
