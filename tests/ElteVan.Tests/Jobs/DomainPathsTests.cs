@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using Autofac;
+using ElteVan.Domain;
+using ElteVan.Domain.DTO.Core.Response.V2;
+using ElteVan.GUI.Services.Contracts;
+using ElteVan.GUI.Services.Implementations;
+using ElteVan.Start;
+using PhonePlatform;
+using Xamarin.Forms;
+using Xunit;
+
+namespace ElteVan.Tests.Jobs
+{
+	// The member app with a DomainConfig that turns every domain on (as Variant=Domains builds it), started by its head on the
+	// stand-in phone (a fresh one each time) against a fresh stand-in server, driven by the console screen's commands.
+	public class DomainPathsTests
+	{
+		static void WithDomainApp(Action<ConsoleScreen> job)
+		{
+			DomainConfig._domainConfig = new Dictionary<string, string> { { "General", "member-app" } };
+			var server = Program.StartServer();
+			try
+			{
+				var screen = new ConsoleScreen(Program.Start(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))), TextWriter.Null);
+				screen.Settle();
+				job(screen);
+			}
+			finally
+			{
+				DomainConfig._domainConfig = null;
+				if (server != null)
+				{
+					System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();
+				}
+			}
+		}
+
+		static void Do(ConsoleScreen screen, string command)
+		{
+			screen.Execute(command);
+			screen.Settle();
+		}
+
+		// Taps the element whose text starts with the given words.
+		static void Tap(ConsoleScreen screen, string text)
+		{
+			var match = Regex.Match(screen.Render(), @"\[(\d+)\] \(?" + Regex.Escape(text));
+			Assert.True(match.Success, "nothing to tap named " + text + " on\n" + screen.Render());
+			Do(screen, "tap " + match.Groups[1].Value);
+		}
+
+		static void Type(ConsoleScreen screen, string field, string text)
+		{
+			var match = Regex.Match(screen.Render(), @"\[(\d+)\] " + Regex.Escape(field) + ":");
+			Assert.True(match.Success, "no field " + field + " on\n" + screen.Render());
+			Do(screen, "type " + match.Groups[1].Value + " " + text);
+		}
+
+		static void LogIn(ConsoleScreen screen)
+		{
+			Tap(screen, "Log in to see your points");
+			Type(screen, "email", "alice@example.com");
+			Type(screen, "password", "Password1");
+			Tap(screen, "Log in");
+			// The location opt-in prompt follows the login (once per app started in this process: MessagingCenter is shared).
+			for (int i = 0; i < 20 && !screen.Render().Contains("| Location rewards"); i++)
+			{
+				screen.Settle();
+			}
+			while (screen.Render().Contains("| Location rewards"))
+			{
+				Tap(screen, "No");
+			}
+		}
+
+		[Fact]
+		public void ScanEarnsPointsThroughTheIncentivesDomain()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				Assert.Contains("[1] (250)", screen.Render());
+				Tap(screen, "Scan a code");
+				Do(screen, "scan RCPT-1001");
+				var page = screen.Render();
+				Assert.Contains("Thanks for scanning!", page);
+				Assert.Contains("[1] (350)", page);
+			});
+		}
+
+		// process_scan outcomes: an offer outcome shows the user offer it names; a code already used is refused with the server's message.
+		[Fact]
+		public void ScanOutcomesOfferAwardedAndCodeRefused()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				Tap(screen, "Scan a code");
+				Do(screen, "scan GIFT-2001");
+				var page = screen.Render();
+				Assert.Contains("Free Cookie\nThanks for scanning!", page);
+				Assert.Contains("[1] (250)", page);
+				Tap(screen, "Close");
+				Tap(screen, "Scan a code");
+				Do(screen, "scan GIFT-2001");
+				Assert.Contains("| Scan not accepted\n| You have already used this code.", screen.Render());
+			});
+		}
+
+		[Fact]
+		public void StorePurchaseGoesThroughTheOffersDomain()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				Tap(screen, "Reward store");
+				Tap(screen, "100 | Free Coffee");
+				Tap(screen, "Purchase");
+				Tap(screen, "Confirm");
+				var page = screen.Render();
+				Assert.Contains("REWARD STORE: 150 POINTS", page);
+				Assert.Contains("AVAILABLE REWARDS: 2", page);
+			});
+		}
+	
+		// The OAuth token store Variant=Domains binds (ServiceBindings.json of Resources/Domains), in place of the app's default.
+		static void UseOAuthTokens()
+		{
+			var builder = new ContainerBuilder();
+			builder.RegisterType<SolleTixAuthService>().As<IAuthService>().SingleInstance();
+#pragma warning disable CS0618
+			builder.Update(App.Container);
+#pragma warning restore CS0618
+		}
+
+		[Fact]
+		public void OAuthSignOnGetsTokensFromTheUsersDomainAndRefreshesThem()
+		{
+			WithDomainApp(screen =>
+			{
+				UseOAuthTokens();
+				// What OAuthLogin does when it is to be presented.
+				App.Container.Resolve<IOAuthSignOn>().StartWebSignOn();
+				screen.Settle();
+				Type(screen, "email", "alice@example.com");
+				Type(screen, "password", "Password1");
+				Tap(screen, "Log in");
+				var auth = App.Container.Resolve<IAuthService>();
+				Assert.Equal("a1a1a1a1-0000-0000-0000-000000000001", auth.UserID);
+				Assert.True(auth.CredentialIsSet);
+				Assert.DoesNotContain("(web page", screen.Render());
+
+				// A later start has only the stored refresh token: the access token comes from the Users domain's refresh.
+				var restarted = new OAuthService();
+				var token = restarted.GetAccessToken().Result;
+				Assert.False(string.IsNullOrEmpty(token));
+				Assert.NotEqual(auth.AccessToken, token);
+			});
+		}
+
+		[Fact]
+		public void OAuthSignOnWithAWrongPasswordIsRefused()
+		{
+			WithDomainApp(screen =>
+			{
+				UseOAuthTokens();
+				BaseDomainResponse refused = null;
+				var subscriber = new object();
+				MessagingCenter.Subscribe<object, BaseDomainResponse>(subscriber, Constants.APIError, (sender, response) => refused = response);
+				try
+				{
+					App.Container.Resolve<IOAuthSignOn>().LoginUser("alice@example.com", "Password2");
+					for (int i = 0; i < 20 && refused == null; i++)
+					{
+						screen.Settle();
+					}
+				}
+				finally
+				{
+					MessagingCenter.Unsubscribe<object, BaseDomainResponse>(subscriber, Constants.APIError);
+				}
+				Assert.Equal("The email or password is incorrect.", refused.Errors.Message);
+				Assert.False(App.Container.Resolve<IAuthService>().CredentialIsSet);
+			});
+		}
+	}
+}
