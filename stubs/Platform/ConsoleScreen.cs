@@ -575,6 +575,23 @@ namespace PhonePlatform
 			return (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() ?? new List<TapGestureRecognizer>();
 		}
 
+		/// <summary>A web view loads its page while it (or what holds it) is still transparent.</summary>
+		void LoadWebViews(Element element)
+		{
+			if (Web.IsWebView(element))
+			{
+				Web.Render((View)element, text => { }, (tap, type) => "");
+				return;
+			}
+			foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+			{
+				if (!(child is VisualElement visual) || visual.IsVisible)
+				{
+					LoadWebViews(child);
+				}
+			}
+		}
+
 		/// <summary>Prints an element and what it holds. summarized: the texts were already printed with a tappable parent.</summary>
 		void Walk(Element element, bool summarized, bool scrolled)
 		{
@@ -582,6 +599,10 @@ namespace PhonePlatform
 			{
 				if (Hidden(visual) || OffScreen(visual, scrolled) || Covered(visual, element.Parent))
 				{
+					if (visual.IsVisible)
+					{
+						LoadWebViews(element);
+					}
 					return;
 				}
 			}

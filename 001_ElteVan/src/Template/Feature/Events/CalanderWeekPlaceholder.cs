@@ -35,7 +35,7 @@ namespace ElteVan.Template.Feature.Events
                 // But we have an existing height, meaning we've already sized once
                 // So just defer to our existing height to maintain size consistency.
 
-                var size = new Size(widthConstraint, _height);
+                var size = new Size(_height * 7 + CalendarWeek.DaySpacing * 6, _height);
                 return new SizeRequest(size, size);
             }
 

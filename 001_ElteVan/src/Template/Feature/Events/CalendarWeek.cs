@@ -55,7 +55,7 @@ namespace ElteVan.Template.Feature.Events
 			else if (_height != -1)
 			{
 				//this is the calltype the parent calendar would call if we had given a specific size in monodroid. We want to remain in the size we set ourselves to previously
-				Size size = new Size(widthConstraint, _height);
+				Size size = new Size(_height * 7 + CalendarWeek.DaySpacing * 6, _height);
 				newSize = new SizeRequest(size, size);
 			}
 			else
