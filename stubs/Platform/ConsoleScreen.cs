@@ -722,7 +722,7 @@ namespace PhonePlatform
 					WalkTable(table);
 					return;
 				case WebView webView:
-					Line("(web page " + (webView.Source as UrlWebViewSource)?.Url + ")");
+					Web.Render(webView, Line, Number);
 					return;
 			}
 

@@ -1,0 +1,174 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using ElteVan.Start;
+using ElteVan.Template.Feature.Events;
+using PhonePlatform;
+using Xunit;
+
+namespace ElteVan.Tests.Jobs
+{
+	// The member app's content jobs, typed on the console screen against a fresh stand-in server.
+	public class ContentTests
+	{
+		ConsoleScreen _screen;
+		string _page;
+
+		void Run(Action jobs)
+		{
+			var server = Program.StartServer();
+			try
+			{
+				// A fresh phone each time: no session left from another test.
+				_screen = new ConsoleScreen(Program.Start(Directory.CreateTempSubdirectory().FullName), TextWriter.Null);
+				_screen.Settle();
+				_page = _screen.Render();
+				jobs();
+			}
+			finally
+			{
+				if (server != null)
+				{
+					System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();
+				}
+			}
+		}
+
+		void Do(string command)
+		{
+			_screen.Execute(command);
+			_screen.Settle();
+			_page = _screen.Render();
+		}
+
+		/// <summary>Taps the numbered element whose line holds the text.</summary>
+		void Tap(string text, int nth = 0)
+		{
+			var line = _page.Split('\n').Where(l => l.Contains(text) && Regex.IsMatch(l, @"\[\d+\]")).ElementAtOrDefault(nth);
+			Assert.True(line != null, "no " + text + " on\n" + _page);
+			Do("tap " + Regex.Match(line, @"\[(\d+)\]").Groups[1].Value);
+		}
+
+		void LogIn()
+		{
+			Tap("(Log in to see your points)");
+			Tap("email:");
+			Do("type 1 alice@example.com");
+			Do("type 2 Password1");
+			Tap("(Log in)");
+			// The location rewards question and the points just earned come in either order.
+			while (_page.Contains("] No") || _page.Contains("(Close)"))
+			{
+				Tap(_page.Contains("] No") ? "] No" : "(Close)");
+			}
+		}
+
+		[Fact]
+		public void InboxMessageIsReadAndDeleted()
+		{
+			Run(() =>
+			{
+				LogIn();
+				Tap("(Inbox)");
+				Assert.Contains("Double points weekend", _page);
+				Tap("Double points weekend");
+				Assert.Contains("Every receipt scanned this weekend earns double points", _page);
+				Assert.NotNull(ElteVanServer.Server.State.MemberByEmail("alice@example.com").Messages.Single(m => m.ID == "m-alice-2").DateRead);
+
+				Tap("(image trash.png)");
+				Tap("] Delete");
+				Assert.Contains("Your reward is waiting", _page);
+				Assert.DoesNotContain("Double points weekend", _page);
+				Assert.DoesNotContain(ElteVanServer.Server.State.MemberByEmail("alice@example.com").Messages, m => m.ID == "m-alice-2");
+			});
+		}
+
+		[Fact]
+		public void EventCalendarDayListsItsEventsAndOpensOne()
+		{
+			Run(() =>
+			{
+				LogIn();
+				Tap("(Event calendar)");
+				Assert.Contains(Calendar.MonthNames[DateTime.Now.Month - 1].ToUpper() + " " + DateTime.Now.Year, _page);
+				// The latte art class starts tomorrow at 18:00 (UTC).
+				var tomorrow = DateTime.UtcNow.Date.AddDays(1);
+				if (tomorrow.Month != DateTime.Now.Month)
+				{
+					Tap("(BadgedStateButton)", 1);
+				}
+				Tap("(" + tomorrow.Day + ")");
+				Tap("* ");
+				Assert.Contains("== Latte art class ==", _page);
+				Assert.Contains("A one hour class with our baristas.", _page);
+			});
+		}
+
+		[Fact]
+		public void LocationsListNearestFirstAndDetailShowsHours()
+		{
+			Run(() =>
+			{
+				LogIn();
+				Tap("(image hamburger.png)");
+				Tap("* Locations");
+				var wall = _page.IndexOf("CORNER COFFEE WALL STREET | 0.0 KM AWAY");
+				var cityHall = _page.IndexOf("CORNER COFFEE CITY HALL | 0.7 KM AWAY");
+				var museum = _page.IndexOf("CORNER COFFEE MUSEUM MILE");
+				Assert.True(wall >= 0 && wall < cityHall && cityHall < museum, _page);
+
+				Tap("CORNER COFFEE CITY HALL");
+				Assert.Contains("250 BROADWAY NEW YORK, NY 10007 (US)", _page);
+				Assert.Contains("(212-555-0102)", _page);
+				Assert.Contains("(cityhall@example.com)", _page);
+				Assert.Contains("6:30 AM – 11:00 AM", _page);
+			});
+		}
+
+		[Fact]
+		public void LeaderboardMarksTheMember()
+		{
+			Run(() =>
+			{
+				LogIn();
+				Tap("(Leaderboard)");
+				Assert.Contains("| Alice Archer (You) |", _page);
+				Assert.True(_page.IndexOf("1200 | Carol C.") < _page.IndexOf("120 | Bob B."), _page);
+			});
+		}
+
+		[Fact]
+		public void WaysToEarnAndTermsPagesLoadFromTheServer()
+		{
+			Run(() =>
+			{
+				LogIn();
+				Tap("(Ways to earn)");
+				Assert.Contains("== Ways to earn ==", _page);
+				Assert.Contains("Join the program: 50 points.", _page);
+				Tap("(image back.png)");
+				Tap("(About the program)");
+				Assert.Contains("== Terms and conditions ==", _page);
+				Assert.Contains("Points have no cash value", _page);
+			});
+		}
+
+		[Fact]
+		public void PushOpensTheMappedPage()
+		{
+			Run(() =>
+			{
+				LogIn();
+				Do("push {\"customData\":{\"message\":\"Hi\",\"pushType\":\"Navigation\",\"navPage\":\"Message\",\"Identifier\":\"m-alice-3\"}}");
+				Assert.Contains("Hi", _page);
+				Tap("] View");
+				Assert.Contains("Your Free Cookie is in My Rewards.", _page);
+
+				Do("push {\"customData\":{\"message\":\"Visit us\",\"pushType\":\"Navigation\",\"navPage\":\"Location\",\"Identifier\":\"55555555-0000-0000-0000-000000000002\"}}");
+				Tap("] View");
+				Assert.Contains("250 BROADWAY NEW YORK, NY 10007 (US)", _page);
+			});
+		}
+	}
+}
