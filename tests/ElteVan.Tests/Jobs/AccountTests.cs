@@ -16,7 +16,7 @@ namespace ElteVan.Tests.Jobs
 	public class AccountTests
 	{
 		/// <summary>The member app on the console screen; elements are found by what the screen shows beside their number.</summary>
-		class Phone : IDisposable
+		internal class Phone : IDisposable
 		{
 			readonly Microsoft.AspNetCore.Builder.WebApplication _server;
 			readonly ConsoleScreen _screen;
@@ -38,7 +38,7 @@ namespace ElteVan.Tests.Jobs
 			/// An app started earlier in this process stays reachable (the SDK's static events hold it) and would hear this
 			/// app's messages: its subscriptions go, all but those of the process-wide content service.
 			/// </summary>
-			static void ForgetEarlierApps()
+			internal static void ForgetEarlierApps()
 			{
 				var center = Xamarin.Forms.MessagingCenter.Instance;
 				var all = (System.Collections.IDictionary)center.GetType().GetField("_subscriptions", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(center);

@@ -17,6 +17,7 @@ namespace ElteVan.Tests.Jobs
 
 		void Run(Action jobs)
 		{
+			AccountTests.Phone.ForgetEarlierApps();
 			var server = Program.StartServer();
 			try
 			{
@@ -50,17 +51,31 @@ namespace ElteVan.Tests.Jobs
 			Do("tap " + Regex.Match(line, @"\[(\d+)\]").Groups[1].Value);
 		}
 
-		void LogIn()
+		void LogIn(string locationRewards = "] No")
 		{
 			Tap("(Log in to see your points)");
-			Tap("email:");
+			TypeLogin();
+			Answer(locationRewards);
+		}
+
+		void TypeLogin()
+		{
 			Do("type 1 alice@example.com");
 			Do("type 2 Password1");
 			Tap("(Log in)");
-			// The location rewards question and the points just earned come in either order.
-			while (_page.Contains("] No") || _page.Contains("(Close)"))
+		}
+
+		/// <summary>The location rewards question and the points just earned come in either order.</summary>
+		void Answer(string locationRewards)
+		{
+			for (int i = 0; i < 4; i++)
 			{
-				Tap(_page.Contains("] No") ? "] No" : "(Close)");
+				var choice = _page.Split('\n').FirstOrDefault(l => l.TrimEnd().EndsWith(locationRewards));
+				if (_page.Contains("] View") || (choice == null && !_page.Contains("(Close)")))
+				{
+					return;
+				}
+				Tap(choice != null ? choice.Trim() : "(Close)");
 			}
 		}
 
@@ -168,6 +183,36 @@ namespace ElteVan.Tests.Jobs
 				Do("push {\"customData\":{\"message\":\"Visit us\",\"pushType\":\"Navigation\",\"navPage\":\"Location\",\"Identifier\":\"55555555-0000-0000-0000-000000000002\"}}");
 				Tap("] View");
 				Assert.Contains("250 BROADWAY NEW YORK, NY 10007 (US)", _page);
+			});
+		}
+		[Fact]
+		public void PushWhileSignedOutAsksToSignInAndReplaysAfterLogin()
+		{
+			Run(() =>
+			{
+				Do("push {\"customData\":{\"message\":\"Your reward is waiting\",\"pushType\":\"Navigation\",\"navPage\":\"Message\",\"Identifier\":\"m-alice-3\"}}");
+				Assert.Contains("== Log in to Corner Coffee Rewards ==", _page);
+				TypeLogin();
+				Answer("] No");
+				Assert.Contains("| Your reward is waiting", _page);
+				Tap("] View");
+				Assert.Contains("Your Free Cookie is in My Rewards.", _page);
+			});
+		}
+
+		[Fact]
+		public void BeaconInRangeChecksInAndShowsTheOffer()
+		{
+			Run(() =>
+			{
+				LogIn("] Yes");
+				var alice = ElteVanServer.Server.State.MemberByEmail("alice@example.com");
+				var points = alice.Points;
+				Do("beacon B9407F30-F5F8-466E-AFF9-25556B57FE6D 100 1");
+				Assert.Contains("Welcome to Wall Street! 10 points for stopping by.", _page);
+				Assert.Equal(points + 10, alice.Points);
+				Tap("] View");
+				Assert.Contains("Visit: Wall Street door", _page);
 			});
 		}
 	}
