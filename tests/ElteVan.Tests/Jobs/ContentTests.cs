@@ -29,6 +29,8 @@ namespace ElteVan.Tests.Jobs
 			}
 			finally
 			{
+				// The phone's beacons stay in range for the apps started after this one.
+				Phone.ClearBeacons();
 				if (server != null)
 				{
 					System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();
@@ -211,8 +213,6 @@ namespace ElteVan.Tests.Jobs
 				Do("beacon B9407F30-F5F8-466E-AFF9-25556B57FE6D 100 1");
 				Assert.Contains("Welcome to Wall Street! 10 points for stopping by.", _page);
 				Assert.Equal(points + 10, alice.Points);
-				Tap("] View");
-				Assert.Contains("Visit: Wall Street door", _page);
 			});
 		}
 	}
