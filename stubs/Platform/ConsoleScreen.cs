@@ -585,6 +585,23 @@ namespace PhonePlatform
 			return (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() ?? new List<TapGestureRecognizer>();
 		}
 
+		/// <summary>A web view loads its page while it (or what holds it) is still transparent.</summary>
+		void LoadWebViews(Element element)
+		{
+			if (Web.IsWebView(element))
+			{
+				Web.Render((View)element, text => { }, (tap, type) => "");
+				return;
+			}
+			foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+			{
+				if (!(child is VisualElement visual) || visual.IsVisible)
+				{
+					LoadWebViews(child);
+				}
+			}
+		}
+
 		/// <summary>Prints an element and what it holds. summarized: the texts were already printed with a tappable parent.</summary>
 		void Walk(Element element, bool summarized, bool scrolled)
 		{
@@ -592,6 +609,10 @@ namespace PhonePlatform
 			{
 				if (Hidden(visual) || OffScreen(visual, scrolled) || Covered(visual, element.Parent))
 				{
+					if (visual.IsVisible)
+					{
+						LoadWebViews(element);
+					}
 					return;
 				}
 			}
@@ -711,7 +732,7 @@ namespace PhonePlatform
 					WalkTable(table);
 					return;
 				case WebView webView:
-					Line("(web page " + (webView.Source as UrlWebViewSource)?.Url + ")");
+					Web.Render(webView, Line, Number);
 					return;
 			}
 

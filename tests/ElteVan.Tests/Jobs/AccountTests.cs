@@ -15,7 +15,7 @@ namespace ElteVan.Tests.Jobs
 	public class AccountTests
 	{
 		/// <summary>The member app on the console screen; elements are found by what the screen shows beside their number.</summary>
-		class Phone : IDisposable
+		internal class Phone : IDisposable
 		{
 			readonly Microsoft.AspNetCore.Builder.WebApplication _server;
 			readonly ConsoleScreen _screen;
