@@ -489,7 +489,7 @@ namespace ElteVan.Template.Feature.BasicStore
 		public void PageWasShown ()
 		{
 			_pageIsShown = true;
-			base.OnAppearing ();
+			OnAppearing ();
 		}
 
 		public void PageWillBeHidden ()
