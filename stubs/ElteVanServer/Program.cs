@@ -429,7 +429,8 @@ namespace ElteVanServer
 
 			V2(app, "EndpointRewardHistory", (r, m) =>
 			{
-				var list = m.Rewards.OrderByDescending(x => x.AcquireDate).ToList();
+				// past rewards: used up or expired
+				var list = m.Rewards.Where(x => x.RemainingUses <= 0 || s.Expires(x) <= DateTime.UtcNow).OrderByDescending(x => x.AcquireDate).ToList();
 				return Ok(new JsonObject
 				{
 					["TotalRows"] = list.Count,

@@ -28,6 +28,7 @@ namespace ElteVan.Template.Feature.RewardHistory
         {
             InitializeComponent();
             Title = AppResources.RewardHistoryTitle;
+            RewardHistoryListView.ItemTemplate = new DataTemplate(() => CellTemplate);
         }
 
         // Override in subclass to provide different cell implementation.
