@@ -177,6 +177,7 @@ namespace ElteVan.Template.Feature.BasicStore
 							StoreStack.Children.Clear();
 
 							HandleStoreContent(headers, purchases, available);								
+							CheckAndAskForReview();
 							ActivityView.DismissActivityView(async () => {
 
 								PrepareContentToBePresented();
