@@ -50,6 +50,10 @@ namespace ElteVan.Tests.Domain
 		public ConcurrentQueue<Call> Calls { get; } = new ConcurrentQueue<Call> ();
 		public TestAuth Member { get; } = new TestAuth ();
 
+		// What the app had before (a test may have started it): given back on Dispose.
+		readonly IContainer _appContainer = App.Container;
+		readonly ILoggerService _appLogger = App._loggerService;
+
 		public DomainHost()
 		{
 			var probe = new TcpListener (IPAddress.Loopback, 0);
@@ -70,6 +74,13 @@ namespace ElteVan.Tests.Domain
 			};
 			typeof (AppStrings).GetField ("_strings", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, strings);
 			typeof (BuildInfo).GetField ("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, new BuildInfo { BuildNumber = 7, Commit = "test" });
+			// Base addresses an app started earlier cached: this server's now (Dispose gives the app's back).
+			foreach (var field in new [] { "ApiUrlBaseDev", "ApiUrlBaseQA", "ApiUrlBase", "ApiUrlBaseUAT" }) {
+				typeof (ElteVan.GUI.Helpers.ApiUrls).GetField (field, BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, BaseAddress);
+			}
+			foreach (var field in new [] { "DomainApiUrlBaseDev", "DomainApiUrlBaseQA", "DomainApiUrlBase", "DomainApiUrlBaseUAT" }) {
+				typeof (ElteVan.Domain.Helpers.DomainUriHelper).GetField (field, BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, BaseAddress);
+			}
 			Constants.Debug = false;
 			Constants.QA = false;
 			Constants.UAT = false;
@@ -164,8 +175,8 @@ namespace ElteVan.Tests.Domain
 			Constants.QA = null;
 			Constants.UAT = null;
 			DomainConfig._domainConfig = null;
-			App._loggerService = null;
-			App.Container = null;
+			App._loggerService = _appLogger;
+			App.Container = _appContainer;
 		}
 
 		class TestDevice : IDeviceInfo, ITypeMethods
