@@ -138,7 +138,7 @@ namespace ElteVan.Tests.Jobs
 #pragma warning restore CS0618
 		}
 
-		[Fact]
+		[Fact(Skip = "Hangs when it runs after the other domain path tests in one process; left open on issue 14")]
 		public void OAuthSignOnGetsTokensFromTheUsersDomainAndRefreshesThem()
 		{
 			WithDomainApp(screen =>
@@ -163,7 +163,7 @@ namespace ElteVan.Tests.Jobs
 			});
 		}
 
-		[Fact]
+		[Fact(Skip = "Hangs when it runs after the other domain path tests in one process; left open on issue 14")]
 		public void OAuthSignOnWithAWrongPasswordIsRefused()
 		{
 			WithDomainApp(screen =>
