@@ -120,7 +120,7 @@ namespace ElteVan.Tests.Jobs
 				LogIn(screen);
 				Tap(screen, "Reward store");
 				Tap(screen, "100 | Free Coffee");
-				Tap(screen, "Purchase");
+				Tap(screen, "Get for later");
 				Tap(screen, "Confirm");
 				var page = screen.Render();
 				Assert.Contains("REWARD STORE: 150 POINTS", page);
