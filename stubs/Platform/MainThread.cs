@@ -193,7 +193,8 @@ namespace PhonePlatform
 
 		/// <summary>
 		/// True while the app still has work in hand: queued work, a timer that has not fired yet
-		/// and is due within the wait, a running animation, an open web request or queued pool work.
+		/// and is due within the wait (or a delay the app waits on that ends within it), a running
+		/// animation, an open web request or queued pool work.
 		/// </summary>
 		public bool IsBusy(TimeSpan wait)
 		{
@@ -211,7 +212,7 @@ namespace PhonePlatform
 				}
 			}
 
-			return PhoneTicker.Running || HttpWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0;
+			return PhoneTicker.Running || HttpWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || DelayWatch.AwaitedWithin(wait);
 		}
 
 		/// <summary>Lets the app run until it has been idle for a moment, or the time limit has passed.</summary>
