@@ -742,6 +742,16 @@ namespace PhonePlatform
 				return;
 			}
 
+			// A map (Xamarin.Forms.Maps, named here as the web views are) shows its pins.
+			if (element.GetType().GetProperty("Pins")?.GetValue(element) is System.Collections.IEnumerable pins)
+			{
+				foreach (var pin in pins)
+				{
+					Line("(map pin " + pin.GetType().GetProperty("Label").GetValue(pin) + " at " + pin.GetType().GetProperty("Position").GetValue(pin) + ")");
+				}
+				return;
+			}
+
 			var inScroll = scrolled || element is ScrollView;
 			foreach (var child in ((IElementController)element).LogicalChildren.ToList())
 			{

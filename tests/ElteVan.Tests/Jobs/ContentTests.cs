@@ -134,12 +134,25 @@ namespace ElteVan.Tests.Jobs
 				var cityHall = _page.IndexOf("CORNER COFFEE CITY HALL | 0.7 KM AWAY");
 				var museum = _page.IndexOf("CORNER COFFEE MUSEUM MILE");
 				Assert.True(wall >= 0 && wall < cityHall && cityHall < museum, _page);
+				Assert.Contains("* UPTOWN | CORNER COFFEE MUSEUM MILE", _page);
+
+				// The group strip: all, Downtown, Uptown.
+				Tap("(BadgedStateButton)", 1);
+				Assert.Contains("UPTOWN | CORNER COFFEE MUSEUM MILE", _page);
+				Assert.DoesNotContain("CITY HALL", _page);
+				Tap("(image locationGroupAll.png)");
 
 				Tap("CORNER COFFEE CITY HALL");
+				Assert.Contains("(map pin Corner Coffee City Hall at 40.7127,-74.0079)", _page);
 				Assert.Contains("250 BROADWAY NEW YORK, NY 10007 (US)", _page);
-				Assert.Contains("(212-555-0102)", _page);
-				Assert.Contains("(cityhall@example.com)", _page);
 				Assert.Contains("6:30 AM – 11:00 AM", _page);
+				Tap("(Directions)");
+				Assert.Contains("[phone] opens geo:0,0?q=40.7127,-74.0079(Corner Coffee City Hall)", _page);
+				Tap("(212-555-0102)");
+				Tap("] Call");
+				Assert.Contains("[phone] opens tel://2125550102/", _page);
+				Tap("(cityhall@example.com)");
+				Assert.Contains("[phone] opens mailto:cityhall@example.com", _page);
 			});
 		}
 
