@@ -198,6 +198,16 @@ namespace ElteVan.Tests.Jobs
 				Do("push {\"customData\":{\"message\":\"Visit us\",\"pushType\":\"Navigation\",\"navPage\":\"Location\",\"Identifier\":\"55555555-0000-0000-0000-000000000002\"}}");
 				Tap("] View");
 				Assert.Contains("250 BROADWAY NEW YORK, NY 10007 (US)", _page);
+
+				// A reward push without a reward opens the store, with one the reward's redemption code.
+				Do("push {\"customData\":{\"message\":\"Treat yourself\",\"pushType\":\"Navigation\",\"navPage\":\"Reward\"}}");
+				Tap("] View");
+				Assert.Contains("REWARD STORE: 250 POINTS", _page);
+				Assert.Contains("(50 | Free Cookie)", _page);
+				Do("push {\"customData\":{\"message\":\"Your cookie\",\"pushType\":\"Navigation\",\"navPage\":\"Reward\",\"Identifier\":\"r-alice-2\"}}");
+				Tap("] View");
+				Assert.Contains("Redemption code", _page);
+				Assert.Contains(ElteVanServer.Server.State.MemberByEmail("alice@example.com").Rewards.Single(r => r.ID == "r-alice-2").Code, _page);
 			});
 		}
 		[Fact]
