@@ -173,14 +173,16 @@ namespace ElteVan.Tests.Jobs
 		{
 			Run(() =>
 			{
+				// A guest reads the terms too.
+				Tap("(About the program)");
+				Assert.Contains("== Terms and conditions ==", _page);
+				Assert.Contains("Points have no cash value", _page);
+				Tap("(image close.png)");
+
 				LogIn();
 				Tap("(Ways to earn)");
 				Assert.Contains("== Ways to earn ==", _page);
 				Assert.Contains("Join the program: 50 points.", _page);
-				Tap("(image back.png)");
-				Tap("(About the program)");
-				Assert.Contains("== Terms and conditions ==", _page);
-				Assert.Contains("Points have no cash value", _page);
 			});
 		}
 
