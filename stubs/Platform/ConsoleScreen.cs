@@ -734,6 +734,10 @@ namespace PhonePlatform
 				case WebView webView:
 					Web.Render(webView, Line, Number);
 					return;
+				case BoxView box when box.WidthRequest > 0 && box.WidthRequest == box.HeightRequest && box.CornerRadius.TopLeft * 2 >= box.WidthRequest:
+					// A round box of its own size is a dot (an unread mark, a badge).
+					Line("(dot)");
+					return;
 			}
 
 			if (Web.IsWebView(element))

@@ -81,6 +81,13 @@ namespace ElteVan.Tests.Jobs
 			}
 		}
 
+		/// <summary>The unread dot is printed under its message's row.</summary>
+		bool Unread(string title)
+		{
+			var lines = _page.Split('\n').Select(l => l.Trim()).ToList();
+			return lines[lines.FindIndex(l => l.Contains(title)) + 1] == "(dot)";
+		}
+
 		[Fact]
 		public void InboxMessageIsReadAndDeleted()
 		{
@@ -88,11 +95,14 @@ namespace ElteVan.Tests.Jobs
 			{
 				LogIn();
 				Tap("(Inbox)");
-				Assert.Contains("Double points weekend", _page);
+				Assert.True(Unread("Double points weekend") && !Unread("Welcome to Corner Coffee"), _page);
 				Tap("Double points weekend");
 				Assert.Contains("Every receipt scanned this weekend earns double points", _page);
 				Assert.NotNull(ElteVanServer.Server.State.MemberByEmail("alice@example.com").Messages.Single(m => m.ID == "m-alice-2").DateRead);
+				Tap("(image back.png)");
+				Assert.False(Unread("Double points weekend"), _page);
 
+				Tap("Double points weekend");
 				Tap("(image trash.png)");
 				Tap("] Delete");
 				Assert.Contains("Your reward is waiting", _page);
