@@ -81,6 +81,13 @@ namespace ElteVan.Tests.Jobs
 			}
 		}
 
+		/// <summary>The unread dot is printed under its message's row.</summary>
+		bool Unread(string title)
+		{
+			var lines = _page.Split('\n').Select(l => l.Trim()).ToList();
+			return lines[lines.FindIndex(l => l.Contains(title)) + 1] == "(dot)";
+		}
+
 		[Fact]
 		public void InboxMessageIsReadAndDeleted()
 		{
@@ -88,11 +95,14 @@ namespace ElteVan.Tests.Jobs
 			{
 				LogIn();
 				Tap("(Inbox)");
-				Assert.Contains("Double points weekend", _page);
+				Assert.True(Unread("Double points weekend") && !Unread("Welcome to Corner Coffee"), _page);
 				Tap("Double points weekend");
 				Assert.Contains("Every receipt scanned this weekend earns double points", _page);
 				Assert.NotNull(ElteVanServer.Server.State.MemberByEmail("alice@example.com").Messages.Single(m => m.ID == "m-alice-2").DateRead);
+				Tap("(image back.png)");
+				Assert.False(Unread("Double points weekend"), _page);
 
+				Tap("Double points weekend");
 				Tap("(image trash.png)");
 				Tap("] Delete");
 				Assert.Contains("Your reward is waiting", _page);
@@ -134,12 +144,25 @@ namespace ElteVan.Tests.Jobs
 				var cityHall = _page.IndexOf("CORNER COFFEE CITY HALL | 0.7 KM AWAY");
 				var museum = _page.IndexOf("CORNER COFFEE MUSEUM MILE");
 				Assert.True(wall >= 0 && wall < cityHall && cityHall < museum, _page);
+				Assert.Contains("* UPTOWN | CORNER COFFEE MUSEUM MILE", _page);
+
+				// The group strip: all, Downtown, Uptown.
+				Tap("(BadgedStateButton)", 1);
+				Assert.Contains("UPTOWN | CORNER COFFEE MUSEUM MILE", _page);
+				Assert.DoesNotContain("CITY HALL", _page);
+				Tap("(image locationGroupAll.png)");
 
 				Tap("CORNER COFFEE CITY HALL");
+				Assert.Contains("(map pin Corner Coffee City Hall at 40.7127,-74.0079)", _page);
 				Assert.Contains("250 BROADWAY NEW YORK, NY 10007 (US)", _page);
-				Assert.Contains("(212-555-0102)", _page);
-				Assert.Contains("(cityhall@example.com)", _page);
 				Assert.Contains("6:30 AM – 11:00 AM", _page);
+				Tap("(Directions)");
+				Assert.Contains("[phone] opens geo:0,0?q=40.7127,-74.0079(Corner Coffee City Hall)", _page);
+				Tap("(212-555-0102)");
+				Tap("] Call");
+				Assert.Contains("[phone] opens tel://2125550102/", _page);
+				Tap("(cityhall@example.com)");
+				Assert.Contains("[phone] opens mailto:cityhall@example.com", _page);
 			});
 		}
 
@@ -160,14 +183,16 @@ namespace ElteVan.Tests.Jobs
 		{
 			Run(() =>
 			{
+				// A guest reads the terms too.
+				Tap("(About the program)");
+				Assert.Contains("== Terms and conditions ==", _page);
+				Assert.Contains("Points have no cash value", _page);
+				Tap("(image close.png)");
+
 				LogIn();
 				Tap("(Ways to earn)");
 				Assert.Contains("== Ways to earn ==", _page);
 				Assert.Contains("Join the program: 50 points.", _page);
-				Tap("(image back.png)");
-				Tap("(About the program)");
-				Assert.Contains("== Terms and conditions ==", _page);
-				Assert.Contains("Points have no cash value", _page);
 			});
 		}
 
@@ -185,6 +210,16 @@ namespace ElteVan.Tests.Jobs
 				Do("push {\"customData\":{\"message\":\"Visit us\",\"pushType\":\"Navigation\",\"navPage\":\"Location\",\"Identifier\":\"55555555-0000-0000-0000-000000000002\"}}");
 				Tap("] View");
 				Assert.Contains("250 BROADWAY NEW YORK, NY 10007 (US)", _page);
+
+				// A reward push without a reward opens the store, with one the reward's redemption code.
+				Do("push {\"customData\":{\"message\":\"Treat yourself\",\"pushType\":\"Navigation\",\"navPage\":\"Reward\"}}");
+				Tap("] View");
+				Assert.Contains("REWARD STORE: 250 POINTS", _page);
+				Assert.Contains("(50 | Free Cookie)", _page);
+				Do("push {\"customData\":{\"message\":\"Your cookie\",\"pushType\":\"Navigation\",\"navPage\":\"Reward\",\"Identifier\":\"r-alice-2\"}}");
+				Tap("] View");
+				Assert.Contains("Redemption code", _page);
+				Assert.Contains(ElteVanServer.Server.State.MemberByEmail("alice@example.com").Rewards.Single(r => r.ID == "r-alice-2").Code, _page);
 			});
 		}
 		[Fact]
