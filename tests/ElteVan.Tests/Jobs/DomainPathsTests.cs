@@ -138,7 +138,7 @@ namespace ElteVan.Tests.Jobs
 #pragma warning restore CS0618
 		}
 
-		[Fact(Skip = "Hangs when it runs after the other domain path tests in one process; left open on issue 14")]
+		[Fact]
 		public void OAuthSignOnGetsTokensFromTheUsersDomainAndRefreshesThem()
 		{
 			WithDomainApp(screen =>
@@ -156,14 +156,20 @@ namespace ElteVan.Tests.Jobs
 				Assert.DoesNotContain("(web page", screen.Render());
 
 				// A later start has only the stored refresh token: the access token comes from the Users domain's refresh.
-				var restarted = new OAuthService();
-				var token = restarted.GetAccessToken().Result;
+				// Awaited as the app does, with the main thread running: a blocking wait on the main thread would run the refresh
+				// there, and the domain request it blocks on would wait for that same thread.
+				var refreshing = new OAuthService().GetAccessToken();
+				for (int i = 0; i < 20 && !refreshing.IsCompleted; i++)
+				{
+					screen.Settle();
+				}
+				var token = refreshing.Result;
 				Assert.False(string.IsNullOrEmpty(token));
 				Assert.NotEqual(auth.AccessToken, token);
 			});
 		}
 
-		[Fact(Skip = "Hangs when it runs after the other domain path tests in one process; left open on issue 14")]
+		[Fact]
 		public void OAuthSignOnWithAWrongPasswordIsRefused()
 		{
 			WithDomainApp(screen =>
