@@ -225,7 +225,7 @@ namespace ElteVan.Tests.Jobs
 			var page = Run(true, "tap #Close", "tap #Activity feed", "tap #Scan and earn");
 
 			Assert.Contains("Locations", page);
-			Assert.Contains("* CORNER COFFEE WALL STREET", page);
+			Assert.Contains("CORNER COFFEE WALL STREET | 0.0 KM AWAY", page);
 		}
 	}
 }
