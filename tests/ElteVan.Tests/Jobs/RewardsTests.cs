@@ -15,12 +15,15 @@ namespace ElteVan.Tests.Jobs
 	{
 		readonly Microsoft.AspNetCore.Builder.WebApplication _server;
 		readonly ConsoleScreen _screen;
+		// A fresh phone: the rating prompt counts used rewards in the phone's stored properties.
+		readonly string _data = Path.Combine(Path.GetTempPath(), "eltevan-rewards-" + Guid.NewGuid().ToString("N"));
 		string _page;
 
 		public RewardsTests()
 		{
+			EarlierApps.Forget();
 			_server = Program.StartServer();
-			_screen = new ConsoleScreen(Program.Start(null), TextWriter.Null);
+			_screen = new ConsoleScreen(Program.Start(_data), TextWriter.Null);
 			Do("");
 		}
 
@@ -32,6 +35,11 @@ namespace ElteVan.Tests.Jobs
 			if (_server != null)
 			{
 				System.Threading.Tasks.Task.Run(() => _server.StopAsync()).GetAwaiter().GetResult();
+			}
+			EarlierApps.Forget();
+			if (Directory.Exists(_data))
+			{
+				Directory.Delete(_data, true);
 			}
 		}
 
@@ -60,6 +68,14 @@ namespace ElteVan.Tests.Jobs
 			return Do("tap " + number.Groups[1].Value);
 		}
 
+		/// <summary>Types into the entry shown on the line with the given text.</summary>
+		string Type(string field, string text)
+		{
+			var line = _page.Split('\n').LastOrDefault(l => l.Contains(field));
+			Assert.True(line != null, "no \"" + field + "\" on\n" + _page);
+			return Do("type " + Regex.Match(line, @"\[(\d+)\]").Groups[1].Value + " " + text);
+		}
+
 		/// <summary>Lets the app run until the page shows the text (work that waits on a timer ends later than idle).</summary>
 		string WaitFor(string text)
 		{
@@ -71,7 +87,7 @@ namespace ElteVan.Tests.Jobs
 			return _page;
 		}
 
-		void LogInAndOpenStore(string email)
+		void LogInAndOpenStore(string email, string scan = null)
 		{
 			if (!_page.Contains("== Log in to "))
 			{
@@ -82,6 +98,13 @@ namespace ElteVan.Tests.Jobs
 			Tap("Log in");
 			TapIfShown("No");
 			TapIfShown("Close");
+			if (scan != null)
+			{
+				Tap("Scan a code | Earn points for your visit");
+				Do("scan " + scan);
+				Tap("OK");
+				Tap("Close");
+			}
 			Tap("Reward store | Spend your points");
 		}
 
@@ -114,6 +137,29 @@ namespace ElteVan.Tests.Jobs
 		}
 
 		[Fact]
+		public void ShippedRewardAsksForTheAddressAndShipsThere()
+		{
+			LogInAndOpenStore("alice@example.com", "RCPT-1003");
+			Tap("300 | Canvas Tote Bag");
+			Tap("Purchase");
+			Tap("Next");
+			Assert.Contains("- Street address is required", _page);
+			Assert.Contains("- City is required", _page);
+
+			Tap("OK");
+			Type("[_STREET ADDRESS (REQUIRED)_]", "1 Main St");
+			Type("[_CITY (REQUIRED)_]", "New York");
+			Type("[_STATE (REQUIRED)_]", "NY");
+			Tap("Next");
+			Tap("Confirm");
+
+			Assert.Contains("REWARD STORE: 100 POINTS", _page);
+			var reward = ElteVanServer.Server.State.MemberByEmail("alice@example.com").Rewards.Single(r => r.ItemID == "item-tote");
+			Assert.Equal("1 Main St", (string)reward.ShippingAddress["Line1"]);
+			Assert.Equal("Alice Archer", (string)reward.ShippingAddress["Name"]);
+		}
+
+		[Fact]
 		public void TooFewPointsLeaveThePurchaseButtonsDead()
 		{
 			LogInAndOpenStore("alice@example.com");
@@ -137,6 +183,24 @@ namespace ElteVan.Tests.Jobs
 
 			Tap("image close.png");
 			Assert.Contains("AVAILABLE REWARDS: 1", _page);
+		}
+
+		[Fact]
+		public void SecondUsedRewardAsksForARating()
+		{
+			LogInAndOpenStore("alice@example.com");
+			Tap("Redeem");
+			Tap("Close");
+			Assert.DoesNotContain("Are you enjoying", _page);
+
+			Buy("100 | Free Coffee");
+			Tap("Redeem");
+			Tap("Close");
+			Assert.Contains("Are you enjoying the app?", _page);
+
+			Tap("Yes");
+			Tap("Yes");
+			Assert.Contains("[phone] opens market://details", _page);
 		}
 
 		[Fact]

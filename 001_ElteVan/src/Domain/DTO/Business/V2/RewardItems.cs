@@ -5,10 +5,11 @@ namespace ElteVan.Domain.DTO.Business.V2
 	/// <summary>
 	/// A reward of the V2 store: an offer placed in a category and a type.
 	/// </summary>
-	public class RewardItem : OfferDTO
+	public class RewardItem : OfferDTO, IOfferFulfillment
 	{
 		public string CategoryID { get; set; }
 		public string TypeId { get; set; }
+		public OfferFulfillment Fulfillment { get; set; }
 	}
 
 	/// <summary>
