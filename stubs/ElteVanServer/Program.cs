@@ -27,7 +27,7 @@
 
 	Seed (data.json): members alice@, bob@ (staff: AccessLevel 3, beacon rights are bit 2), carol@ (unverified), dave@example.com (a developer user), all with password
 	"Password1"; scan codes RCPT-1001, RCPT-1002, RCPT-1003 (good once in all) and GIFT-2001 (a Free Cookie), keywords COFFEE and WINTER
-	(once per member). Item item-tote needs a shipping address.
+	(once per member). Item item-tote needs a shipping address. Item item-box is a package: the Offers domain's Redeem opens it into the offers it holds.
 
 	Web pages (the app's web views; a console "browser" shows them). Each page is HTML with one <form method="post">:
 	  <h1> title, <p> lines of text, <label for=NAME> + <input name=NAME type=text|email|password|number|hidden value=...> or <textarea name=NAME>,
@@ -1182,6 +1182,10 @@ namespace ElteVanServer
 			Domain(app, "offers/api/1.0/Redeem", (r, m) =>
 			{
 				var (error, message, reward) = s.Claim(m, r.S("UserOfferID"), r["SelectedOffers"] as JsonArray);
+				if (error == 0)
+				{
+					s.OpenPackage(m, reward);
+				}
 				return error != 0 ? DomainError(400, error.ToString(CultureInfo.InvariantCulture), message) : DomainOk(new JsonObject
 				{
 					["UserID"] = m.ID, ["RetailerID"] = s.BusinessID, ["UserOfferID"] = reward.ID, ["RedeemedAt"] = reward.RedeemDate, ["RedeemedBy"] = m.Email,
@@ -1260,13 +1264,16 @@ namespace ElteVanServer
 
 		static JsonNode StoreOffer(Item i)
 		{
+			// Reward store offers carry the offers domain's own media (no MediaType key, which marks the business media).
+			var media = State.Media(i);
+			media.Remove("MediaType");
 			return new JsonObject
 			{
 				["Id"] = i.Id, ["RootOfferID"] = i.Id, ["RewardStoreID"] = State.Business["RewardStore"]["ID"]?.DeepClone(), ["Price"] = i.Price, ["StartDate"] = null, ["EndDate"] = null,
 				["OfferDetails"] = new JsonObject
 				{
-					["InternalName"] = i.Id, ["Title"] = i.Name, ["Description"] = i.Description, ["Terms"] = i.Terms, ["Media"] = new JsonArray(State.Media(i)),
-					["RewardStoreMedia"] = new JsonArray(), ["Points"] = i.Price, ["AcquisitionStartDate"] = null, ["AcquisitionEndDate"] = null
+					["InternalName"] = i.Id, ["Title"] = i.Name, ["Description"] = i.Description, ["Terms"] = i.Terms, ["Media"] = new JsonArray(media),
+					["RewardStoreMedia"] = null, ["Points"] = i.Price, ["AcquisitionStartDate"] = new DateTime(2025, 1, 1, 0, 0, 0, DateTimeKind.Utc), ["AcquisitionEndDate"] = null
 				},
 				["OfferGroupId"] = i.CategoryID, ["OfferType"] = i.OfferType, ["Quantity"] = i.Quantity, ["IsRedeemable"] = true, ["VerificationRequired"] = false, ["Weight"] = i.Weight
 			};

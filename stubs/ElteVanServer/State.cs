@@ -74,6 +74,8 @@ namespace ElteVanServer
 		public DateTime? CodeDate { get; set; }
 		public JsonNode ShippingAddress { get; set; }
 		public JsonArray Selected { get; set; }
+		public string IssuedByOfferId { get; set; }
+		public string IssuedByUserOfferId { get; set; }
 	}
 
 	public class Message
@@ -342,6 +344,26 @@ namespace ElteVanServer
 			return (0, null, reward);
 		}
 
+		/// <summary>Opens a redeemed package: each offer it holds becomes a reward of the member's own, issued by the package.</summary>
+		public void OpenPackage(Member m, Reward package)
+		{
+			var item = ItemByID(package.ItemID);
+			if (item?.OfferType != "package")
+			{
+				return;
+			}
+			foreach (var child in item.Children ?? new JsonArray())
+			{
+				var inside = ItemByID((string)child["OfferId"]);
+				if (inside != null)
+				{
+					var reward = GiveReward(m, inside, 1, null);
+					reward.IssuedByOfferId = item.Id;
+					reward.IssuedByUserOfferId = package.ID;
+				}
+			}
+		}
+
 		public DateTime Expires(Reward r)
 		{
 			return r.AcquireDate.AddDays(Math.Max(ItemByID(r.ItemID)?.ValidDays ?? 30, 1));
@@ -374,7 +396,7 @@ namespace ElteVanServer
 				["Id"] = r.ID, ["Name"] = i.Name, ["Description"] = i.Description, ["Terms"] = i.Terms, ["Media"] = new JsonArray(Media(i)),
 				["OfferGroupId"] = i.CategoryID, ["OfferType"] = i.OfferType, ["OfferId"] = i.Id, ["OfferCustomData"] = null,
 				["RedemptionStartDate"] = r.AcquireDate, ["RedemptionEndDate"] = expires, ["AcquireDate"] = r.AcquireDate, ["RedeemDate"] = r.RedeemDate,
-				["IssuedByOfferId"] = null, ["IssuedByUserOfferId"] = null, ["IsRedeemable"] = r.RemainingUses > 0 && expires > DateTime.UtcNow, ["RewardXID"] = null,
+				["IssuedByOfferId"] = r.IssuedByOfferId, ["IssuedByUserOfferId"] = r.IssuedByUserOfferId, ["IsRedeemable"] = r.RemainingUses > 0 && expires > DateTime.UtcNow, ["RewardXID"] = null,
 				["TotalUses"] = r.Quantity, ["RemainingUses"] = r.RemainingUses, ["StartDate"] = r.AcquireDate, ["EndDate"] = expires, ["ExpirationDate"] = expires,
 				["Code"] = r.Code, ["CodeImageUri"] = r.Code == null ? null : BaseUrl + "codes/" + r.Code,
 				["ServerDateTime"] = r.CodeDate ?? DateTime.UtcNow, ["CodeExpirationDateTime"] = (r.CodeDate ?? DateTime.UtcNow).AddMinutes(15),

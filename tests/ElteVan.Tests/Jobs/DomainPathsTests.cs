@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Autofac;
 using ElteVan.Domain;
 using ElteVan.Domain.DTO.Core.Response.V2;
+using ElteVan.Domain.DTO.Offers;
+using ElteVan.Domain.Services.Contracts;
 using ElteVan.GUI.Services.Contracts;
 using ElteVan.GUI.Services.Implementations;
 using ElteVan.Start;
@@ -127,7 +130,66 @@ namespace ElteVan.Tests.Jobs
 				Assert.Contains("AVAILABLE REWARDS: 2", page);
 			});
 		}
-	
+
+		// A package is redeemed in place through the Offers domain (Open) into the offers it holds; one of them is claimed on the redeem page.
+		[Fact]
+		public void PackageRedeemedAndItsOfferClaimedThroughTheOffersDomain()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				Tap(screen, "Reward store");
+				Tap(screen, "150 | Breakfast Box");
+				Tap(screen, "Purchase");
+				Tap(screen, "Confirm");
+				Assert.Contains("AVAILABLE REWARDS: 2", screen.Render());
+				Tap(screen, "Open");
+				var page = screen.Render();
+				Assert.Contains("AVAILABLE REWARDS: 3", page);
+				Assert.DoesNotContain("(Open)", page);
+				var coffee = Regex.Match(page, @"Free Coffee\nExpires: [^\n]*\n\[(\d+)\] \(Redeem\)");
+				Assert.True(coffee.Success, page);
+				// The code's countdown keeps the screen busy while the redeem page is shown: it is not waited out.
+				screen.IdleLimit = TimeSpan.FromSeconds(3);
+				Do(screen, "tap " + coffee.Groups[1].Value);
+				page = screen.Render();
+				Assert.Matches(@"Free Coffee\nExpires: [^\n]*\n\d{8}\nAny size drip coffee\.", page);
+				Assert.Contains("Redemption code", page);
+				// Closed, so the code's countdown does not run on into the next test.
+				Tap(screen, "image close.png");
+			});
+		}
+
+		// The reward stores come page by page (as many pages as TotalRows needs) with their offers, media and the member's balances;
+		// the public stores carry no balances.
+		[Fact]
+		public void RewardStoresAreFetchedThroughTheOffersDomain()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				foreach (var publicOnly in new[] { false, true })
+				{
+					DomainResponse<GetRewardStoresResponse> stores = null;
+					Exception failure = null;
+					App.Container.Resolve<IOfferDomainService>().GetAllRewardStores(publicOnly, response => stores = response, exception => failure = exception);
+					for (int i = 0; i < 20 && stores == null && failure == null; i++)
+					{
+						screen.Settle();
+					}
+					Assert.Null(failure);
+					Assert.True(stores.IsSuccessful, stores.Errors?.Message);
+					var store = Assert.Single(stores.Payload.RewardStores);
+					Assert.Equal(1, stores.Payload.TotalRows);
+					Assert.Equal(6, store.Offers.Count);
+					var offer = store.Offers.Find(o => o.Name == "Free Coffee");
+					Assert.Equal(100m, offer.StorePrice);
+					Assert.Equal("http://127.0.0.1/media/item-coffee.png", Assert.Single(offer.Media).Uri.ToString());
+					Assert.Equal(publicOnly ? 0 : 250m, stores.Payload.PointBalances.Sum(b => b.AvailableBalance));
+				}
+			});
+		}
+
 		// The OAuth token store Variant=Domains binds (ServiceBindings.json of Resources/Domains), in place of the app's default.
 		static void UseOAuthTokens()
 		{
