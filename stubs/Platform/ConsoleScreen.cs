@@ -734,11 +734,25 @@ namespace PhonePlatform
 				case WebView webView:
 					Web.Render(webView, Line, Number);
 					return;
+				case BoxView box when box.WidthRequest > 0 && box.WidthRequest == box.HeightRequest && box.CornerRadius.TopLeft * 2 >= box.WidthRequest:
+					// A round box of its own size is a dot (an unread mark, a badge).
+					Line("(dot)");
+					return;
 			}
 
 			if (Web.IsWebView(element))
 			{
 				Web.Render((View)element, Line, Number);
+				return;
+			}
+
+			// A map (Xamarin.Forms.Maps, named here as the web views are) shows its pins.
+			if (element.GetType().GetProperty("Pins")?.GetValue(element) is System.Collections.IEnumerable pins)
+			{
+				foreach (var pin in pins)
+				{
+					Line("(map pin " + pin.GetType().GetProperty("Label").GetValue(pin) + " at " + pin.GetType().GetProperty("Position").GetValue(pin) + ")");
+				}
 				return;
 			}
 
