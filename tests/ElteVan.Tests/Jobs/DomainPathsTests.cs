@@ -160,6 +160,33 @@ namespace ElteVan.Tests.Jobs
 			});
 		}
 
+		// A selection offer's details (its child offers, sold out ones too) come from the Offers domain; the choice is redeemed there.
+		[Fact]
+		public void SelectionOfferDetailsAndRedeemThroughTheOffersDomain()
+		{
+			WithDomainApp(screen =>
+			{
+				LogIn(screen);
+				Tap(screen, "Reward store");
+				Tap(screen, "200 | Snack Pack");
+				Tap(screen, "Purchase");
+				Tap(screen, "Confirm");
+				Tap(screen, "Choose");
+				var page = screen.Render();
+				Assert.Contains("1 selections remaining", page);
+				Assert.Contains("(Bagel | Sold out)", page);
+				Tap(screen, "Muffin");
+				Tap(screen, "1)");
+				Assert.Contains("(Muffin | Quantity: 1)", screen.Render());
+				Tap(screen, "Select");
+				Assert.Contains("| You chose 1. 0 selections will remain. Continue?", screen.Render());
+				Tap(screen, "Confirm");
+				page = screen.Render();
+				Assert.Contains("AVAILABLE REWARDS: 1", page);
+				Assert.DoesNotContain("Snack Pack\n", page);
+			});
+		}
+
 		// The reward stores come page by page (as many pages as TotalRows needs) with their offers, media and the member's balances;
 		// the public stores carry no balances.
 		[Fact]
