@@ -209,6 +209,18 @@ namespace ElteVan.Tests.Jobs
 			Assert.True(page.Contains("212-555-0101"), page);
 		}
 
+		// A deep link to a page already open goes back to the first page, then opens the page afresh with its identifier.
+		[Fact]
+		public void ADeepLinkToAnOpenPageGoesBackToTheFirstPageAndOpensItAfresh()
+		{
+			var page = Run(true, "tap #Close", "tap #image hamburger.png", "tap #* Locations", "tap #* CORNER COFFEE CITY HALL", "link eltevan://open?viewpage=LocationPage&identifier=55555555-0000-0000-0000-000000000001", "tap #image back.png");
+
+			Assert.Contains("(212-555-0101)", Pages[4]);
+			Assert.DoesNotContain("Location details", page);
+			Assert.DoesNotContain("CORNER COFFEE CITY HALL", page);
+			Assert.Contains("(Scan a code | Earn points for your visit)", page);
+		}
+
 		[Fact]
 		public void FeedShowsTheSdkMessagesAndATapOpensItsLink()
 		{
