@@ -108,10 +108,20 @@ namespace ElteVan.Tests.Jobs
 			Tap("Reward store | Spend your points");
 		}
 
-		void Buy(string reward)
+		void Buy(string reward, string button = "Get for later")
 		{
 			Tap(reward);
-			Tap("Get for later");
+			Tap(button);
+			Tap("Confirm");
+		}
+
+		/// <summary>Redeems a bought selection reward (its button shows the uses left above one) with one of the given item.</summary>
+		void Choose(string button, string item)
+		{
+			Tap(button);
+			Tap(item + " | Please choose at least one item.");
+			Tap("1");
+			Tap("Select");
 			Tap("Confirm");
 		}
 
@@ -181,23 +191,42 @@ namespace ElteVan.Tests.Jobs
 			Assert.Matches(@"\n\d{8}\n", _page);
 			Assert.Contains("Expires: ", _page);
 
-			Tap("image close.png");
+			Tap("Close");
 			Assert.Contains("AVAILABLE REWARDS: 1", _page);
+		}
+
+		[Fact]
+		public void SelectionRewardRedeemsTheChosenItems()
+		{
+			LogInAndOpenStore("alice@example.com");
+			Buy("200 | Snack Pack", "Purchase");
+			Tap("Choose");
+			Assert.Contains("1 selections remaining", _page);
+			Assert.Contains("(Bagel | Sold out)", _page);
+
+			Tap("Muffin | Please choose at least one item.");
+			Tap("1");
+			Assert.Contains("(Muffin | Quantity: 1)", _page);
+			Tap("Select");
+			Tap("Confirm");
+
+			Assert.Contains("AVAILABLE REWARDS: 1", _page);
+			var reward = ElteVanServer.Server.State.MemberByEmail("alice@example.com").Rewards.Single(r => r.ItemID == "item-snacks");
+			Assert.Equal(0, reward.RemainingUses);
+			Assert.Contains("child-muffin", reward.Selected.ToJsonString());
 		}
 
 		[Fact]
 		public void SecondUsedRewardAsksForARating()
 		{
-			LogInAndOpenStore("alice@example.com");
-			Tap("Redeem");
-			Tap("Close");
+			LogInAndOpenStore("alice@example.com", "RCPT-1003");
+			Buy("200 | Snack Pack", "Purchase");
+			Buy("200 | Snack Pack", "Purchase");
+			Choose("2 | Choose", "Muffin");
 			Assert.DoesNotContain("Are you enjoying", _page);
 
-			Buy("100 | Free Coffee");
-			Tap("Redeem");
-			Tap("Close");
+			Choose("Choose", "Scone");
 			Assert.Contains("Are you enjoying the app?", _page);
-
 			Tap("Yes");
 			Tap("Yes");
 			Assert.Contains("[phone] opens market://details", _page);
