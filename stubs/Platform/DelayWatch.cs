@@ -31,6 +31,8 @@ namespace PhonePlatform
 		static readonly FieldInfo StartTicks = QueueTimer.GetField("_startTicks", Instance);
 		static readonly FieldInfo DueTime = QueueTimer.GetField("_dueTime", Instance);
 		static readonly FieldInfo Continuation = typeof(Task).GetField("m_continuationObject", Instance);
+		static readonly Type ContextContinuation = typeof(Task).Assembly.GetType("System.Threading.Tasks.AwaitTaskContinuation");
+		static readonly FieldInfo ContextAction = ContextContinuation.GetField("m_action", Instance);
 		// The shared frameworks' folder (.NET, ASP.NET Core): the runtime's own code.
 		static readonly string Runtime = Path.GetDirectoryName(Path.GetDirectoryName(Path.GetDirectoryName(typeof(object).Assembly.Location)));
 
@@ -70,12 +72,19 @@ namespace PhonePlatform
 			return Waiter(continuation);
 		}
 
-		/// <summary>A thread blocked in Wait, or an async method (its box names its state machine) outside the runtime.</summary>
+		/// <summary>
+		/// A thread blocked in Wait, or an async method (its box names its state machine) outside the runtime; one that
+		/// awaits on the main thread goes on there through a continuation that holds its box's step.
+		/// </summary>
 		static bool Waiter(object continuation)
 		{
 			if (continuation is ManualResetEventSlim)
 			{
 				return true;
+			}
+			if (ContextContinuation.IsInstanceOfType(continuation))
+			{
+				continuation = ((Delegate)ContextAction.GetValue(continuation))?.Target;
 			}
 			var method = continuation?.GetType().GetGenericArguments().FirstOrDefault(type => typeof(IAsyncStateMachine).IsAssignableFrom(type));
 			return method != null && !method.Assembly.Location.StartsWith(Runtime, StringComparison.Ordinal);

@@ -15,6 +15,7 @@ namespace PhonePlatform
 			public Func<bool> Callback;
 			public DateTime Due;
 			public bool Fired;
+			public bool Frame;
 		}
 
 		public static MainThread Current { get; private set; }
@@ -104,16 +105,17 @@ namespace PhonePlatform
 			return this;
 		}
 
-		public void StartTimer(TimeSpan interval, Func<bool> callback)
+		/// <summary>frame: the display's frame callback, which alone is no work in hand (the animations it drives are).</summary>
+		public void StartTimer(TimeSpan interval, Func<bool> callback, bool frame = false)
 		{
 			lock (_lock)
 			{
-				_timers.Add(new Timer { Interval = interval, Callback = callback, Due = DateTime.UtcNow + interval });
+				_timers.Add(new Timer { Interval = interval, Callback = callback, Due = DateTime.UtcNow + interval, Frame = frame });
 				Monitor.PulseAll(_lock);
 			}
 		}
 
-		/// <summary>Runs one piece of queued work or one due timer, waiting up to maxWait for one. Must be called on the main thread.</summary>
+		/// <summary>Runs one piece of queued work or one due timer, waiting up to maxWait for one; false when none ran but a display frame. Must be called on the main thread.</summary>
 		public bool RunOnce(TimeSpan maxWait)
 		{
 			Action work = null;
@@ -188,13 +190,13 @@ namespace PhonePlatform
 				Console.Error.WriteLine("[app error] " + e);
 			}
 
-			return true;
+			return work != null || !timer.Frame;
 		}
 
 		/// <summary>
 		/// True while the app still has work in hand: queued work, a timer that has not fired yet
-		/// and is due within the wait (or a delay the app waits on that ends within it), a running
-		/// animation, an open web request or queued pool work.
+		/// and is due within the wait (or a delay the app waits on, or an animation, that ends within
+		/// it), an open web request or queued pool work.
 		/// </summary>
 		public bool IsBusy(TimeSpan wait)
 		{
@@ -212,7 +214,7 @@ namespace PhonePlatform
 				}
 			}
 
-			return PhoneTicker.Running || HttpWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || DelayWatch.AwaitedWithin(wait);
+			return PhoneTicker.EndsWithin(wait) || HttpWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || DelayWatch.AwaitedWithin(wait);
 		}
 
 		/// <summary>Lets the app run until it has been idle for a moment, or the time limit has passed.</summary>
