@@ -204,7 +204,7 @@ namespace ElteVan.Tests.Jobs
 		[Fact]
 		public void ADeepLinkOpensThePageItNamesWithItsIdentifier()
 		{
-			var page = Run(true, "tap #Close", "tap #Scan a code", "tap #Close", "link eltevan://open?viewpage=LocationPage&identifier=55555555-0000-0000-0000-000000000001");
+			var page = Run(true, "tap #Close", "link eltevan://open?viewpage=LocationPage&identifier=55555555-0000-0000-0000-000000000001");
 
 			Assert.True(page.Contains("212-555-0101"), page);
 		}
@@ -213,7 +213,7 @@ namespace ElteVan.Tests.Jobs
 		[Fact]
 		public void ADeepLinkToAnOpenPageGoesBackToTheFirstPageAndOpensItAfresh()
 		{
-			var page = Run(true, "tap #Close", "tap #image hamburger.png", "tap #* Locations", "tap #* CORNER COFFEE CITY HALL", "link eltevan://open?viewpage=LocationPage&identifier=55555555-0000-0000-0000-000000000001", "tap #image back.png");
+			var page = Run(true, "tap #Close", "tap #image hamburger.png", "tap #* Locations", "tap #* DOWNTOWN | CORNER COFFEE CITY HALL", "link eltevan://open?viewpage=LocationPage&identifier=55555555-0000-0000-0000-000000000001", "tap #image back.png");
 
 			Assert.Contains("(212-555-0101)", Pages[4]);
 			Assert.DoesNotContain("Location details", page);
