@@ -16,12 +16,7 @@ namespace ElteVan.Tests.Jobs
 
 		static string Run(bool signIn, params string[] commands)
 		{
-			var subscriptions = (System.Collections.IDictionary)typeof(MessagingCenter).GetField("_subscriptions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(MessagingCenter.Instance);
-			var before = new System.Collections.Hashtable();
-			foreach (System.Collections.DictionaryEntry entry in subscriptions)
-			{
-				before.Add(entry.Key, Activator.CreateInstance(entry.Value.GetType(), entry.Value));
-			}
+			EarlierApps.Forget();
 			var server = Program.StartServer();
 			var phone = Path.Combine(Path.GetTempPath(), "points-" + Guid.NewGuid().ToString("N"));
 			try
@@ -53,12 +48,7 @@ namespace ElteVan.Tests.Jobs
 			finally
 			{
 				Directory.Delete(phone, true);
-				// The app and screen of this run stop listening, as they would with the process gone.
-				subscriptions.Clear();
-				foreach (System.Collections.DictionaryEntry entry in before)
-				{
-					subscriptions.Add(entry.Key, entry.Value);
-				}
+				EarlierApps.Forget();
 				if (server != null)
 				{
 					System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();
