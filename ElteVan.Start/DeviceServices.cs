@@ -3,6 +3,7 @@ using System.Globalization;
 using ElteVan.Domain.DTO.User.V2;
 using ElteVan.GUI.Contracts;
 using ElteVan.GUI.Services.Contracts;
+using ElteVan.GUI.Services.Implementations;
 using ElteVan.Mobile.Localization;
 using PhonePlatform;
 using Xamarin.Forms;
@@ -162,6 +163,16 @@ namespace ElteVan.Start
 		{
 			IsAuthenticated = false;
 			AccessToken = null;
+		}
+	}
+
+	/// <summary>The stand-in phone has no way to Google: a login fails as it would offline.</summary>
+	public class GoogleSignOn : GoogleSignOnOAuth
+	{
+		protected override void PresentOAuthLogin()
+		{
+			Phone.Notify("Google cannot be reached");
+			_onError?.Invoke();
 		}
 	}
 }

@@ -100,6 +100,7 @@ namespace ElteVan.Start
 			builder.RegisterType<PushRegistration>().As<IPushRegistration>().SingleInstance();
 			builder.RegisterType<ApplicationState>().As<IApplicationState>().SingleInstance();
 			builder.RegisterType<Facebook>().As<IFacebook>().SingleInstance();
+			builder.RegisterType<GoogleSignOn>().As<IGoogleSignOn>().SingleInstance();
 			builder.RegisterType<CrossAppStorage>().As<ICrossAppStorage>().SingleInstance();
 			builder.RegisterType<AppRatingService>().As<IAppRatingService>().SingleInstance();
 			builder.RegisterType<SandboxWebViewService>().As<ISandboxWebViewService>().SingleInstance();

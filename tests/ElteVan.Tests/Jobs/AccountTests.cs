@@ -140,6 +140,20 @@ namespace ElteVan.Tests.Jobs
 		}
 
 		[Fact]
+		public void LogInWithGoogleTellsGoogleCannotBeReachedAndStaysOnTheLoginPage()
+		{
+			using (var phone = new Phone())
+			{
+				phone.Tap("(image hamburger.png)");
+				phone.Tap("(Log in)");
+				phone.Tap("(Log in with Google)");
+
+				Assert.Contains("[phone] Google cannot be reached", phone.Page);
+				Assert.Contains("== Log in to Corner Coffee Rewards ==", phone.Page);
+			}
+		}
+
+		[Fact]
 		public void ALocationRewardsRefusalIsNotAskedAgainAtTheNextLogin()
 		{
 			using (var phone = new Phone())
