@@ -1,8 +1,11 @@
 using System.Collections.Generic;
 using Autofac;
 using ElteVan.Domain;
+using ElteVan.Domain.DTO.Core.Response.V0;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Services.Contracts;
+using ElteVan.GUI.Views;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SolleTix.SDK;
 using Xamarin.Forms;
@@ -31,7 +34,7 @@ namespace ElteVan.Start
 
 		/// <summary>
 		/// The phone's browser shows the sign-in page of the OAuth host; the code it redirects with goes to the app's sign-on,
-		/// as the redirect activity does on the phone. A wrong password keeps the browser on the page.
+		/// as the redirect activity does on the phone. A wrong password keeps the browser on the page and the host's message is shown.
 		/// </summary>
 		public void StartWebAuth()
 		{
@@ -43,6 +46,11 @@ namespace ElteVan.Start
 				App.Container.Resolve<IOAuthSignOn>().LoginUser((string)JObject.Parse(data)["Code"]);
 			}));
 			browser.RegisterCallback("Cancel", data => Device.BeginInvokeOnMainThread(() => navigation.PopModalAsync()));
+			browser.RegisterCallback("Error", data => Device.BeginInvokeOnMainThread(() =>
+			{
+				var error = JsonConvert.DeserializeObject<WebError>(data);
+				MessagingCenter.Send<object, DomainResponse>(this, Constants.APIError, new DomainResponse { Code = DomainResponseCode.Error, ErrorCode = error.ErrorCode, Message = error.ErrorMessage });
+			}));
 			navigation.PushModalAsync(new ContentPage { Content = browser });
 		}
 

@@ -264,22 +264,15 @@ namespace ElteVan.Tests.Jobs
 			WithDomainApp(screen =>
 			{
 				UseOAuthTokens();
-				BaseDomainResponse refused = null;
-				var subscriber = new object();
-				MessagingCenter.Subscribe<object, BaseDomainResponse>(subscriber, Constants.APIError, (sender, response) => refused = response);
-				try
-				{
-					App.Container.Resolve<IOAuthSignOn>().LoginUser("alice@example.com", "Password2");
-					for (int i = 0; i < 20 && refused == null; i++)
-					{
-						screen.Settle();
-					}
-				}
-				finally
-				{
-					MessagingCenter.Unsubscribe<object, BaseDomainResponse>(subscriber, Constants.APIError);
-				}
-				Assert.Equal("The email or password is incorrect.", refused.Errors.Message);
+				App.Container.Resolve<IOAuthSignOn>().StartWebSignOn();
+				screen.Settle();
+				Type(screen, "email", "alice@example.com");
+				Type(screen, "password", "Password2");
+				Tap(screen, "Log in");
+
+				Assert.Contains("| The email or password is incorrect.", screen.Render());
+				Tap(screen, "OK");
+				Assert.Contains("(web page", screen.Render());
 				Assert.False(App.Container.Resolve<IAuthService>().CredentialIsSet);
 			});
 		}
