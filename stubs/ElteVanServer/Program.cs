@@ -24,6 +24,8 @@
 	  PascalCase, snake_case and the app's own snake spelling (user_offer_i_d). User calls carry the header
 	  "Authorization: INTUSER base64(preamble:userID:accessToken:refreshToken)"; a wrong one gets status "error", http_code 401.
 	Tokens come from the Login page, sign-up, social sign-up or the Users domain token call (grant_type password / authorization_code / refresh).
+	SolleTix SDK server (SolletixServerURL = http://127.0.0.1:PORT/solletix/): POST solletix/user {"provider","token"} answers the member a token
+	issued here belongs to ({"ID","Email","FirstName","LastName","AvailablePoints"}), or HTTP 401 for another token or a provider other than eltevan.
 
 	Seed (data.json): members alice@, bob@ (staff: AccessLevel 3, beacon rights are bit 2), carol@ (unverified), dave@example.com (a developer user), all with password
 	"Password1"; scan codes RCPT-1001, RCPT-1002, RCPT-1003 (good once in all) and GIFT-2001 (a Free Cookie), keywords COFFEE and WINTER
@@ -159,6 +161,7 @@ namespace ElteVanServer
 			MapPages(app);
 			MapDomains(app);
 			app.MapGet("/codes/{code}", (string code) => Results.Text(code));
+			MapSolleTix(app);
 			return app;
 		}
 
@@ -1277,6 +1280,27 @@ namespace ElteVanServer
 				},
 				["OfferGroupId"] = i.CategoryID, ["OfferType"] = i.OfferType, ["Quantity"] = i.Quantity, ["IsRedeemable"] = true, ["VerificationRequired"] = false, ["Weight"] = i.Weight
 			};
+		}
+
+		// ---------------------------------------------------------------- SolleTix SDK server
+
+		static void MapSolleTix(WebApplication app)
+		{
+			app.MapPost("/solletix/user", async (HttpContext ctx) =>
+			{
+				var r = await Req.Read(ctx);
+				lock (State.Lock)
+				{
+					var m = State.Authenticate(null, r.S("Token"));
+					if (m == null || (r.S("Provider") ?? "eltevan") != "eltevan")
+					{
+						return Results.Text("Invalid token for provider " + r.S("Provider"), "text/plain", Encoding.UTF8, 401);
+					}
+					m.Profile.TryGetValue("firstname", out var first);
+					m.Profile.TryGetValue("lastname", out var last);
+					return Json(new JsonObject { ["ID"] = m.ID, ["Email"] = m.Email, ["FirstName"] = first, ["LastName"] = last, ["AvailablePoints"] = m.Points });
+				}
+			});
 		}
 	}
 }

@@ -1,8 +1,11 @@
-// Stands in for the SolleTix Android SDK (Java side): the user, inbox, feed and content records, read from solletix-data.json.
+// Stands in for the SolleTix Android SDK (Java side): the user, inbox, feed and content records, read from solletix-data.json;
+// a token not there is checked by the SDK's server.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Text;
 using Android.Runtime;
 using Newtonsoft.Json;
 
@@ -32,7 +35,29 @@ namespace SolleTixJava
 
 		internal static SMPUser FindByToken (string provider, string token)
 		{
-			return Data.Users.FirstOrDefault (u => token != null && u.Token == token && (provider == null || u.Provider == provider));
+			return Data.Users.FirstOrDefault (u => token != null && u.Token == token && (provider == null || u.Provider == provider)) ?? Ask (provider, token);
+		}
+
+		// A token not in the data file is checked by the SDK's server (setServerType): it answers with the token's user, or refuses.
+		static SMPUser Ask (string provider, string token)
+		{
+			string server = SolleTix.GetInstance ().ServerURL;
+			if (token == null || server == null)
+				return null;
+			try {
+				using (var client = new HttpClient ()) {
+					var body = new StringContent (JsonConvert.SerializeObject (new { provider, token }), Encoding.UTF8, "application/json");
+					HttpResponseMessage response = client.PostAsync (new Uri (new Uri (server), "user"), body).GetAwaiter ().GetResult ();
+					if (!response.IsSuccessStatusCode)
+						return null;
+					SMPUser user = JsonConvert.DeserializeObject<SMPUser> (response.Content.ReadAsStringAsync ().GetAwaiter ().GetResult ());
+					user.Provider = provider;
+					user.Token = token;
+					return user;
+				}
+			} catch (HttpRequestException) {
+				return null;
+			}
 		}
 	}
 
@@ -42,7 +67,7 @@ namespace SolleTixJava
 		public string Password { get; set; }
 		public string Provider { get; set; }
 		public string Token { get; set; }
-		public List<InboxMessage> Inbox { get; set; }
+		public List<InboxMessage> Inbox { get; set; } = new List<InboxMessage> ();
 
 		public string ID { [JavaMethod ("getID", "()Ljava/lang/String;")] get; set; }
 		public string ExternalID { [JavaMethod ("getExternalID", "()Ljava/lang/String;")] get; set; }

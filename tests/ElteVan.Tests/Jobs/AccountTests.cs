@@ -6,6 +6,7 @@ using Autofac;
 using ElteVan.GUI.Helpers;
 using ElteVan.GUI.Services.Contracts;
 using PhonePlatform;
+using SolleTix.SDK;
 using Xunit;
 
 namespace ElteVan.Tests.Jobs
@@ -250,6 +251,28 @@ namespace ElteVan.Tests.Jobs
 				Assert.Contains("(Log in to see your points)", phone.Page);
 				Assert.Empty(phone.Server.MemberByEmail("alice@example.com").Devices);
 				Assert.False(App.Container.Resolve<ElteVan.Domain.Services.Contracts.V2.IUserAccountServiceV2>().UserHasCredentials());
+			}
+		}
+
+		[Fact]
+		public void TheSdkSignsTheMemberInWithTheAppsTokenAndOutAtSignOut()
+		{
+			using (var phone = new Phone())
+			{
+				var sdk = SolleTixJava.SolleTix.GetInstance();
+				sdk.Actions.Clear();
+				phone.LogIn("alice@example.com");
+
+				Assert.Equal("alice@example.com", sdk.SignedIn.Email);
+				Assert.True(SolleTixSDK.User.LoggedIn);
+				Assert.Equal(new[] { "login" }, sdk.Actions);
+				Assert.False(SolleTixSDK.AuthenticateWithToken("made-up", "eltevan"));
+				phone.Tap("| [2] No");
+				phone.Tap("(Close)");
+				phone.Tap("(image hamburger.png)");
+				phone.Tap("* Sign out");
+				phone.Tap("| [1] Yes");
+				Assert.Null(sdk.SignedIn);
 			}
 		}
 
