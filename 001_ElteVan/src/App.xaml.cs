@@ -506,6 +506,7 @@ namespace ElteVan
 		private static BusinessDetails CurrentBusiness { get; set; }
 
 		private static bool RequestingBusiness = false;
+		private static HashSet<Guid> RequestingBusinessIDs = new HashSet<Guid>();
 		private static Object RequestingBusinessLock = new Object();
 		private static Dictionary<Guid, BusinessDetails> CachedBusinesses = new Dictionary<Guid, BusinessDetails>();
 		private static Dictionary<Guid, List<Action<BusinessDetails>>> BusinessRequests = new Dictionary<Guid, List<Action<BusinessDetails>>>();
@@ -552,9 +553,9 @@ namespace ElteVan
 					// to our queue, and set RequestingBusiness to true
                     BusinessRequests[businessGuid].Add(onFinish);
 
-					// A single flag covers every business. While any fetch is in flight, a caller
-					// for another business is only queued and no fetch is started for it.
-					if (RequestingBusiness)
+					// In-flight fetches are tracked per business. While a fetch for this business
+					// is in flight, the caller is only queued and no second fetch is started.
+					if (RequestingBusinessIDs.Contains(businessGuid))
 					{
 						return;
 					}
@@ -567,12 +568,15 @@ namespace ElteVan
 				}
 
 				RequestingBusiness = true;
+				RequestingBusinessIDs.Add(businessGuid);
 			}
 
 			businessService.GetBusinesses(businessID, null, Domain.DTO.Business.V2.BusinessSort.Name, Domain.Services.Implementations.V2.Requests.ListSortDirection.Ascending, 0, 1, (businessResponse) =>
 			{
 				lock (RequestingBusinessLock)
 				{
+					RequestingBusinessIDs.Remove(businessGuid);
+
 					if (businessResponse.Code == DomainResponseCode.Success)
 					{
 						if (businessResponse.Payload != null && businessResponse.Payload.Count == 1)
@@ -666,6 +670,7 @@ namespace ElteVan
             {
 				lock (RequestingBusinessLock)
 				{
+					RequestingBusinessIDs.Remove(businessGuid);
 					MessagingCenter.Send(new object(), Constants.APIException, businessException);
 					RequestingBusiness = false;
 				}
