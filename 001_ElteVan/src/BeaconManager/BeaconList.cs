@@ -178,6 +178,9 @@ namespace ElteVan.BeaconManager
 						});
 					}, 
 					(exception) => {
+						Device.BeginInvokeOnMainThread (() => {
+							onFinish (new List<Beacon> (), true);
+						});
 						MessagingCenter.Send<object, Exception> (this, Domain.Constants.APIException, exception);
 					}
 				);
