@@ -38,7 +38,8 @@ namespace ElteVan.BeaconManager.Location
                 // Reads the live visible region rather than the cached field, so panning by the
                 // user is reflected.
                 var region = Map.VisibleRegion;
-                _center = region.Center;
+                if (region != null)
+                    _center = region.Center;
 
                 return _center;
             }
