@@ -17,13 +17,14 @@ namespace ElteVan.Tests.Domain
 			var overview = JsonConvert.DeserializeObject<OverviewResponse> ("{\"Successful\":true,\"Overview\":{\"AvailablePoints\":40},\"Rewards\":[" +
 				"{\"ActionType\":0,\"Name\":\"Visit\",\"Points\":5}," +
 				"{\"ActionType\":1,\"Name\":\"Coffee\",\"Reward\":{\"Id\":\"r1\",\"Code\":\"C-1\"}}," +
-				"{\"ActionType\":7}]}");
+				"{\"ActionType\":7},null]}");
 
 			Assert.Equal (40, overview.Overview.AvailablePoints);
 			Assert.Equal (5, Assert.IsType<ActionPointReward> (overview.Rewards [0]).Points);
 			var storeItem = Assert.IsType<ActionStoreItemReward> (overview.Rewards [1]);
 			Assert.Equal ("C-1", Assert.IsType<PurchasedReward> (storeItem.UserOffer).Code);
 			Assert.Null (overview.Rewards [2]);
+			Assert.Null (overview.Rewards [3]);
 		}
 
 		[Fact]

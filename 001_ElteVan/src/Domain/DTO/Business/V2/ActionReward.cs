@@ -24,6 +24,11 @@ namespace ElteVan.Domain.DTO.Business.V2
       public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
       {
          // The subtype is chosen by the integer ActionType value.
+         if (reader.TokenType == JsonToken.Null)
+         {
+            return null;
+         }
+
          var obj = JObject.Load(reader);
 
          if (obj != null)
