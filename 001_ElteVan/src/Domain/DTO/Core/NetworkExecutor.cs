@@ -55,10 +55,18 @@ namespace ElteVan.Domain.DTO.Core
         public override object ReadJson(JsonReader reader, Type objectType,
             object existingValue, JsonSerializer serializer)
         {
-            // This replaces the contract resolver on the shared serializer, so every read after it
-            // in the same serialization also uses snake_case.
+            // This replaces the contract resolver on the shared serializer for this read only; the
+            // previous resolver is put back afterwards.
+            var previousResolver = serializer.ContractResolver;
             serializer.ContractResolver = new SnakeCasePropertyNamesContractResolver();
-            return base.ReadJson(reader, objectType, existingValue, serializer);
+            try
+            {
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            }
+            finally
+            {
+                serializer.ContractResolver = previousResolver;
+            }
         }
     }
 
