@@ -16,10 +16,10 @@ namespace ElteVan.Domain.DTO.Offers
         public string UserID { get; set; }
 
         /// <inheritdoc />
-        public int? TotalUses { get => UserOffer.TotalUses; }
+        public int? TotalUses { get => UserOffer?.TotalUses; }
 
         /// <inheritdoc />
-        public int? RemainingUses { get => UserOffer.RemainingUses; }
+        public int? RemainingUses { get => UserOffer?.RemainingUses; }
 
         /// <inheritdoc />
         [JsonConverter(typeof(SnakeCaseConverter<IUserOfferDTO, UserOfferDTO>))]
