@@ -135,6 +135,7 @@ namespace ElteVan.Domain.DTO.User.V2
 
          var email = Email;
 
+         if (Profile != null)
          foreach (var f in Profile.Fields)
          {
             if (string.Equals(f.AttributeName, "firstname", StringComparison.CurrentCultureIgnoreCase))
