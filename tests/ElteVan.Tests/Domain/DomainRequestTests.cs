@@ -124,6 +124,19 @@ namespace ElteVan.Tests.Domain
 		}
 
 		[Fact]
+		public async Task BalancesWithoutDetailsAreTotalledAsNone()
+		{
+			_host.Reply (200, "{\"status\":\"ok\",\"payload\":{\"summary\":{\"displayed_points\":7}}}");
+			var done = new TaskCompletionSource<DomainResponse<AllBalancesResponse>> ();
+
+			new IncentiveDomainService ().GetAllPointBalances (new[] { "Gold" }, SumProperty.Available, true, r => done.TrySetResult (r), ex => done.TrySetException (ex));
+			var response = await done.Task;
+
+			Assert.True (response.IsSuccessful);
+			Assert.Equal (0m, response.Payload.Summary.DisplayedPoints);
+		}
+
+		[Fact]
 		public async Task StoreOffersAreReadPageAfterPageWhileAPageIsFull()
 		{
 			var fullPage = string.Join (",", Enumerable.Range (0, 1000).Select (i => "{\"id\":\"f" + i + "\"}"));

@@ -165,7 +165,7 @@ namespace ElteVan.Domain.Services.Implementations
                         // A null label array is treated as empty. Blank labels are dropped and the
                         // rest lowered. For example, ["Gold", " ", null] becomes ["gold"].
                         groupLabels = groupLabels.Where(x => !string.IsNullOrWhiteSpace(x)).Select(x => x.ToLower()).ToArray();
-                        var pointsDetails = response.Payload.Details.Where(x => groupLabels.Contains(x.GroupingLabel.ToLower()));
+                        var pointsDetails = (response.Payload.Details ?? new List<BalanceDetail>()).Where(x => groupLabels.Contains(x.GroupingLabel.ToLower()));
 
                         // With no matching group, the total is 0 unless sumIfNoMatch is true. In
                         // that case every detail is summed: details of 10 and 5 available give 15.
