@@ -630,14 +630,17 @@ namespace ElteVan.Domain.Services.Implementations
                     };
 
                     var requestHandler = new DomainRequestHandler();
-                    var response = requestHandler.Execute<GetUserOfferDetailsRequest, GetUserOfferDetailsResponse>(request)
-                    .ResponseWithCastPayload<IGetUserOfferDetailsResponse>();
-                    // The one second wait happens after the response has already been fetched and
-                    // only when there is a callback. Without onFinish the task returns at once.
+                    // The one second wait happens before the response is fetched and only when
+                    // there is a callback. Without onFinish the details are fetched at once.
                     if (onFinish != null)
                     {
                         //Apparently sometimes the redemption doesn't report the coupons ready to print right away so add a little delay
                         await Task.Delay(1000);
+                    }
+                    var response = requestHandler.Execute<GetUserOfferDetailsRequest, GetUserOfferDetailsResponse>(request)
+                    .ResponseWithCastPayload<IGetUserOfferDetailsResponse>();
+                    if (onFinish != null)
+                    {
                         onFinish(response);
                     }
                     return true;
