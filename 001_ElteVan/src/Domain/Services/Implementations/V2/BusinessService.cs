@@ -257,10 +257,11 @@ namespace ElteVan.Domain.Services.Implementations.V2
 						// holding the earlier dictionary keeps its old contents. If the server
 						// repeats a GroupID, the last entry wins.
 						lock (_cachedGroupsLock) {
-							_cachedLocationGroups = new Dictionary<Guid, LocationGroup> ();
+							var groups = new Dictionary<Guid, LocationGroup> ();
 							foreach (var item in result.RetailerStoreGroups) {
-								_cachedLocationGroups [item.GroupID] = item;
+								groups [item.GroupID] = item;
 							}
+							_cachedLocationGroups = groups;
 						}
 						domainResponse.Code = DomainResponseCode.Success;
 						// The cached dictionary itself is handed out, so any change a caller makes
