@@ -7,9 +7,9 @@ namespace ElteVan.GUI.Helpers
 	{
 		public static DateTime ConvertUTCToLocalDateTime(this DateTime utcDateTime)
 		{
-			// The offset is taken at the current time, not at utcDateTime, so dates on the other
-			// side of a daylight-saving change are off by the DST delta.
-			return utcDateTime.AddHours(TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).TotalHours);
+			// The offset is taken at utcDateTime itself, so dates on the other
+			// side of a daylight-saving change get the offset in force at that moment.
+			return utcDateTime.AddHours(TimeZoneInfo.Local.GetUtcOffset(DateTime.SpecifyKind(utcDateTime, DateTimeKind.Utc)).TotalHours);
 		}
 	}
 }
