@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Collections.Generic;
+using System.Globalization;
 
 using ElteVan.Domain;
 using ElteVan.Domain.Helpers;
@@ -137,8 +138,8 @@ namespace ElteVan.GUI.Helpers
 				
 			var locationService = App.Container.Resolve<ILocationService> ();
 			if (locationService.IsEnabled ()) {
-				tokenizedString = tokenizedString.Replace (Tokens.Latitude, locationService.GetLat ().ToString ());
-				tokenizedString = tokenizedString.Replace (Tokens.Longitude, locationService.GetLon ().ToString ());
+				tokenizedString = tokenizedString.Replace (Tokens.Latitude, locationService.GetLat ().ToString (CultureInfo.InvariantCulture));
+				tokenizedString = tokenizedString.Replace (Tokens.Longitude, locationService.GetLon ().ToString (CultureInfo.InvariantCulture));
 			} else {
 				tokenizedString = tokenizedString.Replace (Tokens.Latitude, "");
 				tokenizedString = tokenizedString.Replace (Tokens.Longitude, "");
