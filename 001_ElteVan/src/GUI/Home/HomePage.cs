@@ -302,6 +302,9 @@ namespace ElteVan.GUI.Home
                             }
                         } else {
                             MessagingCenter.Send<object, DomainResponse> (this, Constants.APIError, overviewResponse);
+                            if (onError != null) {
+                                onError (new Exception ("Overview request returned status " + overviewResponse.Code));
+                            }
                         }
                         // Cleared only after the modals are queued, so a refresh triggered
                         // meanwhile cannot run a second request.
@@ -370,7 +373,8 @@ namespace ElteVan.GUI.Home
 
                         // Layout holds a type name resolved by Type.GetType; types not found or
                         // not Views are skipped.
-                        var modelView = Activator.CreateInstance (Type.GetType (model.Layout)) as View;
+                        var modelType = Type.GetType (model.Layout);
+                        var modelView = modelType != null ? Activator.CreateInstance (modelType) as View : null;
                         if (modelView != null) {
                             modelView.BindingContext = model;
                             ModuleContainer.Children.Add (modelView);
