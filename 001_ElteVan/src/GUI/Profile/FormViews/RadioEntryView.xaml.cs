@@ -69,9 +69,17 @@ namespace ElteVan.GUI.Profile.FormViews
 				}
 				else if (_changeFromButton)
 				{
-					// Button states are not refreshed here, so the tapped button keeps its focused
-					// look.
+					// Tapping the selected button clears the value and returns every button to
+					// standard.
 					SetValue(ValueStringProperty, null);
+					foreach (var child in Container.Children)
+					{
+						var button = child as BadgedStateButton;
+						if (button != null)
+						{
+							button.State = Models.GUIComponentState.Standard;
+						}
+					}
 				}
 			}
 		}
@@ -235,8 +243,11 @@ namespace ElteVan.GUI.Profile.FormViews
 					}
 				}
 				// Runs for any non-null field type, but _keys exists only after an option
-				// definition, and a null field throws here.
-				ValueString = _profileField.Value;
+				// definition; a null field skips it.
+				if (_profileField != null)
+				{
+					ValueString = _profileField.Value;
+				}
 				SetBinding(ValueStringProperty, new Xamarin.Forms.Binding("Value", Xamarin.Forms.BindingMode.TwoWay, null, null, null));
 				BindingContext = _profileField;
 			}
