@@ -185,11 +185,20 @@ namespace ElteVan.GUI.Services.Implementations
 
 			using (HttpClient httpClient = new HttpClient())
 			{
-				// .Result blocks the calling thread until the token response arrives.
-				HttpResponseMessage responseMessage = httpClient.PostAsync ("https://www.googleapis.com/oauth2/v4/token", stringContent).Result;
-				string responseString = responseMessage.Content.ReadAsStringAsync ().Result;
+				// The token response is awaited without blocking the calling thread.
+				string responseString;
+				try
+				{
+					HttpResponseMessage responseMessage = await httpClient.PostAsync ("https://www.googleapis.com/oauth2/v4/token", stringContent);
+					responseString = await responseMessage.Content.ReadAsStringAsync ();
 
-				App.LoggerService.WriteMessage ($"Google token response status: {responseMessage.StatusCode}");
+					App.LoggerService.WriteMessage ($"Google token response status: {responseMessage.StatusCode}");
+				}
+				catch (Exception)
+				{
+					this._onError?.Invoke ();
+					return;
+				}
 
 				// The response body is passed on whatever the status code, so the subclass must
 				// handle error bodies.
