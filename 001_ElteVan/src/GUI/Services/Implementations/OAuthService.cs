@@ -138,7 +138,7 @@ namespace ElteVan.GUI.Services.Implementations
 		/// <summary>
 		/// Every caller shares one refresh task until SetTokens or DestroyTokens clears it. A
 		/// finished task keeps returning its first result, so a later call gets that same value
-		/// rather than a fresh token.
+		/// rather than a fresh token. A refresh that fails drops its task, so the next call retries.
 		/// </summary>
 		public virtual Task<string> GetAccessToken()
 		{
@@ -166,6 +166,7 @@ namespace ElteVan.GUI.Services.Implementations
 						if (exception != null)
 						{
 							MessagingCenter.Send<object, Exception>(this, Constants.APIException, exception);
+							ClearFailedTokenTask();
 							return null;
 						}
 						if (response.IsSuccessful)
@@ -174,6 +175,10 @@ namespace ElteVan.GUI.Services.Implementations
 							_refreshToken = response.Payload.RefreshToken;
 							_accessToken = response.Payload.AccessToken;
 							HandleAuthentication(response.Payload);
+						}
+						else
+						{
+							ClearFailedTokenTask();
 						}
 						IsAuthorizing = false;
 						return _accessToken;
@@ -195,6 +200,17 @@ namespace ElteVan.GUI.Services.Implementations
 		private Task<string> _tokenTask;
 		private Task<DomainResponse<TokenResponse>> _getTokensTask;
 		private TokenResponse _prevTokenResponse;
+
+		private void ClearFailedTokenTask()
+		{
+			lock (_tokenLock)
+			{
+				if (_tokenTask != null && _tokenTask.Id == Task.CurrentId)
+				{
+					_tokenTask = null;
+				}
+			}
+		}
 		public virtual Task<DomainResponse<TokenResponse>> GetTokens(CancellationToken cancelToken)
 		{
 			lock (_tokenLock) {
@@ -210,8 +226,13 @@ namespace ElteVan.GUI.Services.Implementations
 					
 					_getTokensTask.ContinueWith(delegate(Task<DomainResponse<TokenResponse>> task) {
 						lock (_tokenLock) {
-							// Reading task.Result on a faulted or cancelled task throws here,
-							// inside the continuation.
+							// A faulted or cancelled task clears the cached task, so the next
+							// call retries.
+							if (task.IsFaulted || task.IsCanceled) {
+								_getTokensTask = null;
+								IsAuthorizing = false;
+								return;
+							}
 							var response = task.Result;
 							if (response.IsSuccessful) {
 								_prevTokenResponse = response.Payload;
@@ -306,6 +327,11 @@ namespace ElteVan.GUI.Services.Implementations
 				_accessToken = null;
 			}
 
+			lock (_tokenLock) {
+				_accessToken = null;
+				_getTokensTask = null;
+				_prevTokenResponse = null;
+			}
 			_userID = null;
 			_refreshToken = null;
 
