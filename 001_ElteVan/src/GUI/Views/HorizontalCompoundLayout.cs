@@ -87,8 +87,8 @@ namespace ElteVan.GUI.Views
 		protected override void OnBindingContextChanged()
 		{
 			base.OnBindingContextChanged ();
-			// Subviews are appended each time the binding context changes and old ones are never
-			// removed, so rebinding duplicates them.
+			// Subviews from the previous binding context are removed before the new ones are added.
+			ModelContainer.Children.Clear ();
 			if (BindingContext is CompoundHomeCellModel)
 			{
 				App.LoggerService.WriteMessage ("Setting BindingContext on CompoundLayout");
