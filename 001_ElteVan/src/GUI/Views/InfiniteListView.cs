@@ -44,6 +44,11 @@ namespace ElteVan.GUI.Views
 		bool _isLoading;
 
 		/// <summary>
+		/// Set while the first page is loaded again after a failed page
+		/// </summary>
+		bool _isRetrying;
+
+		/// <summary>
 		/// The indicator.
 		/// </summary>
 		protected ActivityIndicator _indicator;
@@ -188,11 +193,18 @@ namespace ElteVan.GUI.Views
 				{
 					_indicator.IsRunning = false;
 					_isLoading = false;
-					// A failed page clears everything and starts again at page 0, which can repeat
-					// if the failure persists.
+					// A failed page clears everything and starts again at page 0, once. If that
+					// reload fails too, paging stops until the list is reloaded.
+					if (_isRetrying)
+					{
+						_isRetrying = false;
+						return;
+					}
+					_isRetrying = true;
 					ReloadListView();
 					return;
 				}
+				_isRetrying = false;
 
 				if (newContent != null)
 				{
