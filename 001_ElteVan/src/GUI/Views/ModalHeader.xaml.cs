@@ -61,7 +61,8 @@ namespace ElteVan.GUI.Views
             return this.TitleLabel;
         }
 
-        public static readonly BindableProperty HeaderTextProperty = BindableProperty.Create(nameof(HeaderText), typeof(string), typeof(ModalHeader), null, BindingMode.OneWay);
+        public static readonly BindableProperty HeaderTextProperty = BindableProperty.Create(nameof(HeaderText), typeof(string), typeof(ModalHeader), null, BindingMode.OneWay,
+            propertyChanged: (bindable, oldValue, newValue) => ((ModalHeader)bindable).TitleLabel.Text = (string)newValue);
         /// <summary>
         /// Header text
         /// </summary>
@@ -74,8 +75,8 @@ namespace ElteVan.GUI.Views
             set
             {
                 this.SetValue(HeaderTextProperty, value);
-                // The label is updated only in this setter, so a value set through a binding or
-                // SetValue does not reach TitleLabel.
+                // The label is also updated by the property's changed callback, so a value set
+                // through a binding or SetValue reaches TitleLabel too.
                 TitleLabel.Text = value;
             }
         }
