@@ -464,7 +464,13 @@ namespace ElteVan.GUI.Views
 				// Undoes the append so _pages and the index match the views actually in the
 				// container.
 				_pages.Remove(newPage);
-				_currentPageIndex = _pages.Count - 1;
+				_currentPageIndex = isRootPage ? 0 : _pages.Count - 1;
+				if (!isRootPage) {
+					_navBarVisibilityStack.RemoveAt(_navBarVisibilityStack.Count - 1);
+				}
+				lock (_isAnimatingLock) {
+					SetAnimating(false);
+				}
 				return;
 			}
 
@@ -538,6 +544,7 @@ namespace ElteVan.GUI.Views
 					AbsoluteLayout.SetLayoutBounds(newPage.NavPageContent, new Rectangle(0, 0, 1, 1));
 
 					NavigationBar.SetItems(newPage.LeftItem, newPage.CenterItem, newPage.RightItem, newPage.NavigationBarColor, NavigationBarItemAnimation.None, null)();
+					SetNavigationBarVisibility(newPage.ShowsNavigationBar, false);
 
 					lock (_isAnimatingLock) {
 						SetAnimating(false);
@@ -894,7 +901,7 @@ namespace ElteVan.GUI.Views
 				}
 				// The header shows when there is a close button or a title. The content is inset
 				// by the header height, split between margin and padding around the corner radius.
-				if((_modalPage.TopPage.ShowCloseButton || page.Title != null)) {
+				if((_modalPage.TopPage.ShowCloseButton || (page != null && page.Title != null))) {
 					ModalHeader.IsVisible = true;
 					ModalContent.Margin = new Thickness(0, ModalHeader.CornerRadius, 0, 0);
 					ModalContent.Padding = new Thickness(0, ModalHeader.HeightRequest - ModalHeader.CornerRadius, 0, 0);
