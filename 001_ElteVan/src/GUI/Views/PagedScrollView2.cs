@@ -193,6 +193,11 @@ namespace ElteVan.GUI.Views
                             var container = new ScrollPageContainer(StackView.Children.Count);
                             container.Opacity = 0;
                             AbsoluteLayout.SetLayoutBounds(container, new Rectangle(0, 0, Math.Max(GetPageWidth(), 1), Math.Max(Height, 1)));
+                            if ((Width > 1) && (Height > 1))
+                            {
+                                container.WidthRequest = GetPageWidth();
+                                container.HeightRequest = Height;
+                            }
                             StackView.Children.Add(container);
                             container.FadeTo(1, 250);
                         }
@@ -295,12 +300,16 @@ namespace ElteVan.GUI.Views
                 // out of the stack.
                 finalAnimation.Commit(this, "remove-pages-animation", 16, 250, finished: (progress, success) =>
                 {
+                    var removedBefore = pagesToRemove.Count(x => StackView.Children.IndexOf(x) >= 0 && StackView.Children.IndexOf(x) < PageIndex);
+
                     foreach (var page in pagesToRemove)
                     {
                         StackView.Children.Remove(page);
                     }
 
-                    // Pages was invalidated above, so this rebuilds it from the remaining children
+                    _pages = null;
+
+                    // Pages is invalidated here, so this rebuilds it from the remaining children
                     // before renumbering.
                     for (int i = 0; i < Pages.Count; i++)
                     {
@@ -313,9 +322,9 @@ namespace ElteVan.GUI.Views
                     // containers again.
                     _pageCount = StackView.Children.Count;
 
-                    // Moves back by the number of pages removed, no matter where they were. For
-                    // example, index 3 with two pages removed becomes 1, with a floor of 0.
-                    PageIndex = Math.Max(0, PageIndex - pagesToRemove.Count);
+                    // Moves back by the number of removed pages that were before the current one.
+                    // For example, index 3 with two earlier pages removed becomes 1, with a floor of 0.
+                    PageIndex = Math.Max(0, Math.Min(PageIndex - removedBefore, StackView.Children.Count - 1));
 
                     if (onFinish != null)
                     {
@@ -325,6 +334,8 @@ namespace ElteVan.GUI.Views
 
                 return;
             }
+
+            var removedBefore = pagesToRemove.Count(x => StackView.Children.IndexOf(x) >= 0 && StackView.Children.IndexOf(x) < PageIndex);
 
             foreach (var page in pagesToRemove)
             {
@@ -338,7 +349,7 @@ namespace ElteVan.GUI.Views
 
             _pageCount = StackView.Children.Count;
 
-            PageIndex = Math.Max(0, PageIndex - pagesToRemove.Count);
+            PageIndex = Math.Max(0, Math.Min(PageIndex - removedBefore, StackView.Children.Count - 1));
 
             if (onFinish != null)
             {
