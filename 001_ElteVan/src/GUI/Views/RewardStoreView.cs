@@ -98,10 +98,16 @@ namespace ElteVan.GUI.Views
                     {
                         PointsLabel.Text = $"{(int)availablePoints.Value} {AppResources.Points}";
                     }
-                    // Header and pager are added here, not in the constructor, so setting
-                    // RewardStores again adds them a second time and appends the offers again.
-                    Children.Add(HeaderStack);
-                    Children.Add(this.PageContainer);
+                    // Header and pager are added here, not in the constructor, and only once;
+                    // setting RewardStores again replaces the offers.
+                    if (!Children.Contains(HeaderStack))
+                    {
+                        Children.Add(HeaderStack);
+                    }
+                    if (!Children.Contains(this.PageContainer))
+                    {
+                        Children.Add(this.PageContainer);
+                    }
 
                     // Offers from every store are merged into one list, so a store with null
                     // Offers makes AddRange throw.
@@ -113,12 +119,16 @@ namespace ElteVan.GUI.Views
 
                     // Offers are sorted by StorePrice across all stores; paging by index in
                     // GetOffersPage depends on this order staying fixed.
+                    Offers.Clear();
                     Offers.AddRange(allOffers.OrderBy(x => x.StorePrice));
 
                     // Each row is given 90 units plus 10 for the page margin, e.g. 4 items per
                     // page gives 370.
                     var height = 90 * GetItemsPerPage() + 10;
-                    PageContainer.Children.Add(this.PagedStoreItems, new Rectangle(0, 0, 1, 1), AbsoluteLayoutFlags.All);
+                    if (!PageContainer.Children.Contains(this.PagedStoreItems))
+                    {
+                        PageContainer.Children.Add(this.PagedStoreItems, new Rectangle(0, 0, 1, 1), AbsoluteLayoutFlags.All);
+                    }
 
                     this.PagedStoreItems.HeightRequest = height;
 
