@@ -73,7 +73,7 @@ namespace ElteVan.GUI.Views
 
 			// make alpha 0 for new dialogue
 			dialogue.Opacity = 0d;
-			// This width is never used below.
+			// Width used to measure the new dialogue.
 			var width = App.Container.Resolve<IDeviceInfo> ().GetScaledScreenSize ().Width;
 
 			// first fade out all current dialogues
@@ -88,13 +88,11 @@ namespace ElteVan.GUI.Views
 
 			// Add new dialogue, animating to full opacity
 			dialogue.Opacity = 0.2d;
-			// The dialogue is added before its height is read, but at this point it may not have
-			// been laid out yet.
 			Children.Add(dialogue);
 			dialogue.FadeTo (1d, 250);
 
 			// record new size
-			double desiredHeight = dialogue.Height;
+			double desiredHeight = dialogue.Measure (width, double.PositiveInfinity).Request.Height;
 
 			// size to required size
 			new Animation (time =>
