@@ -134,11 +134,14 @@ namespace ElteVan.GUI.Views
 				{
 					// Badge text is formatted by PointHelper with a digit limit of 4.
 					PointsLabel.Text = PointHelper.ConvertIntToStringWithNumberOfDigits(badgeValue, 4);
+					if (!ImageContainer.Children.Contains(PointsBadge))
+					{
+						ImageContainer.Children.Add(PointsBadge);
+					}
 				}
 				else
 				{
-					// Removing the badge is not undone later, so reusing this view with a badged
-					// offer leaves it hidden.
+					// The badge is added back when this view is reused with a badged offer.
 					ImageContainer.Children.Remove(PointsBadge);
 				}
 
