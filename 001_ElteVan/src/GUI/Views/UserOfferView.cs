@@ -255,6 +255,7 @@ namespace ElteVan.GUI.Views
                     if (!String.IsNullOrEmpty(actionText))
                     {
                         SetActionText(actionText);
+                        ActionButton.Enabled = true;
 
                         // The badge only shows when there are duplicates. A single offer shows no
                         // count.
@@ -272,8 +273,8 @@ namespace ElteVan.GUI.Views
                     {
                         ActionButton.GetBadge().IsVisible = false;
                         // With no action text, the disabled button shows the count instead.
-                        // Enabled is never set back to true here, so reusing the view keeps it
-                        // disabled.
+                        // Enabled is set back to true when actionable offers are set again on
+                        // this view.
                         ActionButton.Enabled = false;
                         SetActionText(_userOffers.Count.ToString());
                     }
