@@ -222,6 +222,11 @@ namespace ElteVan.GUI.Views
                 },
                 exception =>
                 {
+                    Device.BeginInvokeOnMainThread(() =>
+                        {
+                            _requestNewOffers = true;
+                            activityOverlay.DismissActivityView(null);
+                        });
                     MessagingCenter.Send<object, Exception>(this, Constants.APIException, exception);
                 });
         }
