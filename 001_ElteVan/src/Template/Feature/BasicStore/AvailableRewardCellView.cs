@@ -89,13 +89,14 @@ namespace ElteVan.Template.Feature.BasicStore
 								
 						// An empty action text means there is no action: the button shows the
 						// count, or a dash, and is disabled.
+						RedeemButton.GetBadge().IsVisible = false;
 						if (!String.IsNullOrEmpty(buttonText))
 						{
 								RedeemButton.GetLabel().Text = buttonText;
 								RedeemButton.Enabled = true;
 								
-								// A count of 1 or none shows no badge. The badge is not hidden
-								// again in this method, so a reused cell keeps the badge of an
+								// A count of 1 or none shows no badge. The badge is hidden
+								// above, so a reused cell does not keep the badge of an
 								// earlier binding.
 								if (cellModel.BadgeNumber.HasValue && (cellModel.BadgeNumber.Value > 1))
 								{
@@ -117,7 +118,9 @@ namespace ElteVan.Template.Feature.BasicStore
 						}
 						
 						// Inactive offers are dimmed and locked even if an action text exists.
-						// Opacity is not restored to 1 when the cell is bound to an active offer.
+						// Opacity is restored to 1 when the cell is bound to an active offer.
+						RewardLabel.Opacity = 1;
+						DetailLabel.Opacity = 1;
 						if (!ElteVan.Domain.Helpers.OfferHelper.IsOfferActive(reward))
 						{
 								RewardLabel.Opacity = 0.5;							
@@ -144,9 +147,9 @@ namespace ElteVan.Template.Feature.BasicStore
 						// as down.
 						RedeemButton.WidthRequest = sizeRequest.Request.Width + buttonHeight - sizeRequest.Request.Height;
 						
-            // The detail height is capped at MaxTextBoxHeight. It is measured beside the button
-            // with two spacings of room between.
-            var rewardHeight = Math.Min(DetailLabel.Measure(contentWidth - RedeemButton.WidthRequest - 2 * Spacing, MaxTextBoxHeight).Request.Height, MaxTextBoxHeight);
+            // The title height is capped at MaxTextBoxHeight. It is measured at the width the
+            // title is laid out with.
+            var rewardHeight = Math.Min(RewardLabel.Measure(contentWidth - 2 * RedeemButton.WidthRequest - 3 * Spacing, MaxTextBoxHeight).Request.Height, MaxTextBoxHeight);
             AbsoluteLayout.SetLayoutBounds(RewardLabel, new Rectangle(cellMargin.Left, cellMargin.Top, contentWidth - 2 * RedeemButton.WidthRequest - 3 * Spacing, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutBounds(DetailLabel, new Rectangle(cellMargin.Left, cellMargin.Top + rewardHeight + Spacing, contentWidth - RedeemButton.WidthRequest - Spacing, AbsoluteLayout.AutoSize));
 						
