@@ -35,11 +35,11 @@ namespace ElteVan.Template.Feature.BasicStore
 				}
 
         /// <summary>
-        /// This override does nothing and does not call the base, so child placement here is left
-        /// out.
+        /// This override calls the base, so child placement here is done by the base layout.
         /// </summary>
         protected override void LayoutChildren(double x, double y, double width, double height)
         {
+            base.LayoutChildren(x, y, width, height);
         }
     }
 } 
