@@ -37,11 +37,11 @@ namespace ElteVan.Template.Feature.BasicStore
 				}
 
         /// <summary>
-        /// This override does nothing and does not call the base, so child placement here is left
-        /// out.
+        /// This override calls the base, so children are placed as usual.
         /// </summary>
         protected override void LayoutChildren(double x, double y, double width, double height)
         {
+            base.LayoutChildren(x, y, width, height);
         }
     }
 } 
