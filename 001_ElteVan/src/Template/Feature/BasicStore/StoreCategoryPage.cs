@@ -143,8 +143,15 @@ namespace ElteVan.Template.Feature.BasicStore
                         });
                     }, (exception) => 
                     {
-                        // On error the activity view stays up and the stack stays faded out.
+                        // On error the activity view is dismissed and the stack is faded back in.
                         App.LoggerService.WriteMessage("ERROR RETRIEVING CATEGORIES: " + exception.Message);
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            Activity.DismissActivityView(() =>
+                            {
+                                ContainerStack.FadeTo(1);
+                            });
+                        });
                     });
                        
                  });
