@@ -18,6 +18,8 @@ namespace ElteVan.Template.Feature.BasicStore
 				
         static double Spacing = 10;
 
+				View decorationView;
+
 				public StorePurchasedCellView()
 				{
 					   InitializeComponent();
@@ -111,9 +113,13 @@ namespace ElteVan.Template.Feature.BasicStore
 																};
 						}
 						
-						// The decoration is pinned to the bottom-right corner at 30x30. It is
-						// added on every binding and never removed, so a reused cell can stack
-						// decorations.
+						// The decoration is pinned to the bottom-right corner at 30x30. Any
+						// decoration from an earlier binding is removed first.
+						if (decorationView != null)
+						{
+								Image.Children.Remove(decorationView);
+								decorationView = null;
+						}
 						var decorationSource = OfferHelper.GetDecorationForUserOffer(reward);
 						if (decorationSource != null)
 						{
@@ -124,6 +130,7 @@ namespace ElteVan.Template.Feature.BasicStore
 								};
 								
 								Image.Children.Add(image, new Rectangle(1, 1, 30, 30), AbsoluteLayoutFlags.PositionProportional);
+								decorationView = image;
 						}
 					
 						RewardLabel.Text = reward.Name;
@@ -158,14 +165,19 @@ namespace ElteVan.Template.Feature.BasicStore
 								RedeemButton.Enabled = false;
 						}
 						
-						// Inactive offers are dimmed and the button is disabled. Opacity is never
-						// reset to 1 on a later binding.
+						// Inactive offers are dimmed and the button is disabled. Active offers
+						// are shown at full opacity.
 						if (!ElteVan.Domain.Helpers.OfferHelper.IsOfferActive(reward))
 						{
 								RewardLabel.Opacity = 0.5;							
 								ExpireLabel.Opacity = 0.5;
 								
 								RedeemButton.Enabled = false;
+						}
+						else
+						{
+								RewardLabel.Opacity = 1;
+								ExpireLabel.Opacity = 1;
 						}
 				}
 
