@@ -170,8 +170,8 @@ namespace ElteVan.Template.Feature.Events
 							CalendarDaySummary daySummary = null;
 
 							// Disabled padding cells keep an old DayNumber and could match today;
-							// they are still checked.
-							if (button.DayNumber == now.Day && Month == now.Month && Year == now.Year)
+							// they are skipped.
+							if (button.Enabled && button.DayNumber == now.Day && Month == now.Month && Year == now.Year)
 							{
 								todayButton = button;
 							}
