@@ -84,16 +84,15 @@ namespace ElteVan.Template.Feature.Events
             else
                 EventThumbnail.IsVisible = false;
 
-            // revisedWidth is already reduced by labelLeft here, and the Measure calls below
-            // subtract it a second time, so labels are measured narrower than the width they are
-            // placed in.
+            // revisedWidth is reduced by labelLeft here, so labels are measured at the same width
+            // they are placed in.
             revisedWidth -= labelLeft;
             AbsoluteLayout.SetLayoutBounds(EventThumbnail, new Rectangle(padding.Left, padding.Top, TemplateFeatureEventsStylesheet.ImageSize, TemplateFeatureEventsStylesheet.ImageSize));
 
             //labels layout
-            var titleRequest = TitleLabel.Measure(revisedWidth - labelLeft, double.MaxValue);
-            var dateRequest = DateLabel.Measure(revisedWidth - labelLeft, double.MaxValue);
-            var descriptionRequest = DescriptionLabel.Measure(revisedWidth - labelLeft, double.MaxValue);
+            var titleRequest = TitleLabel.Measure(revisedWidth, double.MaxValue);
+            var dateRequest = DateLabel.Measure(revisedWidth, double.MaxValue);
+            var descriptionRequest = DescriptionLabel.Measure(revisedWidth, double.MaxValue);
                 
                 var topY = padding.Top;
 
@@ -120,12 +119,13 @@ namespace ElteVan.Template.Feature.Events
             var evt = BindingContext as ElteVan.Domain.DTO.Business.V2.Event;
             if (evt != null)
             {
-                // Cells are recycled by the list, and this only ever sets the badge visible, never
-                // back to hidden.
+                // Cells are recycled by the list, so the badge visibility is set on every bind.
                 if (evt.EventTypeCategory == EventTypeCategory.PointEarning)
                 {
                     PointsEarningEventImage.IsVisible = true;
                 }
+                else
+                    PointsEarningEventImage.IsVisible = false;
 
                 var images = evt.GetMediaOfType(MediaType.Image);
                 if (images != null && images.Count > 0)
