@@ -84,9 +84,12 @@ namespace ElteVan.Template.Feature.Inbox {
 										NavigationManagerPage?.PopPage ();
 									});
 								}, deleteException => {
-									// On an exception the page is not popped, and the spinner
-									// stays up.
+									// On an exception the page is popped as well, which removes
+									// the spinner.
 									MessagingCenter.Send<Object, Exception>(this, Constants.APIException, deleteException);
+									Device.BeginInvokeOnMainThread(() => {
+										NavigationManagerPage?.PopPage ();
+									});
 								});
 							});
 							// This runs before the server responds, so the list drops the message
