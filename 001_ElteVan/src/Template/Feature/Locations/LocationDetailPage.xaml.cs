@@ -134,8 +134,8 @@ namespace ElteVan.Template.Feature.Locations {
 
 		/// <summary>
 		/// Shows the current Location once per page instance; later calls return early, so a
-		/// Location assigned after the first render is never drawn. Location.Address is
-		/// dereferenced below without a null check, even though the address label guards it.
+		/// Location assigned after the first render is never drawn. Location.Address may be
+		/// null, so it is checked before use.
 		/// </summary>
 		public void PresentLocation () {
 			if (Location == null || _hasPresentedLocation) {
@@ -148,7 +148,7 @@ namespace ElteVan.Template.Feature.Locations {
 
 			this.LocationNameLabel.Text = this.Location.Name;
 
-			if (Location.Address.DistanceFromUser != null) {
+			if (Location.Address != null && Location.Address.DistanceFromUser != null) {
 				// One decimal place, so 3.456 shows as "3.5" before the unit suffix is added.
 				this.DistanceLabel.Text = ((double) Location.Address.DistanceFromUser).ToString ("F1");
 
@@ -248,7 +248,9 @@ namespace ElteVan.Template.Feature.Locations {
 			}
 
 			// Copies the store name onto the address before it goes to the map.
-			Location.Address.Name = Location.Name;
+			if (Location.Address != null) {
+				Location.Address.Name = Location.Name;
+			}
 
 			var mapView = new AddressMap () {
 				HeightRequest = 200,
