@@ -1,3 +1,4 @@
+using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ElteVan.GUI.Models;
@@ -8,6 +9,8 @@ namespace ElteVan.Template.Feature.Menu
   public partial class ActionCellView : ContentView
   {
     public static readonly double ElementSpacing = 10;
+
+    private EventHandler<ToggledEventArgs> _toggledHandler;
 
     private static double _fontSize;
     public static double FontSize { 
@@ -117,17 +120,22 @@ namespace ElteVan.Template.Feature.Menu
     protected override void OnBindingContextChanged ()
     {
       base.OnBindingContextChanged();
+      if (_toggledHandler != null) {
+        ActionSwitch.Toggled -= _toggledHandler;
+        _toggledHandler = null;
+      }
       var bindingContext = BindingContext as ActionCellModel;
       if (bindingContext != null) {
         if (bindingContext.ActionType == ActionType.AdjustSetting) 
         {
-          // A new handler is added on every binding change and none is ever removed. A reused cell
-          // fires the handlers for every earlier model too.
-          ActionSwitch.Toggled += (object sender, ToggledEventArgs e) => 
+          // The handler of the previous binding is removed above, so a reused cell only fires
+          // for its current model.
+          _toggledHandler = (object sender, ToggledEventArgs e) => 
           { 
             bindingContext.Setting = (bool)e.Value;
             bindingContext.Responder.HandleAction(bindingContext);
           };
+          ActionSwitch.Toggled += _toggledHandler;
         }
       }
     }
