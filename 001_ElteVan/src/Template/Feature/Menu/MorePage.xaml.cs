@@ -211,7 +211,10 @@ namespace ElteVan.Template.Feature.Menu
                     });
             }, (bottomContentException) =>
                 {
-
+                    App.LoggerService.WriteMessage("Bottom bar content failed: " + bottomContentException);
+                    Device.BeginInvokeOnMainThread(() => {
+                        _activityView.DismissActivityView();
+                    });
                 });
         }
 
