@@ -133,6 +133,10 @@ namespace ElteVan.Template.Feature.OfferSelection
                         Spacing = 0,
                         Children = { Header, SelectionScroll }
                     };
+                    if (_morePicker != null)
+                    {
+                        _topStack.Children.Insert(0, _morePicker);
+                    }
                 }
                 return _topStack;
             }
@@ -389,7 +393,11 @@ namespace ElteVan.Template.Feature.OfferSelection
                         addSegments.Invoke(segments);
                         // The picker sits in the page at zero height so that its native chooser
                         // can be opened by focusing it.
-                        TopStack.Children.Insert(0, MorePicker);
+                        var morePicker = MorePicker;
+                        if (_topStack != null)
+                        {
+                            _topStack.Children.Insert(0, morePicker);
+                        }
                     }
                 }
                 return _qtyStackLayout;
