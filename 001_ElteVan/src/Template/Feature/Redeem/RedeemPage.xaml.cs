@@ -147,6 +147,10 @@ namespace ElteVan.Template.Feature.Redeem
                                 ClaimReward();
                             }
                         }
+                        else if (PresentingPage != null)
+                        {
+                            PresentingPage.DismissModalPage(()=> MessagingCenter.Send<object, DomainResponse>(this, Constants.APIError, userResponse));
+                        }
                     });
                 }, 
                 (userException) => 
@@ -352,6 +356,7 @@ namespace ElteVan.Template.Feature.Redeem
 		/// </summary>
 		public void PageWillBeHidden()
 		{
+			image.AbortAnimation("image");
 			if (this.AnimationIsRunning(ProgressAnimation))
 			{
 				this.AbortAnimation(ProgressAnimation);
