@@ -85,11 +85,13 @@ namespace ElteVan.Template.Feature.RewardHistory
                     },
                     exception =>
                     {
-                        // This callback is not marshalled to the main thread, unlike the success
-                        // path.
-                        onFinish(null, true);
-                        MessagingCenter.Send<Object, Exception>(this, Constants.APIException,
-                            exception);
+                        // This callback is marshalled to the main thread, like the success path.
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            onFinish(null, true);
+                            MessagingCenter.Send<Object, Exception>(this, Constants.APIException,
+                                exception);
+                        });
                     });
             });
         }
