@@ -25,11 +25,12 @@ namespace ElteVan.Template.Feature.Scanner
   {
     private ActivityView _activityView = null; 
     /// <summary>
-    /// Set only on the main thread before the points request is sent, and cleared again only after
-    /// an error alert closes. Scan callbacks that arrive while it is set are dropped, so one code
-    /// awards points once.
+    /// Set under _scanLock on the callback thread before the points request is sent, and cleared
+    /// again only after an error alert closes. Scan callbacks that arrive while it is set are
+    /// dropped, so one code awards points once.
     /// </summary>
     private bool _processingScan = false;
+    private readonly object _scanLock = new object();
     public static readonly string TrackingCategory = "Scanner"; 
 
     /// <summary>
@@ -73,13 +74,17 @@ namespace ElteVan.Template.Feature.Scanner
         ContainerStack.Padding = p;
       }
 
-      // The flag is checked here on the callback thread but set later on the main thread. Several
-      // results can get past this check before the flag flips.
+      // The flag is checked and set together under a lock on the callback thread, so only one
+      // result gets past this check.
       ScannerView.ZXScannerView.OnScanResult += delegate(Result result) {
-        if (_processingScan)
+        lock (_scanLock)
         {
-          // Guard against multiple scans, which would award points multiple times
-          return;
+          if (_processingScan)
+          {
+            // Guard against multiple scans, which would award points multiple times
+            return;
+          }
+          _processingScan = true;
         }
 
         // Formats outside the three the scanner is set up for are still sent, tagged Unknown,
@@ -254,9 +259,14 @@ namespace ElteVan.Template.Feature.Scanner
               },
               delegate(Exception scanException) {
 
-                // On an exception the activity view stays up and _processingScan is never cleared.
-                // Further scans on this page are ignored until it is rebuilt.
+                // On an exception the activity view is dismissed and _processingScan is cleared so
+                // the scanner can be used again.
                 MessagingCenter.Send<object, Exception> (this, ElteVan.Domain.Constants.APIException, scanException);
+                Device.BeginInvokeOnMainThread(delegate {
+                  ActivityView.DismissActivityView(async delegate {
+                    _processingScan = false;
+                  });
+                });
               });
           });
         });
