@@ -118,9 +118,9 @@ namespace ElteVan.Template.Feature.WaysToEarn
 				if (currentTopPadding != barHeight)
 				{
 					var layoutLocationAnimation = new Animation(time => Container.Padding = new Thickness(Container.Padding.Left, ((barHeight - currentTopPadding) * time) + currentTopPadding, Container.Padding.Right, Container.Padding.Bottom));
-					// The duration comes from msecs, passed as the rate. The length stays fixed at
-					// 1000.
-					layoutLocationAnimation.Commit(Container, "locations-padding", length: 1000, rate: (uint)msecs, easing: Easing.SinInOut, finished: (d, b) => { });
+					// The duration comes from msecs, passed as the length. The rate stays at the
+					// default frame interval of 16.
+					layoutLocationAnimation.Commit(Container, "locations-padding", length: (uint)msecs, rate: 16, easing: Easing.SinInOut, finished: (d, b) => { });
 				}
 			} else
 			{
