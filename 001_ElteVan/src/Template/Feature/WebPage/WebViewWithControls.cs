@@ -22,9 +22,11 @@ namespace ElteVan.Template.Feature.WebPage
     {
 		/// <summary>
 		/// Static and mutable: the first control container built adds the bottom screen inset, so
-		/// every later instance sees the enlarged height, and a second build adds the inset again.
+		/// every later instance sees the enlarged height, and later builds do not add it again.
 		/// </summary>
 		public static double ControlBarHeight = 41.0;
+
+		private static bool _controlBarInsetApplied;
 
 		public bool ShowBrowserButton
 		{
@@ -152,11 +154,12 @@ namespace ElteVan.Template.Feature.WebPage
 									}, 0.0, 1.0);
 								}
 
-								// Runs at 1000 steps over 250 ms; the flag flips in the finished
-								// callback whether or not the animation succeeded, and ForceLayout
-								// then reapplies the final bounds through LayoutChildren.
+								// Runs at 1000 steps over 250 ms; the flag is set to the target state
+								// in the finished callback whether or not the animation succeeded, and
+								// ForceLayout then reapplies the final bounds through LayoutChildren.
+								bool targetVisible = !this._controlBarVisible;
 								animation.Commit(this, "ControlAnimation", 1000, 250, Easing.SinInOut, (time, success) => {
-									this._controlBarVisible = !this._controlBarVisible; 
+									this._controlBarVisible = targetVisible; 
 									this.ForceLayout();
 								}, null);
 							}
@@ -180,13 +183,17 @@ namespace ElteVan.Template.Feature.WebPage
 					{
 						Spacing = 0.0,
 						Orientation = StackOrientation.Vertical,
-						HeightRequest = WebViewWithControls.ControlBarHeight + window.Bottom,
+						HeightRequest = WebViewWithControls.ControlBarHeight + (_controlBarInsetApplied ? 0.0 : window.Bottom),
 						BackgroundColor = stylesheet.ContentBarColor
 					};
 
 					// This must come after the height request above, which already used the
 					// pre-inset value.
-					ControlBarHeight += window.Bottom;
+					if (!_controlBarInsetApplied)
+					{
+						ControlBarHeight += window.Bottom;
+						_controlBarInsetApplied = true;
+					}
 
 					this._controlsContainer.Padding = new Thickness (0.0, 0.0, 0.0, window.Bottom);
 
