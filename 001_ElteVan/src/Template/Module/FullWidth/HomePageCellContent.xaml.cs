@@ -76,6 +76,7 @@ namespace ElteVan.Template.Module.FullWidth
 
 		private Size _primarySize = Size.Zero;
 		private Size _secondarySize = Size.Zero;
+		private INotifyPropertyChanged _notifier;
 
 		public HomePageCellContent ()
 		{
@@ -132,10 +133,13 @@ namespace ElteVan.Template.Module.FullWidth
 
 				IsVisible = model.IsVisible;
 
-				// Once removed, the background image is not added back, even if a later model has
-				// one.
+				// The background image is removed for a model without one and added back for a
+				// later model that has one.
+				var buttonLayout = (AbsoluteLayout)CellButton.ContentView;
 				if (model.BackgroundImageSource == null && BackgroundImage != null) {
-					((AbsoluteLayout)CellButton.ContentView).Children.Remove (BackgroundImage);
+					buttonLayout.Children.Remove (BackgroundImage);
+				} else if (model.BackgroundImageSource != null && BackgroundImage != null && !buttonLayout.Children.Contains (BackgroundImage)) {
+					buttonLayout.Children.Insert (0, BackgroundImage);
 				}
 
 				SetTextFromModel (model);
@@ -143,9 +147,14 @@ namespace ElteVan.Template.Module.FullWidth
 
 			var notifier = BindingContext as INotifyPropertyChanged;
 
+			if (_notifier != null) {
+				_notifier.PropertyChanged -= ModelPropertyChanged;
+			}
+			_notifier = notifier;
+
 			if (notifier != null) {
-				// A handler is added on every context change and never removed, so an earlier
-				// model still raises events here.
+				// The handler on the earlier model is removed above, so only the current model
+				// raises events here.
 				notifier.PropertyChanged += ModelPropertyChanged;
 			}
 		}
@@ -196,7 +205,7 @@ namespace ElteVan.Template.Module.FullWidth
 		async void ModelPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			var model = sender as HomeCellModel;
-			if (e.PropertyName.Equals ("IsVisible") && model != null)
+			if (e.PropertyName == "IsVisible" && model != null)
 			{
 				if (model.IsVisible)
 				{
@@ -214,9 +223,9 @@ namespace ElteVan.Template.Module.FullWidth
 				}
 			}
 
-			// model may be null here if the sender is not a HomeCellModel, and SetTextFromModel
-			// would then throw.
-			if (e.PropertyName.Equals ("PrimaryText") || e.PropertyName.Equals ("SecondaryText")) {
+			// model may be null here if the sender is not a HomeCellModel, so the text is only
+			// set for a HomeCellModel.
+			if ((e.PropertyName == "PrimaryText" || e.PropertyName == "SecondaryText") && model != null) {
 				SetTextFromModel (model);
 			}
 		}
