@@ -34,10 +34,10 @@ namespace ElteVan.Template.SideMenu
             this.Children.Add(HomeScroll, new Rectangle(0, 0, 1, 1), AbsoluteLayoutFlags.All);
             this.Children.Add(BottomBar);
 
-            // Every insets message adds its bottom inset again, so repeated messages keep making
-            // the bar taller.
+            // Every insets message recomputes the bar height from the base height and the new
+            // bottom inset.
             MessagingCenter.Subscribe<object, Thickness>(this, Constants.ScreenInsetsChanged, (s, inset) => {
-                this.BottomBar.HeightRequest += inset.Bottom;
+                this.BottomBar.HeightRequest = Stylesheet.BottomBarHeight + inset.Bottom;
             });
         }
 
