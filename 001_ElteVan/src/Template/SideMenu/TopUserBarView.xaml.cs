@@ -150,9 +150,9 @@ namespace ElteVan.Template.SideMenu
                 UserButtonImage.BadgeText = null;
             }
 
-            // This needs Stylesheet to be set before the binding context changes, or _stylesheet
-            // is null and this throws.
-            UserLabel.Text = _stylesheet.UpperCaseHeaderTitleText ? title.ToUpper() : title;
+            // Without a Stylesheet the title is kept as is; the Stylesheet setter re-cases it
+            // when it arrives.
+            UserLabel.Text = _stylesheet != null && _stylesheet.UpperCaseHeaderTitleText ? title.ToUpper() : title;
 		}
 
         protected override void LayoutChildren(double x, double y, double width, double height)
