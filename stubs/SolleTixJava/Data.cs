@@ -209,5 +209,24 @@ namespace SolleTixJava
 		public string CreatedTime { [JavaMethod ("getCreatedTime", "()Ljava/lang/String;")] get; set; }
 		public string UpdatedTime { [JavaMethod ("getUpdatedTime", "()Ljava/lang/String;")] get; set; }
 		public string ExpiresTime { [JavaMethod ("getExpiresTime", "()Ljava/lang/String;")] get; set; }
+		public string State { get; set; }
+
+		[JavaMethod ("getState", "()Lcom/solletix/api/content/data/Content$ContentState;")]
+		public ContentState GetState ()
+		{
+			return new [] { ContentState.LIVE, ContentState.PREVIEW }.FirstOrDefault (s => s.Name == State) ?? ContentState.UNKNOWN;
+		}
+
+		[JavaClass ("com/solletix/api/content/data/Content$ContentState")]
+		public sealed class ContentState : JEnum
+		{
+			[JavaField ("LIVE")] public static readonly ContentState LIVE = new ContentState ("LIVE", 0);
+			[JavaField ("PREVIEW")] public static readonly ContentState PREVIEW = new ContentState ("PREVIEW", 1);
+			[JavaField ("UNKNOWN")] public static readonly ContentState UNKNOWN = new ContentState ("UNKNOWN", 2);
+
+			ContentState (string name, int ordinal) : base (name, ordinal)
+			{
+			}
+		}
 	}
 }

@@ -38,6 +38,7 @@ namespace SolleTix.SDK.Contents
 				CreatedTime = ParseDateTimeFromString(androidContentsMessage.CreatedTime);
 				UpdatedTime = ParseDateTimeFromString(androidContentsMessage.UpdatedTime);
 				ExpirationTime = ParseDateTimeFromString(androidContentsMessage.ExpiresTime);
+				State = GenerateStateType(androidContentsMessage.State);
 				// Keeps the native object, though no member shown here reads it.
 				_androidContentsMessage = androidContentsMessage;
 			}

@@ -134,6 +134,7 @@ namespace ElteVan.Tests.SolleTix
 			Assert.Equal(new[] { "Holiday banner", "Rewards guide" }, contents.Select(c => c.Name));
 			Assert.Equal(10, contents[0].Weight);
 			Assert.Null(contents[1].ExpirationTime);
+			Assert.Equal(new[] { ContentStateType.Live, ContentStateType.Preview }, contents.Select(c => c.State));
 		}
 
 		[Fact]
