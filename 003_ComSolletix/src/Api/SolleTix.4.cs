@@ -1,8 +1,0 @@
-using System;
-using Android.Runtime;
-
-namespace Com.Solletix.Api
-{
-    public partial class SolleTix : global::Java.Lang.Object {
-    }
-}
