@@ -51,8 +51,8 @@ namespace ElteVan.GUI.Views
 		public View ContentView
 		{
 			get { return (View)GetValue(ContentViewProperty); }
-			// Each set adds the view to ContentContainer again and then rescans it for
-			// IControlState children, so _controlStateItems follows the latest content.
+			// Each set adds the view to ContentContainer unless it is there already and then rescans
+			// it for IControlState children, so _controlStateItems follows the latest content.
 			set
             {
                 SetValue(ContentViewProperty, value);
@@ -245,7 +245,7 @@ namespace ElteVan.GUI.Views
 
 		/// <summary>
 		/// Reapplies badge text, state and content after a child re-measures so visuals stay in
-		/// sync. The ContentView setter adds the content again each time.
+		/// sync. The ContentView setter adds the content only once.
 		/// </summary>
 		protected override void OnChildMeasureInvalidated()
 		{

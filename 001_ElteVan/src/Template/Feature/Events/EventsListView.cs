@@ -111,8 +111,8 @@ namespace ElteVan.Template.Feature.Events
                                         }
                                     }
                                     
-                                    // A stale page is still handed back, but with the "more pages"
-                                    // flag set to false so no further pages are fetched for it.
+                                    // A stale page is reported as failed, so the list drops it and
+                                    // reloads the first page of the current range.
                                     onFinish(eventResponse.Payload, !hasOldResponse);
                                 }
                                 else

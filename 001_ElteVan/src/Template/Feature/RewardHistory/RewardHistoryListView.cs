@@ -61,8 +61,8 @@ namespace ElteVan.Template.Feature.RewardHistory
                         {
                             if (historyResponse.Code == DomainResponseCode.Success)
                             {
-                                // Passing true ends paging after each page, as every path here
-                                // does.
+                                // true reports a loaded page; paging goes on while full pages come
+                                // back.
                                 onFinish(historyResponse.Payload, true);
 
                                 // Any page that comes back empty raises the notice, not only the
