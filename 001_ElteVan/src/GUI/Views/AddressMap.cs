@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Autofac;
 using ElteVan.Domain.DTO.Business.V2;
 using ElteVan.GUI.Services.Contracts;
@@ -59,9 +60,8 @@ namespace ElteVan.GUI.Views
             // Every ampersand in the name becomes "and" before it goes into the query string.
             name = name.Replace("&", "and"); // fix bug where ampersand isn't server decoded correctly
 
-            // The formatting follows the current culture, so the decimal separator may not be a
-            // dot.
-            string loc = string.Format("{0},{1}", new object[]{Address.Latitude,Address.Longitude});
+            // The coordinates are written with a dot as the decimal separator, whatever the culture.
+            string loc = string.Format(CultureInfo.InvariantCulture, "{0},{1}", new object[]{Address.Latitude,Address.Longitude});
 
             string request = null;
             // The first action is for iOS, the second for Android; on any other platform request
