@@ -30,12 +30,11 @@ namespace ElteVan.Domain.Services.Implementations
             BaseUri = ApiUrls.BaseAddress().ToString();
         }
 
-        public T Get<T>(QueryStringPath request)
+        public T Get<T>(string path, QueryStringPath request)
             where T : SimpleResponse, new()
         {
-            // Only the joined key=value pairs are passed on, so the result is used as a path
-            // relative to the base address.
-            return Get<T>(request.GetPath());
+            // The joined key=value pairs follow the endpoint as its query string.
+            return Get<T>(path + "?" + request.GetPath());
         }
 
         public T Get<T>(string path, JsonSerializerSettings settings = null)
@@ -155,10 +154,10 @@ namespace ElteVan.Domain.Services.Implementations
             return returnResponse;
         }
 
-        public T Delete<T>(QueryStringPath request)
+        public T Delete<T>(string path, QueryStringPath request)
             where T : SimpleResponse, new()
         {
-            return Delete<T>(request.GetPath());
+            return Delete<T>(path + "?" + request.GetPath());
         }
 
         public T Delete<T>(string path) where T : SimpleResponse, new()
