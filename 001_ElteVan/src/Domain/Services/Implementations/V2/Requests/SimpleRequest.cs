@@ -23,10 +23,11 @@ namespace ElteVan.Domain.Services.Implementations.V2.Requests
         public SimpleRequest()
         {
             // A missing or malformed build file must not block requests, so the build number falls
-            // back to zero.
+            // back to zero and the commit stays unset.
             try
             {
                 AppBuild = BuildInfo.Current.BuildNumber;
+                AppCommit = BuildInfo.Current.Commit;
             }
             catch (Exception ex)
             {
@@ -34,9 +35,6 @@ namespace ElteVan.Domain.Services.Implementations.V2.Requests
                 AppBuild = 0;
             }
 
-            // This line is outside the guard, so if build info could not be loaded it can still
-            // throw here.
-            AppCommit = BuildInfo.Current.Commit;
             AppVersion = AppStrings.GetString(Constants.AppVersionNumber);
             // The device info service has to be registered in the container before any request is
             // created.
