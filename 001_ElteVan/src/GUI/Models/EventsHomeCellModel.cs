@@ -17,15 +17,13 @@ namespace ElteVan.GUI.Models
 		private bool _isUpdating;
 		private List<HomeCellModel> _models;
 
-		public new event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
 		public List<HomeCellModel> Models {
 			get {
 				return _models;
 			}
 			set {
 				_models = value;
-				this.PropertyChanged?.Invoke (this, new System.ComponentModel.PropertyChangedEventArgs ("Models"));
+				OnPropertyChanged ("Models");
 			}
 		}
 		public EventsHomeCellModel ()

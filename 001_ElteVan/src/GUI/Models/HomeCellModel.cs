@@ -212,5 +212,9 @@ namespace ElteVan.GUI.Models {
 		}
 		
 		public virtual bool Featured { get; set; }
+
+		protected void OnPropertyChanged (string propertyName) {
+			PropertyChanged?.Invoke (this, new PropertyChangedEventArgs (propertyName));
+		}
 	}
 }
