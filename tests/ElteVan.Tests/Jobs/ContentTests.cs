@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using ElteVan.Domain.DTO.Business.V2;
+using ElteVan.GUI.Models;
 using ElteVan.Start;
 using ElteVan.Template.Feature.Events;
 using PhonePlatform;
@@ -129,6 +133,18 @@ namespace ElteVan.Tests.Jobs
 				Tap("* ");
 				Assert.Contains("== Latte art class ==", _page);
 				Assert.Contains("A one hour class with our baristas.", _page);
+
+				// An event with no description still shows its read-more row.
+				var plain = new EventCell { BindingContext = new Event { Name = "Tasting" } };
+				var described = new EventCell { BindingContext = new Event { Name = "Tasting", Description = "Beans" } };
+				Assert.Equal(described.Height, plain.Height);
+
+				// The events tile's list reaches bindings through INotifyPropertyChanged.
+				var tile = new EventsHomeCellModel();
+				var changed = new List<string>();
+				((INotifyPropertyChanged)tile).PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+				tile.Models = new List<HomeCellModel>();
+				Assert.Contains("Models", changed);
 			});
 		}
 

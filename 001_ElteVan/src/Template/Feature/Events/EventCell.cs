@@ -53,15 +53,9 @@ namespace ElteVan.Template.Feature.Events
                 // title.
                 double titlePaddingHeight = measurement.MeasureTextSize(" ", double.MaxValue, TemplateFeatureEventsStylesheet.TitleSubFontSize, eventTitleFont).Height;
 
-                double summaryHeight = 0;
-
-                // With no description, no space is kept for the preview; when a description
-                // exists, the preview text is measured, or the read-more text when the preview is
-                // empty.
-                if (data.Description != null)
-                {
-                    summaryHeight = measurement.MeasureTextSize(!string.IsNullOrEmpty(data.PreviewText) ? data.PreviewText : Mobile.Localization.AppResources.ReadMore, width, TemplateFeatureEventsStylesheet.TitleSubFontSize, eventTitleSubFont).Height;
-                }
+                // The view always shows the description row, so the preview text is measured, or
+                // the read-more text when the preview is empty.
+                double summaryHeight = measurement.MeasureTextSize(!string.IsNullOrEmpty(data.PreviewText) ? data.PreviewText : Mobile.Localization.AppResources.ReadMore, width, TemplateFeatureEventsStylesheet.TitleSubFontSize, eventTitleSubFont).Height;
 
                 this.Height = TemplateFeatureEventsStylesheet.CalendarEventMargin.Top + TemplateFeatureEventsStylesheet.CalendarEventMargin.Bottom + titleHeight + titlePaddingHeight + summaryHeight;
             }
