@@ -437,8 +437,7 @@ namespace ElteVan.Template.Feature.Profile
 
                     _emailEntryView.GetEntry().Placeholder = placeholder;
 		            _emailEntryView.GetEntry().Keyboard = Keyboard.Email;
-		            // The email binding is one-way, so the entry shows the model's Email and edits
-		            // are not written back through this binding.
+		            // The email binding is two-way, so edits are written back to the model's Email.
 		            _emailEntryView.GetEntry().SetBinding(Entry.TextProperty, "Email", BindingMode.TwoWay);
 
 					FormatValueEntry(_emailEntryView);
