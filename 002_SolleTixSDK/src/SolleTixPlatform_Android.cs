@@ -215,11 +215,17 @@ namespace SolleTix.SDK
 		}
 
 		/// <summary>
-		/// Failures and unclaimed achievements are only logged; nothing reaches the owner's
-		/// handlers.
+		/// A failure reaches the owner's failure handler with its code as the message; unclaimed
+		/// achievements are only logged.
 		/// </summary>
 		public void OnSessionFailed(Com.Solletix.Api.SolleTix solleTix, int code) {
 			Android.Util.Log.Debug("SolleTix Xamarin!!!", "SessionListener enter OnSessionFailed!");
+			if (_owner.OnFailedHandler == null) {
+				return;
+			}
+			OnFailedEventArgs eventArgs = new OnFailedEventArgs ();
+			eventArgs.Exception = new Exception (code.ToString ());
+			_owner.OnFailedHandler (this, eventArgs);
 		}
 
 		public void OnUnclaimedAchievement(Com.Solletix.Api.SolleTix solleTix, Com.Solletix.Api.IAchievementData androidAchievement) {

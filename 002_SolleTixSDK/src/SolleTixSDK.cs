@@ -144,8 +144,7 @@ namespace SolleTix.SDK
 					UpdatedUserStateHandler(sender, e);
 				}
 			};
-			// The platform's own listener code never raises OnFailedHandler, so this static event
-			// gets nothing through this path.
+			// The session listener raises OnFailedHandler when the session fails.
 			SolleTixInstance.OnFailedHandler += (object sender, OnFailedEventArgs e) => {
 				if(OnFailedHandler != null) {
 					OnFailedHandler(sender, e);

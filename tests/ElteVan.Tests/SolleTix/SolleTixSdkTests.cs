@@ -40,6 +40,12 @@ namespace ElteVan.Tests.SolleTix
 		public void StartSessionRaisesTheStartedState()
 		{
 			Assert.Equal(SessionState.StartedOnline, StartSession().Last());
+
+			// A session the SDK refuses reaches the failure handler.
+			var failures = new List<string>();
+			SolleTixSDK.OnFailedHandler += (sender, e) => failures.Add(e.Exception.Message);
+			SolleTixSDK.StartSession("");
+			Assert.Single(failures);
 		}
 
 		[Fact]
