@@ -361,11 +361,11 @@ namespace ElteVan.GUI.Views
 
             if (animationStyle != NavigationBarItemAnimation.None && transition != null) {
                 return () => {
-                    if (currentLeftItem != null)
+                    if (currentLeftItem != null && currentLeftItem != newLeftItem)
                         Container.Children.Remove(currentLeftItem);
-                    if (currentCenterItem != null)
+                    if (currentCenterItem != null && currentCenterItem != newCenterItem)
                         Container.Children.Remove(currentCenterItem);
-                    if (currentRightItem != null)
+                    if (currentRightItem != null && currentRightItem != newRightItem)
                         Container.Children.Remove(currentRightItem);
 
                     // Set here rather than in the animation branches, so during the transition
