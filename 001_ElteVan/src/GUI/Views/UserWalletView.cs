@@ -362,16 +362,15 @@ namespace ElteVan.GUI.Views
                     var offersByOfferID = userOffers.GroupBy(x => x.OfferId).ToDictionary(x => x.Key);
                     _userOffersDict = new Dictionary<string, List<IUserOfferDTO>>();
 
-                    // Only the first group with more than one entry has its first item's
-                    // RedemptionEndDate cleared; the break stops the loop there. That item is
-                    // changed on the DTO itself, so the later ordering sees it as undated.
+                    // Each group with more than one entry has its first item's RedemptionEndDate
+                    // cleared. That item is changed on the DTO itself, so the later ordering sees
+                    // it as undated.
                     foreach (var kv in offersByOfferID)
                     {
                         //Do not display RedemptionEndDate for multi redeems
                         if (kv.Value.Count() > 1)
                         {
                             kv.Value.FirstOrDefault().RedemptionEndDate = null;
-                            break;
                         }
                     }
 
